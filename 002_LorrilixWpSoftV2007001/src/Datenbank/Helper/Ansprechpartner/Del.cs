@@ -1,0 +1,9 @@
+namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Ansprechpartner
+{
+    /// <summary>
+    /// Has no members; nothing is deleted through this type.
+    /// </summary>
+    public class Del
+    {
+    }
+}

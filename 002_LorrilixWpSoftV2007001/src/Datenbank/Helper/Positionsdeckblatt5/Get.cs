@@ -1,0 +1,17 @@
+using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
+using System.Data.SqlClient;
+using Lorrilix.WpSoft.V2007001.Einstellungen;
+
+
+namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Positionsdeckblatt5
+{
+    /// <summary>
+    /// Has only an empty constructor and no other members.
+    /// </summary>
+    public class Get
+    {
+        public Get()
+        {
+        }
+    }
+}

@@ -1,0 +1,1216 @@
+namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vermoegensgegenstaende.Konzessionen
+{
+	partial class DlgKontrollrisiken
+	{
+		private global::System.Windows.Forms.CheckBox chkInput5_4_sehrhoch;
+
+		private global::System.Windows.Forms.CheckBox chkInput5_4_hoch;
+
+		private global::System.Windows.Forms.CheckBox chkInput5_4_gering;
+
+		private global::System.Windows.Forms.Label label15;
+
+		private global::System.Windows.Forms.Label label16;
+
+		private global::System.Windows.Forms.Label label17;
+
+		private global::System.Windows.Forms.CheckBox chkInput5_4_unbedeutend;
+
+		private global::System.Windows.Forms.Label label18;
+
+		private global::System.Windows.Forms.Panel panel7;
+
+		private global::System.Windows.Forms.Label label7;
+
+		private global::System.Windows.Forms.Panel panel3;
+
+		private global::System.Windows.Forms.Label lbl4_1_3_c;
+
+		private global::System.Windows.Forms.Panel panel1;
+
+		private global::System.Windows.Forms.Label label2;
+
+		private global::System.Windows.Forms.Label lbl4_1_2_c;
+
+		private global::System.Windows.Forms.Label lbl4_1_2_a;
+
+		private global::System.Windows.Forms.Panel panUschrift;
+
+		private global::System.Windows.Forms.Label lblUschrift2;
+
+		private global::System.Windows.Forms.Label lblUschrift1;
+
+		private global::System.Windows.Forms.Panel panel99;
+
+		private global::System.Windows.Forms.LinkLabel linkDruckAnpassen;
+
+		private global::System.Windows.Forms.Button btnWeiter;
+
+		private global::System.Windows.Forms.Button btnSchliessen;
+
+		private global::System.Windows.Forms.Button btnDrucken;
+
+		private global::System.Windows.Forms.Button btnSpeichern;
+
+		private global::System.Windows.Forms.Panel panel98;
+
+		private global::System.Windows.Forms.TextBox txtInputReviewedAm;
+
+		private global::System.Windows.Forms.LinkLabel linkKalenderGenehmigt;
+
+		private global::System.Windows.Forms.LinkLabel linkKalenderBearbeitet;
+
+		private global::System.Windows.Forms.TextBox txtInputReviewedVon;
+
+		private global::System.Windows.Forms.Label label179;
+
+		private global::System.Windows.Forms.MaskedTextBox txtInputDatumGenehmigVon;
+
+		private global::System.Windows.Forms.ComboBox cboInputGenehmigtVon;
+
+		private global::System.Windows.Forms.Label label180;
+
+		private global::System.Windows.Forms.MaskedTextBox txtInputDatumBearbeitetVon;
+
+		private global::System.Windows.Forms.ComboBox cboInputBearbeitetVon;
+
+		private global::System.Windows.Forms.Label label181;
+
+		private global::System.Windows.Forms.TextBox txtInputApVerweis;
+
+		private global::System.Windows.Forms.Label label182;
+
+		private global::System.Windows.Forms.CheckBox chkInputFertigBearbeitet;
+
+		private global::System.Windows.Forms.Label label183;
+
+		private global::System.Windows.Forms.Panel panel96;
+
+		private global::System.Windows.Forms.TextBox txtInputChecklistenErgebnisBewertung;
+
+		private global::System.Windows.Forms.Label label173;
+
+		private global::System.Windows.Forms.Label label174;
+
+		private global::System.Windows.Forms.Label label175;
+
+		private global::System.Windows.Forms.Label label176;
+
+		private global::System.Windows.Forms.Panel panel95;
+
+		private global::System.Windows.Forms.Label label168;
+
+		private global::System.Windows.Forms.Label label169;
+
+		private global::System.Windows.Forms.Panel panel94;
+
+		private global::System.Windows.Forms.TextBox txtInputChecklistenErgebnisVollstaendigkeit;
+
+		private global::System.Windows.Forms.Label label164;
+
+		private global::System.Windows.Forms.Label label165;
+
+		private global::System.Windows.Forms.Label label166;
+
+		private global::System.Windows.Forms.Label label167;
+
+		private global::System.Windows.Forms.Panel panel93;
+
+		private global::System.Windows.Forms.Label label159;
+
+		private global::System.Windows.Forms.Label label160;
+
+		private global::System.Windows.Forms.Panel panel92;
+
+		private global::System.Windows.Forms.TextBox txtInputChecklistenErgebnisBestand;
+
+		private global::System.Windows.Forms.Label label155;
+
+		private global::System.Windows.Forms.Label label156;
+
+		private global::System.Windows.Forms.Label label157;
+
+		private global::System.Windows.Forms.Label label158;
+
+		private global::System.Windows.Forms.Panel panel91;
+
+		private global::System.Windows.Forms.Label label150;
+
+		private global::System.Windows.Forms.Label label151;
+
+		private global::System.Windows.Forms.Panel panel90;
+
+		private global::System.Windows.Forms.TextBox txtInputChecklistenErgebnisAusweis;
+
+		private global::System.Windows.Forms.Label lblOutput4_1_7_a;
+
+		private global::System.Windows.Forms.Label label147;
+
+		private global::System.Windows.Forms.Label label148;
+
+		private global::System.Windows.Forms.Label label149;
+
+		private global::System.Windows.Forms.Panel panel86;
+
+		private global::System.Windows.Forms.Label label138;
+
+		private global::System.Windows.Forms.Panel panel87;
+
+		private global::System.Windows.Forms.CheckBox chkInput5_29_nichtrelevant;
+
+		private global::System.Windows.Forms.Label label139;
+
+		private global::System.Windows.Forms.Label label140;
+
+		private global::System.Windows.Forms.CheckBox chkInput5_29_unbedeutend;
+
+		private global::System.Windows.Forms.CheckBox chkInput5_29_sehrhoch;
+
+		private global::System.Windows.Forms.Label label141;
+
+		private global::System.Windows.Forms.CheckBox chkInput5_29_hoch;
+
+		private global::System.Windows.Forms.Label label142;
+
+		private global::System.Windows.Forms.CheckBox chkInput5_29_gering;
+
+		private global::System.Windows.Forms.Label label143;
+
+		private global::System.Windows.Forms.Panel panel88;
+
+		private global::System.Windows.Forms.TextBox txtInput5_29_aufbaupruefung;
+
+		private global::System.Windows.Forms.Panel panel89;
+
+		private global::System.Windows.Forms.TextBox txtInput5_29_funktionstest;
+
+		private global::System.Windows.Forms.Panel panel85;
+
+		private global::System.Windows.Forms.TextBox txtInput5_28_funktionstest;
+
+		private global::System.Windows.Forms.Panel panel84;
+
+		private global::System.Windows.Forms.TextBox txtInput5_28_aufbaupruefung;
+
+		private global::System.Windows.Forms.Panel panel83;
+
+		private global::System.Windows.Forms.CheckBox chkInput5_28_nichtrelevant;
+
+		private global::System.Windows.Forms.Label label133;
+
+		private global::System.Windows.Forms.Label label134;
+
+		private global::System.Windows.Forms.CheckBox chkInput5_28_unbedeutend;
+
+		private global::System.Windows.Forms.CheckBox chkInput5_28_sehrhoch;
+
+		private global::System.Windows.Forms.Label label135;
+
+		private global::System.Windows.Forms.CheckBox chkInput5_28_hoch;
+
+		private global::System.Windows.Forms.Label label136;
+
+		private global::System.Windows.Forms.CheckBox chkInput5_28_gering;
+
+		private global::System.Windows.Forms.Label label137;
+
+		private global::System.Windows.Forms.Panel panel82;
+
+		private global::System.Windows.Forms.Label label132;
+
+		private global::System.Windows.Forms.Panel panel78;
+
+		private global::System.Windows.Forms.Label label126;
+
+		private global::System.Windows.Forms.Panel panel79;
+
+		private global::System.Windows.Forms.CheckBox chkInput5_27_nichtrelevant;
+
+		private global::System.Windows.Forms.Label label127;
+
+		private global::System.Windows.Forms.Label label128;
+
+		private global::System.Windows.Forms.CheckBox chkInput5_27_unbedeutend;
+
+		private global::System.Windows.Forms.CheckBox chkInput5_27_sehrhoch;
+
+		private global::System.Windows.Forms.Label label129;
+
+		private global::System.Windows.Forms.CheckBox chkInput5_27_hoch;
+
+		private global::System.Windows.Forms.Label label130;
+
+		private global::System.Windows.Forms.CheckBox chkInput5_27_gering;
+
+		private global::System.Windows.Forms.Label label131;
+
+		private global::System.Windows.Forms.Panel panel80;
+
+		private global::System.Windows.Forms.TextBox txtInput5_27_aufbaupruefung;
+
+		private global::System.Windows.Forms.Panel panel81;
+
+		private global::System.Windows.Forms.TextBox txtInput5_27_funktionstest;
+
+		private global::System.Windows.Forms.Panel panel74;
+
+		private global::System.Windows.Forms.Label label120;
+
+		private global::System.Windows.Forms.Panel panel75;
+
+		private global::System.Windows.Forms.CheckBox chkInput5_26_nichtrelevant;
+
+		private global::System.Windows.Forms.Label label121;
+
+		private global::System.Windows.Forms.Label label122;
+
+		private global::System.Windows.Forms.CheckBox chkInput5_26_unbedeutend;
+
+		private global::System.Windows.Forms.CheckBox chkInput5_26_sehrhoch;
+
+		private global::System.Windows.Forms.Label label123;
+
+		private global::System.Windows.Forms.CheckBox chkInput5_26_hoch;
+
+		private global::System.Windows.Forms.Label label124;
+
+		private global::System.Windows.Forms.CheckBox chkInput5_26_gering;
+
+		private global::System.Windows.Forms.Label label125;
+
+		private void InitializeComponentPart2()
+		{
+			global::System.ComponentModel.ComponentResourceManager componentResourceManager = new global::System.ComponentModel.ComponentResourceManager(typeof(global::Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vermoegensgegenstaende.Konzessionen.DlgKontrollrisiken));
+			this.chkInput5_4_sehrhoch.CheckedChanged += new global::System.EventHandler(this.chkInput5_4_sehrhoch_CheckedChanged);
+			this.chkInput5_4_hoch.AutoSize = true;
+			this.chkInput5_4_hoch.Location = new global::System.Drawing.Point(88, 46);
+			this.chkInput5_4_hoch.Name = "chkInput5_4_hoch";
+			this.chkInput5_4_hoch.Size = new global::System.Drawing.Size(15, 14);
+			this.chkInput5_4_hoch.TabIndex = 22;
+			this.chkInput5_4_hoch.UseVisualStyleBackColor = true;
+			this.chkInput5_4_hoch.CheckedChanged += new global::System.EventHandler(this.chkInput5_4_hoch_CheckedChanged);
+			this.chkInput5_4_gering.AutoSize = true;
+			this.chkInput5_4_gering.Location = new global::System.Drawing.Point(88, 26);
+			this.chkInput5_4_gering.Name = "chkInput5_4_gering";
+			this.chkInput5_4_gering.Size = new global::System.Drawing.Size(15, 14);
+			this.chkInput5_4_gering.TabIndex = 21;
+			this.chkInput5_4_gering.UseVisualStyleBackColor = true;
+			this.chkInput5_4_gering.CheckedChanged += new global::System.EventHandler(this.chkInput5_4_gering_CheckedChanged);
+			this.label15.AutoSize = true;
+			this.label15.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label15.Location = new global::System.Drawing.Point(6, 66);
+			this.label15.Name = "label15";
+			this.label15.Size = new global::System.Drawing.Size(56, 14);
+			this.label15.TabIndex = 20;
+			this.label15.Text = "sehr hoch";
+			this.label16.AutoSize = true;
+			this.label16.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label16.Location = new global::System.Drawing.Point(6, 46);
+			this.label16.Name = "label16";
+			this.label16.Size = new global::System.Drawing.Size(31, 14);
+			this.label16.TabIndex = 19;
+			this.label16.Text = "hoch";
+			this.label17.AutoSize = true;
+			this.label17.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label17.Location = new global::System.Drawing.Point(6, 26);
+			this.label17.Name = "label17";
+			this.label17.Size = new global::System.Drawing.Size(37, 14);
+			this.label17.TabIndex = 18;
+			this.label17.Text = "gering";
+			this.chkInput5_4_unbedeutend.AutoSize = true;
+			this.chkInput5_4_unbedeutend.Location = new global::System.Drawing.Point(88, 6);
+			this.chkInput5_4_unbedeutend.Name = "chkInput5_4_unbedeutend";
+			this.chkInput5_4_unbedeutend.Size = new global::System.Drawing.Size(15, 14);
+			this.chkInput5_4_unbedeutend.TabIndex = 17;
+			this.chkInput5_4_unbedeutend.UseVisualStyleBackColor = true;
+			this.chkInput5_4_unbedeutend.CheckedChanged += new global::System.EventHandler(this.chkInput5_4_unbedeutend_CheckedChanged);
+			this.label18.AutoSize = true;
+			this.label18.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label18.Location = new global::System.Drawing.Point(6, 6);
+			this.label18.Name = "label18";
+			this.label18.Size = new global::System.Drawing.Size(70, 14);
+			this.label18.TabIndex = 16;
+			this.label18.Text = "unbedeutend";
+			this.panel7.Controls.Add(this.label7);
+			this.panel7.Location = new global::System.Drawing.Point(3, 383);
+			this.panel7.Name = "panel7";
+			this.panel7.Size = new global::System.Drawing.Size(181, 111);
+			this.panel7.TabIndex = 31;
+			this.label7.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label7.Location = new global::System.Drawing.Point(3, 3);
+			this.label7.Name = "label7";
+			this.label7.Size = new global::System.Drawing.Size(175, 79);
+			this.label7.TabIndex = 0;
+			this.label7.Text = "Wurden die Grundsätze der Bilanzierungs- und Bewertungsstetigkeit beachtet?";
+			this.tblLayout1.SetColumnSpan(this.panel3, 4);
+			this.panel3.Controls.Add(this.lbl4_1_3_c);
+			this.panel3.Location = new global::System.Drawing.Point(3, 255);
+			this.panel3.Margin = new global::System.Windows.Forms.Padding(3, 25, 3, 3);
+			this.panel3.Name = "panel3";
+			this.panel3.Size = new global::System.Drawing.Size(894, 58);
+			this.panel3.TabIndex = 26;
+			this.lbl4_1_3_c.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.lbl4_1_3_c.Location = new global::System.Drawing.Point(3, 3);
+			this.lbl4_1_3_c.Name = "lbl4_1_3_c";
+			this.lbl4_1_3_c.Size = new global::System.Drawing.Size(888, 45);
+			this.lbl4_1_3_c.TabIndex = 0;
+			this.lbl4_1_3_c.Text = "Ausweis";
+			this.lbl4_1_3_c.TextAlign = global::System.Drawing.ContentAlignment.MiddleCenter;
+			this.tblLayout1.SetColumnSpan(this.panel1, 4);
+			this.panel1.Controls.Add(this.label2);
+			this.panel1.Controls.Add(this.lbl4_1_2_c);
+			this.panel1.Controls.Add(this.lbl4_1_2_a);
+			this.panel1.Location = new global::System.Drawing.Point(3, 91);
+			this.panel1.Margin = new global::System.Windows.Forms.Padding(3, 25, 3, 3);
+			this.panel1.Name = "panel1";
+			this.panel1.Size = new global::System.Drawing.Size(894, 136);
+			this.panel1.TabIndex = 25;
+			this.label2.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label2.Location = new global::System.Drawing.Point(10, 87);
+			this.label2.Name = "label2";
+			this.label2.Size = new global::System.Drawing.Size(875, 41);
+			this.label2.TabIndex = 4;
+			this.label2.Text = componentResourceManager.GetString("label2.Text");
+			this.lbl4_1_2_c.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.lbl4_1_2_c.Location = new global::System.Drawing.Point(10, 26);
+			this.lbl4_1_2_c.Name = "lbl4_1_2_c";
+			this.lbl4_1_2_c.Size = new global::System.Drawing.Size(875, 52);
+			this.lbl4_1_2_c.TabIndex = 2;
+			this.lbl4_1_2_c.Text = componentResourceManager.GetString("lbl4_1_2_c.Text");
+			this.lbl4_1_2_a.AutoSize = true;
+			this.lbl4_1_2_a.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.lbl4_1_2_a.Location = new global::System.Drawing.Point(10, 10);
+			this.lbl4_1_2_a.Name = "lbl4_1_2_a";
+			this.lbl4_1_2_a.Size = new global::System.Drawing.Size(76, 16);
+			this.lbl4_1_2_a.TabIndex = 0;
+			this.lbl4_1_2_a.Text = "Grundsatz:";
+			this.tblLayout1.SetColumnSpan(this.panUschrift, 4);
+			this.panUschrift.Controls.Add(this.lblUschrift2);
+			this.panUschrift.Controls.Add(this.lblUschrift1);
+			this.panUschrift.Location = new global::System.Drawing.Point(3, 3);
+			this.panUschrift.Name = "panUschrift";
+			this.panUschrift.Size = new global::System.Drawing.Size(894, 60);
+			this.panUschrift.TabIndex = 24;
+			this.lblUschrift2.Font = new global::System.Drawing.Font("Arial", 12f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.lblUschrift2.Location = new global::System.Drawing.Point(1, 30);
+			this.lblUschrift2.Name = "lblUschrift2";
+			this.lblUschrift2.Size = new global::System.Drawing.Size(886, 25);
+			this.lblUschrift2.TabIndex = 23;
+			this.lblUschrift2.Text = "Konzessionen, gewerbliche Schutzrechte und ähnliche Rechte und Werte";
+			this.lblUschrift2.TextAlign = global::System.Drawing.ContentAlignment.MiddleCenter;
+			this.lblUschrift1.Font = new global::System.Drawing.Font("Arial", 12f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.lblUschrift1.Location = new global::System.Drawing.Point(1, 3);
+			this.lblUschrift1.Name = "lblUschrift1";
+			this.lblUschrift1.Size = new global::System.Drawing.Size(884, 25);
+			this.lblUschrift1.TabIndex = 22;
+			this.lblUschrift1.Text = "Kontrollrisiken";
+			this.lblUschrift1.TextAlign = global::System.Drawing.ContentAlignment.MiddleCenter;
+			this.panel99.AutoSize = true;
+			this.panel99.AutoSizeMode = global::System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+			this.tblLayout1.SetColumnSpan(this.panel99, 4);
+			this.panel99.Controls.Add(this.linkDruckAnpassen);
+			this.panel99.Controls.Add(this.btnWeiter);
+			this.panel99.Controls.Add(this.btnSchliessen);
+			this.panel99.Controls.Add(this.btnDrucken);
+			this.panel99.Controls.Add(this.btnSpeichern);
+			this.panel99.Location = new global::System.Drawing.Point(3, 4470);
+			this.panel99.Margin = new global::System.Windows.Forms.Padding(3, 3, 3, 170);
+			this.panel99.Name = "panel99";
+			this.panel99.Size = new global::System.Drawing.Size(894, 152);
+			this.panel99.TabIndex = 83;
+			this.linkDruckAnpassen.AutoSize = true;
+			this.linkDruckAnpassen.Location = new global::System.Drawing.Point(656, 48);
+			this.linkDruckAnpassen.Name = "linkDruckAnpassen";
+			this.linkDruckAnpassen.Size = new global::System.Drawing.Size(86, 13);
+			this.linkDruckAnpassen.TabIndex = 5;
+			this.linkDruckAnpassen.TabStop = true;
+			this.linkDruckAnpassen.Text = "Druck Anpassen";
+			this.linkDruckAnpassen.LinkClicked += new global::System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkDruckAnpassen_LinkClicked);
+			this.btnWeiter.FlatStyle = global::System.Windows.Forms.FlatStyle.System;
+			this.btnWeiter.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.btnWeiter.Location = new global::System.Drawing.Point(780, 117);
+			this.btnWeiter.Margin = new global::System.Windows.Forms.Padding(3, 3, 3, 10);
+			this.btnWeiter.Name = "btnWeiter";
+			this.btnWeiter.Size = new global::System.Drawing.Size(75, 25);
+			this.btnWeiter.TabIndex = 4;
+			this.btnWeiter.Text = " Weiter";
+			this.btnWeiter.UseVisualStyleBackColor = true;
+			this.btnWeiter.Click += new global::System.EventHandler(this.btnWeiter_Click);
+			this.btnSchliessen.FlatStyle = global::System.Windows.Forms.FlatStyle.System;
+			this.btnSchliessen.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.btnSchliessen.Location = new global::System.Drawing.Point(780, 70);
+			this.btnSchliessen.Margin = new global::System.Windows.Forms.Padding(3, 3, 40, 10);
+			this.btnSchliessen.Name = "btnSchliessen";
+			this.btnSchliessen.Size = new global::System.Drawing.Size(75, 23);
+			this.btnSchliessen.TabIndex = 2;
+			this.btnSchliessen.Text = "Schließen";
+			this.btnSchliessen.UseVisualStyleBackColor = true;
+			this.btnSchliessen.Click += new global::System.EventHandler(this.btnSchliessen_Click);
+			this.btnDrucken.FlatStyle = global::System.Windows.Forms.FlatStyle.System;
+			this.btnDrucken.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.btnDrucken.Location = new global::System.Drawing.Point(780, 40);
+			this.btnDrucken.Name = "btnDrucken";
+			this.btnDrucken.Size = new global::System.Drawing.Size(75, 23);
+			this.btnDrucken.TabIndex = 1;
+			this.btnDrucken.Text = "Drucken";
+			this.btnDrucken.UseVisualStyleBackColor = true;
+			this.btnDrucken.Click += new global::System.EventHandler(this.btnDrucken_Click);
+			this.btnSpeichern.FlatStyle = global::System.Windows.Forms.FlatStyle.System;
+			this.btnSpeichern.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.btnSpeichern.Location = new global::System.Drawing.Point(780, 10);
+			this.btnSpeichern.Name = "btnSpeichern";
+			this.btnSpeichern.Size = new global::System.Drawing.Size(75, 23);
+			this.btnSpeichern.TabIndex = 0;
+			this.btnSpeichern.Text = "Speichern";
+			this.btnSpeichern.UseVisualStyleBackColor = true;
+			this.btnSpeichern.Click += new global::System.EventHandler(this.btnSpeichern_Click);
+			this.tblLayout1.SetColumnSpan(this.panel98, 4);
+			this.panel98.Controls.Add(this.txtInputReviewedAm);
+			this.panel98.Controls.Add(this.linkKalenderGenehmigt);
+			this.panel98.Controls.Add(this.linkKalenderBearbeitet);
+			this.panel98.Controls.Add(this.txtInputReviewedVon);
+			this.panel98.Controls.Add(this.label179);
+			this.panel98.Controls.Add(this.txtInputDatumGenehmigVon);
+			this.panel98.Controls.Add(this.cboInputGenehmigtVon);
+			this.panel98.Controls.Add(this.label180);
+			this.panel98.Controls.Add(this.txtInputDatumBearbeitetVon);
+			this.panel98.Controls.Add(this.cboInputBearbeitetVon);
+			this.panel98.Controls.Add(this.label181);
+			this.panel98.Controls.Add(this.txtInputApVerweis);
+			this.panel98.Controls.Add(this.label182);
+			this.panel98.Controls.Add(this.chkInputFertigBearbeitet);
+			this.panel98.Controls.Add(this.label183);
+			this.panel98.Location = new global::System.Drawing.Point(3, 4265);
+			this.panel98.Margin = new global::System.Windows.Forms.Padding(3, 25, 3, 25);
+			this.panel98.Name = "panel98";
+			this.panel98.Size = new global::System.Drawing.Size(894, 177);
+			this.panel98.TabIndex = 82;
+			this.txtInputReviewedAm.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.txtInputReviewedAm.Location = new global::System.Drawing.Point(430, 130);
+			this.txtInputReviewedAm.MaxLength = 3999;
+			this.txtInputReviewedAm.Name = "txtInputReviewedAm";
+			this.txtInputReviewedAm.Size = new global::System.Drawing.Size(246, 20);
+			this.txtInputReviewedAm.TabIndex = 26;
+			this.linkKalenderGenehmigt.AutoSize = true;
+			this.linkKalenderGenehmigt.Location = new global::System.Drawing.Point(520, 105);
+			this.linkKalenderGenehmigt.Name = "linkKalenderGenehmigt";
+			this.linkKalenderGenehmigt.Size = new global::System.Drawing.Size(49, 13);
+			this.linkKalenderGenehmigt.TabIndex = 25;
+			this.linkKalenderGenehmigt.TabStop = true;
+			this.linkKalenderGenehmigt.Text = "Kalender";
+			this.linkKalenderGenehmigt.LinkClicked += new global::System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkKalenderGenehmigt_LinkClicked);
+			this.linkKalenderBearbeitet.AutoSize = true;
+			this.linkKalenderBearbeitet.Location = new global::System.Drawing.Point(520, 75);
+			this.linkKalenderBearbeitet.Name = "linkKalenderBearbeitet";
+			this.linkKalenderBearbeitet.Size = new global::System.Drawing.Size(49, 13);
+			this.linkKalenderBearbeitet.TabIndex = 24;
+			this.linkKalenderBearbeitet.TabStop = true;
+			this.linkKalenderBearbeitet.Text = "Kalender";
+			this.linkKalenderBearbeitet.LinkClicked += new global::System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkKalenderBearbeitet_LinkClicked);
+			this.txtInputReviewedVon.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.txtInputReviewedVon.Location = new global::System.Drawing.Point(160, 130);
+			this.txtInputReviewedVon.MaxLength = 3999;
+			this.txtInputReviewedVon.Name = "txtInputReviewedVon";
+			this.txtInputReviewedVon.Size = new global::System.Drawing.Size(250, 20);
+			this.txtInputReviewedVon.TabIndex = 22;
+			this.label179.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label179.Location = new global::System.Drawing.Point(10, 130);
+			this.label179.Name = "label179";
+			this.label179.Size = new global::System.Drawing.Size(102, 16);
+			this.label179.TabIndex = 21;
+			this.label179.Text = "reviewed von";
+			this.txtInputDatumGenehmigVon.Location = new global::System.Drawing.Point(430, 100);
+			this.txtInputDatumGenehmigVon.Mask = "00/00/0000";
+			this.txtInputDatumGenehmigVon.Name = "txtInputDatumGenehmigVon";
+			this.txtInputDatumGenehmigVon.Size = new global::System.Drawing.Size(66, 20);
+			this.txtInputDatumGenehmigVon.TabIndex = 20;
+			this.txtInputDatumGenehmigVon.ValidatingType = typeof(global::System.DateTime);
+			this.cboInputGenehmigtVon.DropDownStyle = global::System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cboInputGenehmigtVon.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.cboInputGenehmigtVon.FormattingEnabled = true;
+			this.cboInputGenehmigtVon.Location = new global::System.Drawing.Point(160, 100);
+			this.cboInputGenehmigtVon.Name = "cboInputGenehmigtVon";
+			this.cboInputGenehmigtVon.Size = new global::System.Drawing.Size(250, 22);
+			this.cboInputGenehmigtVon.TabIndex = 19;
+			this.label180.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label180.Location = new global::System.Drawing.Point(10, 100);
+			this.label180.Name = "label180";
+			this.label180.Size = new global::System.Drawing.Size(102, 16);
+			this.label180.TabIndex = 18;
+			this.label180.Text = "genehmigt von";
+			this.txtInputDatumBearbeitetVon.Location = new global::System.Drawing.Point(430, 70);
+			this.txtInputDatumBearbeitetVon.Mask = "00/00/0000";
+			this.txtInputDatumBearbeitetVon.Name = "txtInputDatumBearbeitetVon";
+			this.txtInputDatumBearbeitetVon.Size = new global::System.Drawing.Size(66, 20);
+			this.txtInputDatumBearbeitetVon.TabIndex = 17;
+			this.txtInputDatumBearbeitetVon.ValidatingType = typeof(global::System.DateTime);
+			this.cboInputBearbeitetVon.DropDownStyle = global::System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cboInputBearbeitetVon.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.cboInputBearbeitetVon.FormattingEnabled = true;
+			this.cboInputBearbeitetVon.Location = new global::System.Drawing.Point(160, 70);
+			this.cboInputBearbeitetVon.Name = "cboInputBearbeitetVon";
+			this.cboInputBearbeitetVon.Size = new global::System.Drawing.Size(250, 22);
+			this.cboInputBearbeitetVon.TabIndex = 16;
+			this.label181.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label181.Location = new global::System.Drawing.Point(10, 70);
+			this.label181.Name = "label181";
+			this.label181.Size = new global::System.Drawing.Size(102, 16);
+			this.label181.TabIndex = 15;
+			this.label181.Text = "bearbeitet von";
+			this.txtInputApVerweis.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.txtInputApVerweis.Location = new global::System.Drawing.Point(160, 40);
+			this.txtInputApVerweis.MaxLength = 3999;
+			this.txtInputApVerweis.Name = "txtInputApVerweis";
+			this.txtInputApVerweis.Size = new global::System.Drawing.Size(516, 20);
+			this.txtInputApVerweis.TabIndex = 14;
+			this.label182.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label182.Location = new global::System.Drawing.Point(10, 40);
+			this.label182.Name = "label182";
+			this.label182.Size = new global::System.Drawing.Size(102, 16);
+			this.label182.TabIndex = 13;
+			this.label182.Text = "Ordnerablage";
+			this.chkInputFertigBearbeitet.AutoSize = true;
+			this.chkInputFertigBearbeitet.Location = new global::System.Drawing.Point(160, 10);
+			this.chkInputFertigBearbeitet.Name = "chkInputFertigBearbeitet";
+			this.chkInputFertigBearbeitet.Size = new global::System.Drawing.Size(15, 14);
+			this.chkInputFertigBearbeitet.TabIndex = 12;
+			this.chkInputFertigBearbeitet.TabStop = false;
+			this.chkInputFertigBearbeitet.UseVisualStyleBackColor = true;
+			this.label183.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label183.Location = new global::System.Drawing.Point(10, 10);
+			this.label183.Name = "label183";
+			this.label183.Size = new global::System.Drawing.Size(102, 16);
+			this.label183.TabIndex = 11;
+			this.label183.Text = "fertig bearbeitet";
+			this.tblLayout1.SetColumnSpan(this.panel96, 4);
+			this.panel96.Controls.Add(this.txtInputChecklistenErgebnisBewertung);
+			this.panel96.Controls.Add(this.label173);
+			this.panel96.Controls.Add(this.label174);
+			this.panel96.Controls.Add(this.label175);
+			this.panel96.Controls.Add(this.label176);
+			this.panel96.Location = new global::System.Drawing.Point(3, 4041);
+			this.panel96.Margin = new global::System.Windows.Forms.Padding(3, 25, 3, 3);
+			this.panel96.Name = "panel96";
+			this.panel96.Size = new global::System.Drawing.Size(890, 103);
+			this.panel96.TabIndex = 73;
+			this.txtInputChecklistenErgebnisBewertung.Enabled = false;
+			this.txtInputChecklistenErgebnisBewertung.Location = new global::System.Drawing.Point(576, 64);
+			this.txtInputChecklistenErgebnisBewertung.Name = "txtInputChecklistenErgebnisBewertung";
+			this.txtInputChecklistenErgebnisBewertung.ReadOnly = true;
+			this.txtInputChecklistenErgebnisBewertung.Size = new global::System.Drawing.Size(100, 20);
+			this.txtInputChecklistenErgebnisBewertung.TabIndex = 0;
+			this.txtInputChecklistenErgebnisBewertung.TabStop = false;
+			this.txtInputChecklistenErgebnisBewertung.Visible = false;
+			this.label173.AutoSize = true;
+			this.label173.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label173.Location = new global::System.Drawing.Point(485, 65);
+			this.label173.Name = "label173";
+			this.label173.Size = new global::System.Drawing.Size(54, 16);
+			this.label173.TabIndex = 0;
+			this.label173.Text = "26,19 %";
+			this.label173.TextAlign = global::System.Drawing.ContentAlignment.MiddleCenter;
+			this.label174.AutoSize = true;
+			this.label174.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label174.Location = new global::System.Drawing.Point(318, 65);
+			this.label174.Name = "label174";
+			this.label174.Size = new global::System.Drawing.Size(123, 16);
+			this.label174.TabIndex = 0;
+			this.label174.Text = "Risikoprozentsatz:";
+			this.label175.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label175.Location = new global::System.Drawing.Point(10, 30);
+			this.label175.Name = "label175";
+			this.label175.Size = new global::System.Drawing.Size(870, 34);
+			this.label175.TabIndex = 0;
+			this.label175.Text = "Die Beurteilung dieses Prüfungszieles führt zu dem folgenden - mathematisch ermittelten - Kontrollrisiko für das Prüffeld ";
+			this.label176.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label176.Location = new global::System.Drawing.Point(10, 10);
+			this.label176.Name = "label176";
+			this.label176.Size = new global::System.Drawing.Size(317, 22);
+			this.label176.TabIndex = 0;
+			this.label176.Text = "Ergebnis für das Prüfungsziel: Bewertung";
+			this.tblLayout1.SetColumnSpan(this.panel95, 4);
+			this.panel95.Controls.Add(this.label168);
+			this.panel95.Controls.Add(this.label169);
+			this.panel95.Location = new global::System.Drawing.Point(3, 3926);
+			this.panel95.Name = "panel95";
+			this.panel95.Size = new global::System.Drawing.Size(890, 87);
+			this.panel95.TabIndex = 73;
+			this.label168.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label168.Location = new global::System.Drawing.Point(10, 30);
+			this.label168.Name = "label168";
+			this.label168.Size = new global::System.Drawing.Size(870, 42);
+			this.label168.TabIndex = 0;
+			this.label168.Text = "Die Auswirkungen dieses Ergebnisses zeigen sich in der Höhe des Fehlerrisikos auf der Prüffeldebene und in der weiteren Folge in dem daraus resultierenden Umfang von Einzelfallprüfungen.";
+			this.label169.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label169.Location = new global::System.Drawing.Point(10, 10);
+			this.label169.Name = "label169";
+			this.label169.Size = new global::System.Drawing.Size(86, 22);
+			this.label169.TabIndex = 0;
+			this.label169.Text = "Folge:";
+			this.tblLayout1.SetColumnSpan(this.panel94, 4);
+			this.panel94.Controls.Add(this.txtInputChecklistenErgebnisVollstaendigkeit);
+			this.panel94.Controls.Add(this.label164);
+			this.panel94.Controls.Add(this.label165);
+			this.panel94.Controls.Add(this.label166);
+			this.panel94.Controls.Add(this.label167);
+			this.panel94.Location = new global::System.Drawing.Point(3, 3817);
+			this.panel94.Margin = new global::System.Windows.Forms.Padding(3, 25, 3, 3);
+			this.panel94.Name = "panel94";
+			this.panel94.Size = new global::System.Drawing.Size(894, 103);
+			this.panel94.TabIndex = 72;
+			this.txtInputChecklistenErgebnisVollstaendigkeit.Enabled = false;
+			this.txtInputChecklistenErgebnisVollstaendigkeit.Location = new global::System.Drawing.Point(592, 64);
+			this.txtInputChecklistenErgebnisVollstaendigkeit.Name = "txtInputChecklistenErgebnisVollstaendigkeit";
+			this.txtInputChecklistenErgebnisVollstaendigkeit.ReadOnly = true;
+			this.txtInputChecklistenErgebnisVollstaendigkeit.Size = new global::System.Drawing.Size(100, 20);
+			this.txtInputChecklistenErgebnisVollstaendigkeit.TabIndex = 0;
+			this.txtInputChecklistenErgebnisVollstaendigkeit.TabStop = false;
+			this.txtInputChecklistenErgebnisVollstaendigkeit.Visible = false;
+			this.label164.AutoSize = true;
+			this.label164.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label164.Location = new global::System.Drawing.Point(485, 65);
+			this.label164.Name = "label164";
+			this.label164.Size = new global::System.Drawing.Size(54, 16);
+			this.label164.TabIndex = 0;
+			this.label164.Text = "26,19 %";
+			this.label164.TextAlign = global::System.Drawing.ContentAlignment.MiddleCenter;
+			this.label165.AutoSize = true;
+			this.label165.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label165.Location = new global::System.Drawing.Point(318, 65);
+			this.label165.Name = "label165";
+			this.label165.Size = new global::System.Drawing.Size(123, 16);
+			this.label165.TabIndex = 0;
+			this.label165.Text = "Risikoprozentsatz:";
+			this.label166.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label166.Location = new global::System.Drawing.Point(10, 30);
+			this.label166.Name = "label166";
+			this.label166.Size = new global::System.Drawing.Size(870, 34);
+			this.label166.TabIndex = 0;
+			this.label166.Text = "Die Beurteilung dieses Prüfungszieles führt zu dem folgenden - mathematisch ermittelten - Kontrollrisiko für das Prüffeld ";
+			this.label167.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label167.Location = new global::System.Drawing.Point(10, 10);
+			this.label167.Name = "label167";
+			this.label167.Size = new global::System.Drawing.Size(317, 22);
+			this.label167.TabIndex = 0;
+			this.label167.Text = "Ergebnis für das Prüfungsziel: Vollständigkeit";
+			this.tblLayout1.SetColumnSpan(this.panel93, 4);
+			this.panel93.Controls.Add(this.label159);
+			this.panel93.Controls.Add(this.label160);
+			this.panel93.Location = new global::System.Drawing.Point(3, 3702);
+			this.panel93.Name = "panel93";
+			this.panel93.Size = new global::System.Drawing.Size(894, 87);
+			this.panel93.TabIndex = 72;
+			this.label159.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label159.Location = new global::System.Drawing.Point(10, 30);
+			this.label159.Name = "label159";
+			this.label159.Size = new global::System.Drawing.Size(870, 42);
+			this.label159.TabIndex = 0;
+			this.label159.Text = "Die Auswirkungen dieses Ergebnisses zeigen sich in der Höhe des Fehlerrisikos auf der Prüffeldebene und in der weiteren Folge in dem daraus resultierenden Umfang von Einzelfallprüfungen.";
+			this.label160.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label160.Location = new global::System.Drawing.Point(10, 10);
+			this.label160.Name = "label160";
+			this.label160.Size = new global::System.Drawing.Size(86, 22);
+			this.label160.TabIndex = 0;
+			this.label160.Text = "Folge:";
+			this.tblLayout1.SetColumnSpan(this.panel92, 4);
+			this.panel92.Controls.Add(this.txtInputChecklistenErgebnisBestand);
+			this.panel92.Controls.Add(this.label155);
+			this.panel92.Controls.Add(this.label156);
+			this.panel92.Controls.Add(this.label157);
+			this.panel92.Controls.Add(this.label158);
+			this.panel92.Location = new global::System.Drawing.Point(3, 3593);
+			this.panel92.Margin = new global::System.Windows.Forms.Padding(3, 25, 3, 3);
+			this.panel92.Name = "panel92";
+			this.panel92.Size = new global::System.Drawing.Size(894, 103);
+			this.panel92.TabIndex = 71;
+			this.txtInputChecklistenErgebnisBestand.Enabled = false;
+			this.txtInputChecklistenErgebnisBestand.Location = new global::System.Drawing.Point(592, 64);
+			this.txtInputChecklistenErgebnisBestand.Name = "txtInputChecklistenErgebnisBestand";
+			this.txtInputChecklistenErgebnisBestand.ReadOnly = true;
+			this.txtInputChecklistenErgebnisBestand.Size = new global::System.Drawing.Size(100, 20);
+			this.txtInputChecklistenErgebnisBestand.TabIndex = 0;
+			this.txtInputChecklistenErgebnisBestand.TabStop = false;
+			this.txtInputChecklistenErgebnisBestand.Visible = false;
+			this.label155.AutoSize = true;
+			this.label155.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label155.Location = new global::System.Drawing.Point(485, 65);
+			this.label155.Name = "label155";
+			this.label155.Size = new global::System.Drawing.Size(54, 16);
+			this.label155.TabIndex = 0;
+			this.label155.Text = "26,19 %";
+			this.label155.TextAlign = global::System.Drawing.ContentAlignment.MiddleCenter;
+			this.label156.AutoSize = true;
+			this.label156.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label156.Location = new global::System.Drawing.Point(318, 65);
+			this.label156.Name = "label156";
+			this.label156.Size = new global::System.Drawing.Size(123, 16);
+			this.label156.TabIndex = 0;
+			this.label156.Text = "Risikoprozentsatz:";
+			this.label157.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label157.Location = new global::System.Drawing.Point(10, 30);
+			this.label157.Name = "label157";
+			this.label157.Size = new global::System.Drawing.Size(870, 34);
+			this.label157.TabIndex = 0;
+			this.label157.Text = "Die Beurteilung dieses Prüfungszieles führt zu dem folgenden - mathematisch ermittelten - Kontrollrisiko für das Prüffeld ";
+			this.label158.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label158.Location = new global::System.Drawing.Point(10, 10);
+			this.label158.Name = "label158";
+			this.label158.Size = new global::System.Drawing.Size(279, 22);
+			this.label158.TabIndex = 0;
+			this.label158.Text = "Ergebnis für das Prüfungsziel: Bestand";
+			this.tblLayout1.SetColumnSpan(this.panel91, 4);
+			this.panel91.Controls.Add(this.label150);
+			this.panel91.Controls.Add(this.label151);
+			this.panel91.Location = new global::System.Drawing.Point(3, 3478);
+			this.panel91.Name = "panel91";
+			this.panel91.Size = new global::System.Drawing.Size(894, 87);
+			this.panel91.TabIndex = 71;
+			this.label150.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label150.Location = new global::System.Drawing.Point(10, 30);
+			this.label150.Name = "label150";
+			this.label150.Size = new global::System.Drawing.Size(870, 42);
+			this.label150.TabIndex = 0;
+			this.label150.Text = "Die Auswirkungen dieses Ergebnisses zeigen sich in der Höhe des Fehlerrisikos auf der Prüffeldebene und in der weiteren Folge in dem daraus resultierenden Umfang von Einzelfallprüfungen.";
+			this.label151.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label151.Location = new global::System.Drawing.Point(10, 10);
+			this.label151.Name = "label151";
+			this.label151.Size = new global::System.Drawing.Size(86, 22);
+			this.label151.TabIndex = 0;
+			this.label151.Text = "Folge:";
+			this.tblLayout1.SetColumnSpan(this.panel90, 4);
+			this.panel90.Controls.Add(this.txtInputChecklistenErgebnisAusweis);
+			this.panel90.Controls.Add(this.lblOutput4_1_7_a);
+			this.panel90.Controls.Add(this.label147);
+			this.panel90.Controls.Add(this.label148);
+			this.panel90.Controls.Add(this.label149);
+			this.panel90.Location = new global::System.Drawing.Point(3, 3367);
+			this.panel90.Margin = new global::System.Windows.Forms.Padding(3, 25, 3, 3);
+			this.panel90.Name = "panel90";
+			this.panel90.Size = new global::System.Drawing.Size(894, 105);
+			this.panel90.TabIndex = 70;
+			this.txtInputChecklistenErgebnisAusweis.Enabled = false;
+			this.txtInputChecklistenErgebnisAusweis.Location = new global::System.Drawing.Point(592, 64);
+			this.txtInputChecklistenErgebnisAusweis.Name = "txtInputChecklistenErgebnisAusweis";
+			this.txtInputChecklistenErgebnisAusweis.ReadOnly = true;
+			this.txtInputChecklistenErgebnisAusweis.Size = new global::System.Drawing.Size(100, 20);
+			this.txtInputChecklistenErgebnisAusweis.TabIndex = 0;
+			this.txtInputChecklistenErgebnisAusweis.TabStop = false;
+			this.txtInputChecklistenErgebnisAusweis.Visible = false;
+			this.lblOutput4_1_7_a.AutoSize = true;
+			this.lblOutput4_1_7_a.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.lblOutput4_1_7_a.Location = new global::System.Drawing.Point(485, 65);
+			this.lblOutput4_1_7_a.Name = "lblOutput4_1_7_a";
+			this.lblOutput4_1_7_a.Size = new global::System.Drawing.Size(54, 16);
+			this.lblOutput4_1_7_a.TabIndex = 0;
+			this.lblOutput4_1_7_a.Text = "26,19 %";
+			this.lblOutput4_1_7_a.TextAlign = global::System.Drawing.ContentAlignment.MiddleCenter;
+			this.label147.AutoSize = true;
+			this.label147.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label147.Location = new global::System.Drawing.Point(318, 65);
+			this.label147.Name = "label147";
+			this.label147.Size = new global::System.Drawing.Size(123, 16);
+			this.label147.TabIndex = 0;
+			this.label147.Text = "Risikoprozentsatz:";
+			this.label148.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label148.Location = new global::System.Drawing.Point(10, 30);
+			this.label148.Name = "label148";
+			this.label148.Size = new global::System.Drawing.Size(870, 34);
+			this.label148.TabIndex = 0;
+			this.label148.Text = "Die Beurteilung dieses Prüfungszieles führt zu dem folgenden - mathematisch ermittelten - Kontrollrisiko für das Prüffeld ";
+			this.label149.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label149.Location = new global::System.Drawing.Point(10, 10);
+			this.label149.Name = "label149";
+			this.label149.Size = new global::System.Drawing.Size(279, 22);
+			this.label149.TabIndex = 0;
+			this.label149.Text = "Ergebnis für das Prüfungsziel: Ausweis";
+			this.panel86.Controls.Add(this.label138);
+			this.panel86.Location = new global::System.Drawing.Point(3, 3219);
+			this.panel86.Name = "panel86";
+			this.panel86.Size = new global::System.Drawing.Size(181, 120);
+			this.panel86.TabIndex = 66;
+			this.label138.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label138.Location = new global::System.Drawing.Point(3, 3);
+			this.label138.Name = "label138";
+			this.label138.Size = new global::System.Drawing.Size(175, 115);
+			this.label138.TabIndex = 1;
+			this.label138.Text = "Gibt es Regelungen zur Behandlung von Investitionszulagen, stimmen diese mit den GoB überein und wird die Einhaltung durch den Betrieb überwacht?";
+			this.panel87.Controls.Add(this.chkInput5_29_nichtrelevant);
+			this.panel87.Controls.Add(this.label139);
+			this.panel87.Controls.Add(this.label140);
+			this.panel87.Controls.Add(this.chkInput5_29_unbedeutend);
+			this.panel87.Controls.Add(this.chkInput5_29_sehrhoch);
+			this.panel87.Controls.Add(this.label141);
+			this.panel87.Controls.Add(this.chkInput5_29_hoch);
+			this.panel87.Controls.Add(this.label142);
+			this.panel87.Controls.Add(this.chkInput5_29_gering);
+			this.panel87.Controls.Add(this.label143);
+			this.panel87.Location = new global::System.Drawing.Point(190, 3219);
+			this.panel87.Name = "panel87";
+			this.panel87.Size = new global::System.Drawing.Size(107, 120);
+			this.panel87.TabIndex = 67;
+			this.chkInput5_29_nichtrelevant.AutoSize = true;
+			this.chkInput5_29_nichtrelevant.Location = new global::System.Drawing.Point(88, 86);
+			this.chkInput5_29_nichtrelevant.Name = "chkInput5_29_nichtrelevant";
+			this.chkInput5_29_nichtrelevant.Size = new global::System.Drawing.Size(15, 14);
+			this.chkInput5_29_nichtrelevant.TabIndex = 45;
+			this.chkInput5_29_nichtrelevant.UseVisualStyleBackColor = true;
+			this.chkInput5_29_nichtrelevant.CheckedChanged += new global::System.EventHandler(this.chkInput5_29_nichtrelevant_CheckedChanged);
+			this.label139.AutoSize = true;
+			this.label139.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label139.Location = new global::System.Drawing.Point(6, 6);
+			this.label139.Name = "label139";
+			this.label139.Size = new global::System.Drawing.Size(70, 14);
+			this.label139.TabIndex = 36;
+			this.label139.Text = "unbedeutend";
+			this.label140.AutoSize = true;
+			this.label140.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label140.Location = new global::System.Drawing.Point(6, 86);
+			this.label140.Name = "label140";
+			this.label140.Size = new global::System.Drawing.Size(72, 14);
+			this.label140.TabIndex = 44;
+			this.label140.Text = "nicht relevant";
+			this.chkInput5_29_unbedeutend.AutoSize = true;
+			this.chkInput5_29_unbedeutend.Location = new global::System.Drawing.Point(88, 6);
+			this.chkInput5_29_unbedeutend.Name = "chkInput5_29_unbedeutend";
+			this.chkInput5_29_unbedeutend.Size = new global::System.Drawing.Size(15, 14);
+			this.chkInput5_29_unbedeutend.TabIndex = 37;
+			this.chkInput5_29_unbedeutend.UseVisualStyleBackColor = true;
+			this.chkInput5_29_unbedeutend.CheckedChanged += new global::System.EventHandler(this.chkInput5_29_unbedeutend_CheckedChanged);
+			this.chkInput5_29_sehrhoch.AutoSize = true;
+			this.chkInput5_29_sehrhoch.Location = new global::System.Drawing.Point(88, 66);
+			this.chkInput5_29_sehrhoch.Name = "chkInput5_29_sehrhoch";
+			this.chkInput5_29_sehrhoch.Size = new global::System.Drawing.Size(15, 14);
+			this.chkInput5_29_sehrhoch.TabIndex = 43;
+			this.chkInput5_29_sehrhoch.UseVisualStyleBackColor = true;
+			this.chkInput5_29_sehrhoch.CheckedChanged += new global::System.EventHandler(this.chkInput5_29_sehrhoch_CheckedChanged);
+			this.label141.AutoSize = true;
+			this.label141.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label141.Location = new global::System.Drawing.Point(6, 26);
+			this.label141.Name = "label141";
+			this.label141.Size = new global::System.Drawing.Size(37, 14);
+			this.label141.TabIndex = 38;
+			this.label141.Text = "gering";
+			this.chkInput5_29_hoch.AutoSize = true;
+			this.chkInput5_29_hoch.Location = new global::System.Drawing.Point(88, 46);
+			this.chkInput5_29_hoch.Name = "chkInput5_29_hoch";
+			this.chkInput5_29_hoch.Size = new global::System.Drawing.Size(15, 14);
+			this.chkInput5_29_hoch.TabIndex = 42;
+			this.chkInput5_29_hoch.UseVisualStyleBackColor = true;
+			this.chkInput5_29_hoch.CheckedChanged += new global::System.EventHandler(this.chkInput5_29_hoch_CheckedChanged);
+			this.label142.AutoSize = true;
+			this.label142.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label142.Location = new global::System.Drawing.Point(6, 46);
+			this.label142.Name = "label142";
+			this.label142.Size = new global::System.Drawing.Size(31, 14);
+			this.label142.TabIndex = 39;
+			this.label142.Text = "hoch";
+			this.chkInput5_29_gering.AutoSize = true;
+			this.chkInput5_29_gering.Location = new global::System.Drawing.Point(88, 26);
+			this.chkInput5_29_gering.Name = "chkInput5_29_gering";
+			this.chkInput5_29_gering.Size = new global::System.Drawing.Size(15, 14);
+			this.chkInput5_29_gering.TabIndex = 41;
+			this.chkInput5_29_gering.UseVisualStyleBackColor = true;
+			this.chkInput5_29_gering.CheckedChanged += new global::System.EventHandler(this.chkInput5_29_gering_CheckedChanged);
+			this.label143.AutoSize = true;
+			this.label143.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label143.Location = new global::System.Drawing.Point(6, 66);
+			this.label143.Name = "label143";
+			this.label143.Size = new global::System.Drawing.Size(56, 14);
+			this.label143.TabIndex = 40;
+			this.label143.Text = "sehr hoch";
+			this.panel88.Controls.Add(this.txtInput5_29_aufbaupruefung);
+			this.panel88.Location = new global::System.Drawing.Point(303, 3219);
+			this.panel88.Name = "panel88";
+			this.panel88.Size = new global::System.Drawing.Size(294, 120);
+			this.panel88.TabIndex = 69;
+			this.txtInput5_29_aufbaupruefung.Location = new global::System.Drawing.Point(3, 3);
+			this.txtInput5_29_aufbaupruefung.Multiline = true;
+			this.txtInput5_29_aufbaupruefung.Name = "txtInput5_29_aufbaupruefung";
+			this.txtInput5_29_aufbaupruefung.Size = new global::System.Drawing.Size(287, 101);
+			this.txtInput5_29_aufbaupruefung.TabIndex = 4;
+			this.txtInput5_29_aufbaupruefung.DoubleClick += new global::System.EventHandler(this.txtInput5_29_aufbaupruefung_DoubleClick);
+			this.panel89.Controls.Add(this.txtInput5_29_funktionstest);
+			this.panel89.Location = new global::System.Drawing.Point(603, 3219);
+			this.panel89.Name = "panel89";
+			this.panel89.Size = new global::System.Drawing.Size(294, 120);
+			this.panel89.TabIndex = 69;
+			this.txtInput5_29_funktionstest.Location = new global::System.Drawing.Point(3, 3);
+			this.txtInput5_29_funktionstest.Multiline = true;
+			this.txtInput5_29_funktionstest.Name = "txtInput5_29_funktionstest";
+			this.txtInput5_29_funktionstest.Size = new global::System.Drawing.Size(287, 101);
+			this.txtInput5_29_funktionstest.TabIndex = 4;
+			this.txtInput5_29_funktionstest.DoubleClick += new global::System.EventHandler(this.txtInput5_29_funktionstest_DoubleClick);
+			this.panel85.Controls.Add(this.txtInput5_28_funktionstest);
+			this.panel85.Location = new global::System.Drawing.Point(603, 3103);
+			this.panel85.Name = "panel85";
+			this.panel85.Size = new global::System.Drawing.Size(294, 110);
+			this.panel85.TabIndex = 68;
+			this.txtInput5_28_funktionstest.Location = new global::System.Drawing.Point(3, 3);
+			this.txtInput5_28_funktionstest.Multiline = true;
+			this.txtInput5_28_funktionstest.Name = "txtInput5_28_funktionstest";
+			this.txtInput5_28_funktionstest.Size = new global::System.Drawing.Size(287, 101);
+			this.txtInput5_28_funktionstest.TabIndex = 4;
+			this.txtInput5_28_funktionstest.DoubleClick += new global::System.EventHandler(this.txtInput5_28_funktionstest_DoubleClick);
+			this.panel84.Controls.Add(this.txtInput5_28_aufbaupruefung);
+			this.panel84.Location = new global::System.Drawing.Point(303, 3103);
+			this.panel84.Name = "panel84";
+			this.panel84.Size = new global::System.Drawing.Size(294, 110);
+			this.panel84.TabIndex = 68;
+			this.txtInput5_28_aufbaupruefung.Location = new global::System.Drawing.Point(3, 3);
+			this.txtInput5_28_aufbaupruefung.Multiline = true;
+			this.txtInput5_28_aufbaupruefung.Name = "txtInput5_28_aufbaupruefung";
+			this.txtInput5_28_aufbaupruefung.Size = new global::System.Drawing.Size(287, 101);
+			this.txtInput5_28_aufbaupruefung.TabIndex = 4;
+			this.txtInput5_28_aufbaupruefung.DoubleClick += new global::System.EventHandler(this.txtInput5_28_aufbaupruefung_DoubleClick);
+			this.panel83.Controls.Add(this.chkInput5_28_nichtrelevant);
+			this.panel83.Controls.Add(this.label133);
+			this.panel83.Controls.Add(this.label134);
+			this.panel83.Controls.Add(this.chkInput5_28_unbedeutend);
+			this.panel83.Controls.Add(this.chkInput5_28_sehrhoch);
+			this.panel83.Controls.Add(this.label135);
+			this.panel83.Controls.Add(this.chkInput5_28_hoch);
+			this.panel83.Controls.Add(this.label136);
+			this.panel83.Controls.Add(this.chkInput5_28_gering);
+			this.panel83.Controls.Add(this.label137);
+			this.panel83.Location = new global::System.Drawing.Point(190, 3103);
+			this.panel83.Name = "panel83";
+			this.panel83.Size = new global::System.Drawing.Size(107, 110);
+			this.panel83.TabIndex = 66;
+			this.chkInput5_28_nichtrelevant.AutoSize = true;
+			this.chkInput5_28_nichtrelevant.Location = new global::System.Drawing.Point(88, 86);
+			this.chkInput5_28_nichtrelevant.Name = "chkInput5_28_nichtrelevant";
+			this.chkInput5_28_nichtrelevant.Size = new global::System.Drawing.Size(15, 14);
+			this.chkInput5_28_nichtrelevant.TabIndex = 45;
+			this.chkInput5_28_nichtrelevant.UseVisualStyleBackColor = true;
+			this.chkInput5_28_nichtrelevant.CheckedChanged += new global::System.EventHandler(this.chkInput5_28_nichtrelevant_CheckedChanged);
+			this.label133.AutoSize = true;
+			this.label133.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label133.Location = new global::System.Drawing.Point(6, 6);
+			this.label133.Name = "label133";
+			this.label133.Size = new global::System.Drawing.Size(70, 14);
+			this.label133.TabIndex = 36;
+			this.label133.Text = "unbedeutend";
+			this.label134.AutoSize = true;
+			this.label134.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label134.Location = new global::System.Drawing.Point(6, 86);
+			this.label134.Name = "label134";
+			this.label134.Size = new global::System.Drawing.Size(72, 14);
+			this.label134.TabIndex = 44;
+			this.label134.Text = "nicht relevant";
+			this.chkInput5_28_unbedeutend.AutoSize = true;
+			this.chkInput5_28_unbedeutend.Location = new global::System.Drawing.Point(88, 6);
+			this.chkInput5_28_unbedeutend.Name = "chkInput5_28_unbedeutend";
+			this.chkInput5_28_unbedeutend.Size = new global::System.Drawing.Size(15, 14);
+			this.chkInput5_28_unbedeutend.TabIndex = 37;
+			this.chkInput5_28_unbedeutend.UseVisualStyleBackColor = true;
+			this.chkInput5_28_unbedeutend.CheckedChanged += new global::System.EventHandler(this.chkInput5_28_unbedeutend_CheckedChanged);
+			this.chkInput5_28_sehrhoch.AutoSize = true;
+			this.chkInput5_28_sehrhoch.Location = new global::System.Drawing.Point(88, 66);
+			this.chkInput5_28_sehrhoch.Name = "chkInput5_28_sehrhoch";
+			this.chkInput5_28_sehrhoch.Size = new global::System.Drawing.Size(15, 14);
+			this.chkInput5_28_sehrhoch.TabIndex = 43;
+			this.chkInput5_28_sehrhoch.UseVisualStyleBackColor = true;
+			this.chkInput5_28_sehrhoch.CheckedChanged += new global::System.EventHandler(this.chkInput5_28_sehrhoch_CheckedChanged);
+			this.label135.AutoSize = true;
+			this.label135.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label135.Location = new global::System.Drawing.Point(6, 26);
+			this.label135.Name = "label135";
+			this.label135.Size = new global::System.Drawing.Size(37, 14);
+			this.label135.TabIndex = 38;
+			this.label135.Text = "gering";
+			this.chkInput5_28_hoch.AutoSize = true;
+			this.chkInput5_28_hoch.Location = new global::System.Drawing.Point(88, 46);
+			this.chkInput5_28_hoch.Name = "chkInput5_28_hoch";
+			this.chkInput5_28_hoch.Size = new global::System.Drawing.Size(15, 14);
+			this.chkInput5_28_hoch.TabIndex = 42;
+			this.chkInput5_28_hoch.UseVisualStyleBackColor = true;
+			this.chkInput5_28_hoch.CheckedChanged += new global::System.EventHandler(this.chkInput5_28_hoch_CheckedChanged);
+			this.label136.AutoSize = true;
+			this.label136.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label136.Location = new global::System.Drawing.Point(6, 46);
+			this.label136.Name = "label136";
+			this.label136.Size = new global::System.Drawing.Size(31, 14);
+			this.label136.TabIndex = 39;
+			this.label136.Text = "hoch";
+			this.chkInput5_28_gering.AutoSize = true;
+			this.chkInput5_28_gering.Location = new global::System.Drawing.Point(88, 26);
+			this.chkInput5_28_gering.Name = "chkInput5_28_gering";
+			this.chkInput5_28_gering.Size = new global::System.Drawing.Size(15, 14);
+			this.chkInput5_28_gering.TabIndex = 41;
+			this.chkInput5_28_gering.UseVisualStyleBackColor = true;
+			this.chkInput5_28_gering.CheckedChanged += new global::System.EventHandler(this.chkInput5_28_gering_CheckedChanged);
+			this.label137.AutoSize = true;
+			this.label137.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label137.Location = new global::System.Drawing.Point(6, 66);
+			this.label137.Name = "label137";
+			this.label137.Size = new global::System.Drawing.Size(56, 14);
+			this.label137.TabIndex = 40;
+			this.label137.Text = "sehr hoch";
+			this.panel82.Controls.Add(this.label132);
+			this.panel82.Location = new global::System.Drawing.Point(3, 3103);
+			this.panel82.Name = "panel82";
+			this.panel82.Size = new global::System.Drawing.Size(181, 110);
+			this.panel82.TabIndex = 65;
+			this.label132.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label132.Location = new global::System.Drawing.Point(3, 3);
+			this.label132.Name = "label132";
+			this.label132.Size = new global::System.Drawing.Size(175, 99);
+			this.label132.TabIndex = 1;
+			this.label132.Text = "Erfolgte die Bewertung zu den in den Vertragsunterlagen und Abrechnungen ausgewiesenen Anschaffungskosten? ";
+			this.panel78.Controls.Add(this.label126);
+			this.panel78.Location = new global::System.Drawing.Point(3, 2977);
+			this.panel78.Name = "panel78";
+			this.panel78.Size = new global::System.Drawing.Size(181, 120);
+			this.panel78.TabIndex = 65;
+			this.label126.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label126.Location = new global::System.Drawing.Point(3, 3);
+			this.label126.Name = "label126";
+			this.label126.Size = new global::System.Drawing.Size(175, 115);
+			this.label126.TabIndex = 1;
+			this.label126.Text = "Ist durch Betriebsbegehung oder Hinzuziehung geeigneter Unterlagen sichergestellt, dass die ausgewiesenen immateriellen Werte auch  betrieblich genutzt werden?";
+			this.panel79.Controls.Add(this.chkInput5_27_nichtrelevant);
+			this.panel79.Controls.Add(this.label127);
+			this.panel79.Controls.Add(this.label128);
+			this.panel79.Controls.Add(this.chkInput5_27_unbedeutend);
+			this.panel79.Controls.Add(this.chkInput5_27_sehrhoch);
+			this.panel79.Controls.Add(this.label129);
+			this.panel79.Controls.Add(this.chkInput5_27_hoch);
+			this.panel79.Controls.Add(this.label130);
+			this.panel79.Controls.Add(this.chkInput5_27_gering);
+			this.panel79.Controls.Add(this.label131);
+			this.panel79.Location = new global::System.Drawing.Point(190, 2977);
+			this.panel79.Name = "panel79";
+			this.panel79.Size = new global::System.Drawing.Size(107, 120);
+			this.panel79.TabIndex = 66;
+			this.chkInput5_27_nichtrelevant.AutoSize = true;
+			this.chkInput5_27_nichtrelevant.Location = new global::System.Drawing.Point(88, 86);
+			this.chkInput5_27_nichtrelevant.Name = "chkInput5_27_nichtrelevant";
+			this.chkInput5_27_nichtrelevant.Size = new global::System.Drawing.Size(15, 14);
+			this.chkInput5_27_nichtrelevant.TabIndex = 45;
+			this.chkInput5_27_nichtrelevant.UseVisualStyleBackColor = true;
+			this.chkInput5_27_nichtrelevant.CheckedChanged += new global::System.EventHandler(this.chkInput5_27_nichtrelevant_CheckedChanged);
+			this.label127.AutoSize = true;
+			this.label127.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label127.Location = new global::System.Drawing.Point(6, 6);
+			this.label127.Name = "label127";
+			this.label127.Size = new global::System.Drawing.Size(70, 14);
+			this.label127.TabIndex = 36;
+			this.label127.Text = "unbedeutend";
+			this.label128.AutoSize = true;
+			this.label128.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label128.Location = new global::System.Drawing.Point(6, 86);
+			this.label128.Name = "label128";
+			this.label128.Size = new global::System.Drawing.Size(72, 14);
+			this.label128.TabIndex = 44;
+			this.label128.Text = "nicht relevant";
+			this.chkInput5_27_unbedeutend.AutoSize = true;
+			this.chkInput5_27_unbedeutend.Location = new global::System.Drawing.Point(88, 6);
+			this.chkInput5_27_unbedeutend.Name = "chkInput5_27_unbedeutend";
+			this.chkInput5_27_unbedeutend.Size = new global::System.Drawing.Size(15, 14);
+			this.chkInput5_27_unbedeutend.TabIndex = 37;
+			this.chkInput5_27_unbedeutend.UseVisualStyleBackColor = true;
+			this.chkInput5_27_unbedeutend.CheckedChanged += new global::System.EventHandler(this.chkInput5_27_unbedeutend_CheckedChanged);
+			this.chkInput5_27_sehrhoch.AutoSize = true;
+			this.chkInput5_27_sehrhoch.Location = new global::System.Drawing.Point(88, 66);
+			this.chkInput5_27_sehrhoch.Name = "chkInput5_27_sehrhoch";
+			this.chkInput5_27_sehrhoch.Size = new global::System.Drawing.Size(15, 14);
+			this.chkInput5_27_sehrhoch.TabIndex = 43;
+			this.chkInput5_27_sehrhoch.UseVisualStyleBackColor = true;
+			this.chkInput5_27_sehrhoch.CheckedChanged += new global::System.EventHandler(this.chkInput5_27_sehrhoch_CheckedChanged);
+			this.label129.AutoSize = true;
+			this.label129.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label129.Location = new global::System.Drawing.Point(6, 26);
+			this.label129.Name = "label129";
+			this.label129.Size = new global::System.Drawing.Size(37, 14);
+			this.label129.TabIndex = 38;
+			this.label129.Text = "gering";
+			this.chkInput5_27_hoch.AutoSize = true;
+			this.chkInput5_27_hoch.Location = new global::System.Drawing.Point(88, 46);
+			this.chkInput5_27_hoch.Name = "chkInput5_27_hoch";
+			this.chkInput5_27_hoch.Size = new global::System.Drawing.Size(15, 14);
+			this.chkInput5_27_hoch.TabIndex = 42;
+			this.chkInput5_27_hoch.UseVisualStyleBackColor = true;
+			this.chkInput5_27_hoch.CheckedChanged += new global::System.EventHandler(this.chkInput5_27_hoch_CheckedChanged);
+			this.label130.AutoSize = true;
+			this.label130.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label130.Location = new global::System.Drawing.Point(6, 46);
+			this.label130.Name = "label130";
+			this.label130.Size = new global::System.Drawing.Size(31, 14);
+			this.label130.TabIndex = 39;
+			this.label130.Text = "hoch";
+			this.chkInput5_27_gering.AutoSize = true;
+			this.chkInput5_27_gering.Location = new global::System.Drawing.Point(88, 26);
+			this.chkInput5_27_gering.Name = "chkInput5_27_gering";
+			this.chkInput5_27_gering.Size = new global::System.Drawing.Size(15, 14);
+			this.chkInput5_27_gering.TabIndex = 41;
+			this.chkInput5_27_gering.UseVisualStyleBackColor = true;
+			this.chkInput5_27_gering.CheckedChanged += new global::System.EventHandler(this.chkInput5_27_gering_CheckedChanged);
+			this.label131.AutoSize = true;
+			this.label131.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label131.Location = new global::System.Drawing.Point(6, 66);
+			this.label131.Name = "label131";
+			this.label131.Size = new global::System.Drawing.Size(56, 14);
+			this.label131.TabIndex = 40;
+			this.label131.Text = "sehr hoch";
+			this.panel80.Controls.Add(this.txtInput5_27_aufbaupruefung);
+			this.panel80.Location = new global::System.Drawing.Point(303, 2977);
+			this.panel80.Name = "panel80";
+			this.panel80.Size = new global::System.Drawing.Size(294, 120);
+			this.panel80.TabIndex = 68;
+			this.txtInput5_27_aufbaupruefung.Location = new global::System.Drawing.Point(3, 3);
+			this.txtInput5_27_aufbaupruefung.Multiline = true;
+			this.txtInput5_27_aufbaupruefung.Name = "txtInput5_27_aufbaupruefung";
+			this.txtInput5_27_aufbaupruefung.Size = new global::System.Drawing.Size(287, 101);
+			this.txtInput5_27_aufbaupruefung.TabIndex = 4;
+			this.txtInput5_27_aufbaupruefung.DoubleClick += new global::System.EventHandler(this.txtInput5_27_aufbaupruefung_DoubleClick);
+			this.panel81.Controls.Add(this.txtInput5_27_funktionstest);
+			this.panel81.Location = new global::System.Drawing.Point(603, 2977);
+			this.panel81.Name = "panel81";
+			this.panel81.Size = new global::System.Drawing.Size(294, 120);
+			this.panel81.TabIndex = 69;
+			this.txtInput5_27_funktionstest.Location = new global::System.Drawing.Point(3, 3);
+			this.txtInput5_27_funktionstest.Multiline = true;
+			this.txtInput5_27_funktionstest.Name = "txtInput5_27_funktionstest";
+			this.txtInput5_27_funktionstest.Size = new global::System.Drawing.Size(287, 101);
+			this.txtInput5_27_funktionstest.TabIndex = 4;
+			this.txtInput5_27_funktionstest.DoubleClick += new global::System.EventHandler(this.txtInput5_27_funktionstest_DoubleClick);
+			this.panel74.Controls.Add(this.label120);
+			this.panel74.Location = new global::System.Drawing.Point(3, 2861);
+			this.panel74.Name = "panel74";
+			this.panel74.Size = new global::System.Drawing.Size(181, 110);
+			this.panel74.TabIndex = 64;
+			this.label120.Font = new global::System.Drawing.Font("Arial", 9.75f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label120.Location = new global::System.Drawing.Point(3, 3);
+			this.label120.Name = "label120";
+			this.label120.Size = new global::System.Drawing.Size(175, 99);
+			this.label120.TabIndex = 1;
+			this.label120.Text = "Sind Regeln vorhanden, die den Beginn der Nutzung und die Nutzungsdauer und damit den Abschreibungsbeginn und -betrag festlegen?";
+			this.panel75.Controls.Add(this.chkInput5_26_nichtrelevant);
+			this.panel75.Controls.Add(this.label121);
+			this.panel75.Controls.Add(this.label122);
+			this.panel75.Controls.Add(this.chkInput5_26_unbedeutend);
+			this.panel75.Controls.Add(this.chkInput5_26_sehrhoch);
+			this.panel75.Controls.Add(this.label123);
+			this.panel75.Controls.Add(this.chkInput5_26_hoch);
+			this.panel75.Controls.Add(this.label124);
+			this.panel75.Controls.Add(this.chkInput5_26_gering);
+			this.panel75.Controls.Add(this.label125);
+			this.panel75.Location = new global::System.Drawing.Point(190, 2861);
+			this.panel75.Name = "panel75";
+			this.panel75.Size = new global::System.Drawing.Size(107, 110);
+			this.panel75.TabIndex = 65;
+			this.chkInput5_26_nichtrelevant.AutoSize = true;
+			this.chkInput5_26_nichtrelevant.Location = new global::System.Drawing.Point(88, 86);
+			this.chkInput5_26_nichtrelevant.Name = "chkInput5_26_nichtrelevant";
+			this.chkInput5_26_nichtrelevant.Size = new global::System.Drawing.Size(15, 14);
+			this.chkInput5_26_nichtrelevant.TabIndex = 45;
+			this.chkInput5_26_nichtrelevant.UseVisualStyleBackColor = true;
+			this.chkInput5_26_nichtrelevant.CheckedChanged += new global::System.EventHandler(this.chkInput5_26_nichtrelevant_CheckedChanged);
+			this.label121.AutoSize = true;
+			this.label121.Font = new global::System.Drawing.Font("Arial", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			this.label121.Location = new global::System.Drawing.Point(6, 6);
+			this.label121.Name = "label121";
+			this.label121.Size = new global::System.Drawing.Size(70, 14);
+		}
+	}
+}

@@ -1,0 +1,1479 @@
+namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.UnfertigeErzeugnisse {
+    public partial class DlgEinzelfallpruefung5_4_2 {
+        private void InitializeComponentPart4() {
+            this.label49.Location = new System.Drawing.Point(30, 10);
+            this.label49.Name = "label49";
+            this.label49.Size = new System.Drawing.Size(18, 14);
+            this.label49.TabIndex = 26;
+            this.label49.Text = "Ja";
+
+            this.panel82.Controls.Add(this.label134);
+            this.panel82.Controls.Add(this.label135);
+            this.panel82.Controls.Add(this.label136);
+            this.panel82.Controls.Add(this.label137);
+            this.panel82.Controls.Add(this.label128);
+            this.panel82.Controls.Add(this.label129);
+            this.panel82.Controls.Add(this.label130);
+            this.panel82.Controls.Add(this.label131);
+            this.panel82.Controls.Add(this.label132);
+            this.panel82.Controls.Add(this.label133);
+            this.panel82.Controls.Add(this.label119);
+            this.panel82.Controls.Add(this.label123);
+            this.panel82.Controls.Add(this.label124);
+            this.panel82.Controls.Add(this.label125);
+            this.panel82.Controls.Add(this.label126);
+            this.panel82.Controls.Add(this.label127);
+            this.panel82.Controls.Add(this.label47);
+            this.panel82.Location = new System.Drawing.Point(183, 1870);
+            this.panel82.Name = "panel82";
+            this.panel82.Size = new System.Drawing.Size(294, 190);
+            this.panel82.TabIndex = 50;
+            // 
+            // label134
+            // 
+            this.label134.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label134.Location = new System.Drawing.Point(5, 165);
+            this.label134.Name = "label134";
+            this.label134.Size = new System.Drawing.Size(10, 22);
+            this.label134.TabIndex = 38;
+            this.label134.Text = "■";
+            this.label134.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label135
+            // 
+            this.label135.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label135.Location = new System.Drawing.Point(19, 170);
+            this.label135.Name = "label135";
+            this.label135.Size = new System.Drawing.Size(159, 17);
+            this.label135.TabIndex = 37;
+            this.label135.Text = "Lagerkosten.";
+            // 
+            // label136
+            // 
+            this.label136.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label136.Location = new System.Drawing.Point(5, 149);
+            this.label136.Name = "label136";
+            this.label136.Size = new System.Drawing.Size(10, 22);
+            this.label136.TabIndex = 36;
+            this.label136.Text = "■";
+            this.label136.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label137
+            // 
+            this.label137.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label137.Location = new System.Drawing.Point(19, 154);
+            this.label137.Name = "label137";
+            this.label137.Size = new System.Drawing.Size(183, 16);
+            this.label137.TabIndex = 35;
+            this.label137.Text = "Provisionen und";
+            // 
+            // label128
+            // 
+            this.label128.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label128.Location = new System.Drawing.Point(5, 134);
+            this.label128.Name = "label128";
+            this.label128.Size = new System.Drawing.Size(10, 22);
+            this.label128.TabIndex = 34;
+            this.label128.Text = "■";
+            this.label128.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label129
+            // 
+            this.label129.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label129.Location = new System.Drawing.Point(19, 139);
+            this.label129.Name = "label129";
+            this.label129.Size = new System.Drawing.Size(159, 17);
+            this.label129.TabIndex = 33;
+            this.label129.Text = "Zölle,";
+            // 
+            // label130
+            // 
+            this.label130.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label130.Location = new System.Drawing.Point(5, 118);
+            this.label130.Name = "label130";
+            this.label130.Size = new System.Drawing.Size(10, 22);
+            this.label130.TabIndex = 32;
+            this.label130.Text = "■";
+            this.label130.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label131
+            // 
+            this.label131.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label131.Location = new System.Drawing.Point(19, 123);
+            this.label131.Name = "label131";
+            this.label131.Size = new System.Drawing.Size(183, 16);
+            this.label131.TabIndex = 31;
+            this.label131.Text = "Transportversicherungen,";
+            // 
+            // label132
+            // 
+            this.label132.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label132.Location = new System.Drawing.Point(5, 102);
+            this.label132.Name = "label132";
+            this.label132.Size = new System.Drawing.Size(10, 22);
+            this.label132.TabIndex = 30;
+            this.label132.Text = "■";
+            this.label132.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label133
+            // 
+            this.label133.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label133.Location = new System.Drawing.Point(19, 107);
+            this.label133.Name = "label133";
+            this.label133.Size = new System.Drawing.Size(159, 16);
+            this.label133.TabIndex = 29;
+            this.label133.Text = "Frachten,";
+            // 
+            // label119
+            // 
+            this.label119.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label119.Location = new System.Drawing.Point(5, 87);
+            this.label119.Name = "label119";
+            this.label119.Size = new System.Drawing.Size(10, 22);
+            this.label119.TabIndex = 28;
+            this.label119.Text = "■";
+            this.label119.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label123
+            // 
+            this.label123.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label123.Location = new System.Drawing.Point(19, 92);
+            this.label123.Name = "label123";
+            this.label123.Size = new System.Drawing.Size(159, 17);
+            this.label123.TabIndex = 27;
+            this.label123.Text = "Skonti,";
+            // 
+            // label124
+            // 
+            this.label124.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label124.Location = new System.Drawing.Point(5, 71);
+            this.label124.Name = "label124";
+            this.label124.Size = new System.Drawing.Size(10, 22);
+            this.label124.TabIndex = 26;
+            this.label124.Text = "■";
+            this.label124.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label125
+            // 
+            this.label125.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label125.Location = new System.Drawing.Point(19, 76);
+            this.label125.Name = "label125";
+            this.label125.Size = new System.Drawing.Size(183, 16);
+            this.label125.TabIndex = 25;
+            this.label125.Text = "Rabatte,";
+            // 
+            // label126
+            // 
+            this.label126.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label126.Location = new System.Drawing.Point(5, 55);
+            this.label126.Name = "label126";
+            this.label126.Size = new System.Drawing.Size(10, 22);
+            this.label126.TabIndex = 24;
+            this.label126.Text = "■";
+            this.label126.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label127
+            // 
+            this.label127.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label127.Location = new System.Drawing.Point(19, 60);
+            this.label127.Name = "label127";
+            this.label127.Size = new System.Drawing.Size(159, 16);
+            this.label127.TabIndex = 23;
+            this.label127.Text = "Boni,";
+            // 
+            // label47
+            // 
+            this.label47.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label47.Location = new System.Drawing.Point(4, 5);
+            this.label47.Name = "label47";
+            this.label47.Size = new System.Drawing.Size(287, 50);
+            this.label47.TabIndex = 16;
+            this.label47.Text = "Wurden die folgenden Sachverhalte bei der Ermittlung der Anschaffungskosten berüc" +
+    "ksichtigt:";
+            // 
+            // panel81
+            // 
+            this.panel81.Controls.Add(this.label95);
+            this.panel81.Location = new System.Drawing.Point(138, 1870);
+            this.panel81.Name = "panel81";
+            this.panel81.Size = new System.Drawing.Size(39, 190);
+            this.panel81.TabIndex = 48;
+            // 
+            // label95
+            // 
+            this.label95.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label95.Location = new System.Drawing.Point(3, 5);
+            this.label95.Name = "label95";
+            this.label95.Size = new System.Drawing.Size(30, 25);
+            this.label95.TabIndex = 1;
+            this.label95.Text = "X";
+            this.label95.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // panel80
+            // 
+            this.panel80.Location = new System.Drawing.Point(93, 1870);
+            this.panel80.Name = "panel80";
+            this.panel80.Size = new System.Drawing.Size(39, 190);
+            this.panel80.TabIndex = 48;
+            // 
+            // panel79
+            // 
+            this.panel79.Location = new System.Drawing.Point(48, 1870);
+            this.panel79.Name = "panel79";
+            this.panel79.Size = new System.Drawing.Size(39, 190);
+            this.panel79.TabIndex = 48;
+            // 
+            // panel78
+            // 
+            this.panel78.Location = new System.Drawing.Point(3, 1870);
+            this.panel78.Name = "panel78";
+            this.panel78.Size = new System.Drawing.Size(39, 190);
+            this.panel78.TabIndex = 48;
+            // 
+            // panel77
+            // 
+            this.panel77.Controls.Add(this.txtInput5_15_Stellungnahme);
+            this.panel77.Location = new System.Drawing.Point(643, 1764);
+            this.panel77.Name = "panel77";
+            this.panel77.Size = new System.Drawing.Size(254, 100);
+            this.panel77.TabIndex = 48;
+            // 
+            // txtInput5_15_Stellungnahme
+            // 
+            this.txtInput5_15_Stellungnahme.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtInput5_15_Stellungnahme.Location = new System.Drawing.Point(12, 10);
+            this.txtInput5_15_Stellungnahme.MaxLength = 3999;
+            this.txtInput5_15_Stellungnahme.Multiline = true;
+            this.txtInput5_15_Stellungnahme.Name = "txtInput5_15_Stellungnahme";
+            this.txtInput5_15_Stellungnahme.Size = new System.Drawing.Size(230, 80);
+            this.txtInput5_15_Stellungnahme.TabIndex = 3;
+            this.txtInput5_15_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput5_15_Stellungnahme_DoubleClick);
+            // 
+            // panel76
+            // 
+            this.panel76.Controls.Add(this.chkInput5_15_Nein);
+            this.panel76.Controls.Add(this.label44);
+            this.panel76.Controls.Add(this.chkInput5_15_Ja);
+            this.panel76.Controls.Add(this.label46);
+            this.panel76.Location = new System.Drawing.Point(483, 1764);
+            this.panel76.Name = "panel76";
+            this.panel76.Size = new System.Drawing.Size(154, 100);
+            this.panel76.TabIndex = 48;
+            // 
+            // chkInput5_15_Nein
+            // 
+            this.chkInput5_15_Nein.AutoSize = true;
+            this.chkInput5_15_Nein.Location = new System.Drawing.Point(10, 30);
+            this.chkInput5_15_Nein.Name = "chkInput5_15_Nein";
+            this.chkInput5_15_Nein.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_15_Nein.TabIndex = 29;
+            this.chkInput5_15_Nein.UseVisualStyleBackColor = true;
+            this.chkInput5_15_Nein.CheckedChanged += new System.EventHandler(this.chkInput5_15_Nein_CheckedChanged);
+            // 
+            // label44
+            // 
+            this.label44.AutoSize = true;
+            this.label44.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label44.Location = new System.Drawing.Point(30, 30);
+            this.label44.Name = "label44";
+            this.label44.Size = new System.Drawing.Size(107, 14);
+            this.label44.TabIndex = 28;
+            this.label44.Text = "Nein, keine Relevanz";
+            // 
+            // chkInput5_15_Ja
+            // 
+            this.chkInput5_15_Ja.AutoSize = true;
+            this.chkInput5_15_Ja.Location = new System.Drawing.Point(10, 10);
+            this.chkInput5_15_Ja.Name = "chkInput5_15_Ja";
+            this.chkInput5_15_Ja.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_15_Ja.TabIndex = 27;
+            this.chkInput5_15_Ja.UseVisualStyleBackColor = true;
+            this.chkInput5_15_Ja.CheckedChanged += new System.EventHandler(this.chkInput5_15_Ja_CheckedChanged);
+            // 
+            // label46
+            // 
+            this.label46.AutoSize = true;
+            this.label46.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label46.Location = new System.Drawing.Point(30, 10);
+            this.label46.Name = "label46";
+            this.label46.Size = new System.Drawing.Size(18, 14);
+            this.label46.TabIndex = 26;
+            this.label46.Text = "Ja";
+            // 
+            // panel75
+            // 
+            this.panel75.Controls.Add(this.label43);
+            this.panel75.Location = new System.Drawing.Point(183, 1764);
+            this.panel75.Name = "panel75";
+            this.panel75.Size = new System.Drawing.Size(294, 100);
+            this.panel75.TabIndex = 49;
+            // 
+            // label43
+            // 
+            this.label43.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label43.Location = new System.Drawing.Point(4, 5);
+            this.label43.Name = "label43";
+            this.label43.Size = new System.Drawing.Size(287, 85);
+            this.label43.TabIndex = 16;
+            this.label43.Text = "Prüfen Sie die zutreffende Ermittlung der Anschaffungskosten z.B. durch Vergleich" +
+    " der gebuchten Anschaffungskosten mit den zugehörigen Eingangsrechnungen und son" +
+    "stigen Unterlagen (Belegprüfung).";
+            // 
+            // panel74
+            // 
+            this.panel74.Controls.Add(this.label94);
+            this.panel74.Location = new System.Drawing.Point(138, 1764);
+            this.panel74.Name = "panel74";
+            this.panel74.Size = new System.Drawing.Size(39, 100);
+            this.panel74.TabIndex = 47;
+            // 
+            // label94
+            // 
+            this.label94.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label94.Location = new System.Drawing.Point(3, 5);
+            this.label94.Name = "label94";
+            this.label94.Size = new System.Drawing.Size(30, 25);
+            this.label94.TabIndex = 1;
+            this.label94.Text = "X";
+            this.label94.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // panel73
+            // 
+            this.panel73.Location = new System.Drawing.Point(93, 1764);
+            this.panel73.Name = "panel73";
+            this.panel73.Size = new System.Drawing.Size(39, 100);
+            this.panel73.TabIndex = 47;
+            // 
+            // panel72
+            // 
+            this.panel72.Location = new System.Drawing.Point(48, 1764);
+            this.panel72.Name = "panel72";
+            this.panel72.Size = new System.Drawing.Size(39, 100);
+            this.panel72.TabIndex = 47;
+            // 
+            // panel71
+            // 
+            this.panel71.Location = new System.Drawing.Point(3, 1764);
+            this.panel71.Name = "panel71";
+            this.panel71.Size = new System.Drawing.Size(39, 100);
+            this.panel71.TabIndex = 47;
+            // 
+            // panel70
+            // 
+            this.panel70.Controls.Add(this.txtInput5_14_Stellungnahme);
+            this.panel70.Location = new System.Drawing.Point(643, 1658);
+            this.panel70.Name = "panel70";
+            this.panel70.Size = new System.Drawing.Size(254, 100);
+            this.panel70.TabIndex = 47;
+            // 
+            // txtInput5_14_Stellungnahme
+            // 
+            this.txtInput5_14_Stellungnahme.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtInput5_14_Stellungnahme.Location = new System.Drawing.Point(12, 10);
+            this.txtInput5_14_Stellungnahme.MaxLength = 3999;
+            this.txtInput5_14_Stellungnahme.Multiline = true;
+            this.txtInput5_14_Stellungnahme.Name = "txtInput5_14_Stellungnahme";
+            this.txtInput5_14_Stellungnahme.Size = new System.Drawing.Size(230, 80);
+            this.txtInput5_14_Stellungnahme.TabIndex = 3;
+            this.txtInput5_14_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput5_14_Stellungnahme_DoubleClick);
+            // 
+            // panel69
+            // 
+            this.panel69.Controls.Add(this.chkInput5_14_Nein);
+            this.panel69.Controls.Add(this.label41);
+            this.panel69.Controls.Add(this.chkInput5_14_Ja);
+            this.panel69.Controls.Add(this.label42);
+            this.panel69.Location = new System.Drawing.Point(483, 1658);
+            this.panel69.Name = "panel69";
+            this.panel69.Size = new System.Drawing.Size(154, 100);
+            this.panel69.TabIndex = 47;
+            // 
+            // chkInput5_14_Nein
+            // 
+            this.chkInput5_14_Nein.AutoSize = true;
+            this.chkInput5_14_Nein.Location = new System.Drawing.Point(10, 30);
+            this.chkInput5_14_Nein.Name = "chkInput5_14_Nein";
+            this.chkInput5_14_Nein.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_14_Nein.TabIndex = 29;
+            this.chkInput5_14_Nein.UseVisualStyleBackColor = true;
+            this.chkInput5_14_Nein.CheckedChanged += new System.EventHandler(this.chkInput5_14_Nein_CheckedChanged);
+            // 
+            // label41
+            // 
+            this.label41.AutoSize = true;
+            this.label41.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label41.Location = new System.Drawing.Point(30, 30);
+            this.label41.Name = "label41";
+            this.label41.Size = new System.Drawing.Size(107, 14);
+            this.label41.TabIndex = 28;
+            this.label41.Text = "Nein, keine Relevanz";
+            // 
+            // chkInput5_14_Ja
+            // 
+            this.chkInput5_14_Ja.AutoSize = true;
+            this.chkInput5_14_Ja.Location = new System.Drawing.Point(10, 10);
+            this.chkInput5_14_Ja.Name = "chkInput5_14_Ja";
+            this.chkInput5_14_Ja.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_14_Ja.TabIndex = 27;
+            this.chkInput5_14_Ja.UseVisualStyleBackColor = true;
+            this.chkInput5_14_Ja.CheckedChanged += new System.EventHandler(this.chkInput5_14_Ja_CheckedChanged);
+            // 
+            // label42
+            // 
+            this.label42.AutoSize = true;
+            this.label42.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label42.Location = new System.Drawing.Point(30, 10);
+            this.label42.Name = "label42";
+            this.label42.Size = new System.Drawing.Size(18, 14);
+            this.label42.TabIndex = 26;
+            this.label42.Text = "Ja";
+            // 
+            // panel68
+            // 
+            this.panel68.Controls.Add(this.label40);
+            this.panel68.Location = new System.Drawing.Point(183, 1658);
+            this.panel68.Name = "panel68";
+            this.panel68.Size = new System.Drawing.Size(294, 100);
+            this.panel68.TabIndex = 48;
+            // 
+            // label40
+            // 
+            this.label40.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label40.Location = new System.Drawing.Point(4, 5);
+            this.label40.Name = "label40";
+            this.label40.Size = new System.Drawing.Size(287, 85);
+            this.label40.TabIndex = 16;
+            this.label40.Text = "Prüfen Sie die ordnungsgemäße Periodenabgrenzung hinsichtlich „Vollständigkeit“.";
+            // 
+            // panel67
+            // 
+            this.panel67.Location = new System.Drawing.Point(138, 1658);
+            this.panel67.Name = "panel67";
+            this.panel67.Size = new System.Drawing.Size(39, 100);
+            this.panel67.TabIndex = 47;
+            // 
+            // panel66
+            // 
+            this.panel66.Controls.Add(this.label93);
+            this.panel66.Location = new System.Drawing.Point(93, 1658);
+            this.panel66.Name = "panel66";
+            this.panel66.Size = new System.Drawing.Size(39, 100);
+            this.panel66.TabIndex = 47;
+            // 
+            // label93
+            // 
+            this.label93.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label93.Location = new System.Drawing.Point(3, 5);
+            this.label93.Name = "label93";
+            this.label93.Size = new System.Drawing.Size(30, 25);
+            this.label93.TabIndex = 1;
+            this.label93.Text = "X";
+            this.label93.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // panel65
+            // 
+            this.panel65.Location = new System.Drawing.Point(48, 1658);
+            this.panel65.Name = "panel65";
+            this.panel65.Size = new System.Drawing.Size(39, 100);
+            this.panel65.TabIndex = 47;
+            // 
+            // panel64
+            // 
+            this.panel64.Location = new System.Drawing.Point(3, 1658);
+            this.panel64.Name = "panel64";
+            this.panel64.Size = new System.Drawing.Size(39, 100);
+            this.panel64.TabIndex = 46;
+            // 
+            // panel63
+            // 
+            this.panel63.Controls.Add(this.txtInput5_13_Stellungnahme);
+            this.panel63.Location = new System.Drawing.Point(643, 1552);
+            this.panel63.Name = "panel63";
+            this.panel63.Size = new System.Drawing.Size(254, 100);
+            this.panel63.TabIndex = 46;
+            // 
+            // txtInput5_13_Stellungnahme
+            // 
+            this.txtInput5_13_Stellungnahme.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtInput5_13_Stellungnahme.Location = new System.Drawing.Point(12, 10);
+            this.txtInput5_13_Stellungnahme.MaxLength = 3999;
+            this.txtInput5_13_Stellungnahme.Multiline = true;
+            this.txtInput5_13_Stellungnahme.Name = "txtInput5_13_Stellungnahme";
+            this.txtInput5_13_Stellungnahme.Size = new System.Drawing.Size(230, 80);
+            this.txtInput5_13_Stellungnahme.TabIndex = 3;
+            this.txtInput5_13_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput5_13_Stellungnahme_DoubleClick);
+            // 
+            // panel62
+            // 
+            this.panel62.Controls.Add(this.chkInput5_13_Nein);
+            this.panel62.Controls.Add(this.label38);
+            this.panel62.Controls.Add(this.chkInput5_13_Ja);
+            this.panel62.Controls.Add(this.label39);
+            this.panel62.Location = new System.Drawing.Point(483, 1552);
+            this.panel62.Name = "panel62";
+            this.panel62.Size = new System.Drawing.Size(154, 100);
+            this.panel62.TabIndex = 46;
+            // 
+            // chkInput5_13_Nein
+            // 
+            this.chkInput5_13_Nein.AutoSize = true;
+            this.chkInput5_13_Nein.Location = new System.Drawing.Point(10, 30);
+            this.chkInput5_13_Nein.Name = "chkInput5_13_Nein";
+            this.chkInput5_13_Nein.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_13_Nein.TabIndex = 29;
+            this.chkInput5_13_Nein.UseVisualStyleBackColor = true;
+            this.chkInput5_13_Nein.CheckedChanged += new System.EventHandler(this.chkInput5_13_Nein_CheckedChanged);
+            // 
+            // label38
+            // 
+            this.label38.AutoSize = true;
+            this.label38.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label38.Location = new System.Drawing.Point(30, 30);
+            this.label38.Name = "label38";
+            this.label38.Size = new System.Drawing.Size(107, 14);
+            this.label38.TabIndex = 28;
+            this.label38.Text = "Nein, keine Relevanz";
+            // 
+            // chkInput5_13_Ja
+            // 
+            this.chkInput5_13_Ja.AutoSize = true;
+            this.chkInput5_13_Ja.Location = new System.Drawing.Point(10, 10);
+            this.chkInput5_13_Ja.Name = "chkInput5_13_Ja";
+            this.chkInput5_13_Ja.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_13_Ja.TabIndex = 27;
+            this.chkInput5_13_Ja.UseVisualStyleBackColor = true;
+            this.chkInput5_13_Ja.CheckedChanged += new System.EventHandler(this.chkInput5_13_Ja_CheckedChanged);
+            // 
+            // label39
+            // 
+            this.label39.AutoSize = true;
+            this.label39.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label39.Location = new System.Drawing.Point(30, 10);
+            this.label39.Name = "label39";
+            this.label39.Size = new System.Drawing.Size(18, 14);
+            this.label39.TabIndex = 26;
+            this.label39.Text = "Ja";
+            // 
+            // panel61
+            // 
+            this.panel61.Controls.Add(this.label117);
+            this.panel61.Controls.Add(this.label120);
+            this.panel61.Controls.Add(this.label121);
+            this.panel61.Controls.Add(this.label122);
+            this.panel61.Controls.Add(this.label37);
+            this.panel61.Location = new System.Drawing.Point(183, 1552);
+            this.panel61.Name = "panel61";
+            this.panel61.Size = new System.Drawing.Size(294, 100);
+            this.panel61.TabIndex = 47;
+            // 
+            // label117
+            // 
+            this.label117.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label117.Location = new System.Drawing.Point(5, 48);
+            this.label117.Name = "label117";
+            this.label117.Size = new System.Drawing.Size(10, 22);
+            this.label117.TabIndex = 38;
+            this.label117.Text = "■";
+            this.label117.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label120
+            // 
+            this.label120.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label120.Location = new System.Drawing.Point(19, 53);
+            this.label120.Name = "label120";
+            this.label120.Size = new System.Drawing.Size(271, 28);
+            this.label120.TabIndex = 37;
+            this.label120.Text = "prüfen Sie die Übernahme der fortgeschriebenen Buchbestände.";
+            // 
+            // label121
+            // 
+            this.label121.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label121.Location = new System.Drawing.Point(5, 19);
+            this.label121.Name = "label121";
+            this.label121.Size = new System.Drawing.Size(10, 22);
+            this.label121.TabIndex = 36;
+            this.label121.Text = "■";
+            this.label121.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label122
+            // 
+            this.label122.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label122.Location = new System.Drawing.Point(19, 24);
+            this.label122.Name = "label122";
+            this.label122.Size = new System.Drawing.Size(271, 28);
+            this.label122.TabIndex = 35;
+            this.label122.Text = "prüfen Sie, ob das gewählte Verfahren ordnungsgemäß angewandt wird,";
+            // 
+            // label37
+            // 
+            this.label37.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label37.Location = new System.Drawing.Point(4, 5);
+            this.label37.Name = "label37";
+            this.label37.Size = new System.Drawing.Size(287, 19);
+            this.label37.TabIndex = 16;
+            this.label37.Text = "Bei permanenter Inventur § 241 Abs. 2 HGB:";
+            // 
+            // panel60
+            // 
+            this.panel60.Location = new System.Drawing.Point(138, 1552);
+            this.panel60.Name = "panel60";
+            this.panel60.Size = new System.Drawing.Size(39, 100);
+            this.panel60.TabIndex = 45;
+            // 
+            // panel59
+            // 
+            this.panel59.Controls.Add(this.label92);
+            this.panel59.Location = new System.Drawing.Point(93, 1552);
+            this.panel59.Name = "panel59";
+            this.panel59.Size = new System.Drawing.Size(39, 100);
+            this.panel59.TabIndex = 45;
+            // 
+            // label92
+            // 
+            this.label92.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label92.Location = new System.Drawing.Point(3, 5);
+            this.label92.Name = "label92";
+            this.label92.Size = new System.Drawing.Size(30, 25);
+            this.label92.TabIndex = 1;
+            this.label92.Text = "X";
+            this.label92.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // panel58
+            // 
+            this.panel58.Controls.Add(this.label118);
+            this.panel58.Location = new System.Drawing.Point(48, 1552);
+            this.panel58.Name = "panel58";
+            this.panel58.Size = new System.Drawing.Size(39, 100);
+            this.panel58.TabIndex = 45;
+            // 
+            // label118
+            // 
+            this.label118.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label118.Location = new System.Drawing.Point(3, 5);
+            this.label118.Name = "label118";
+            this.label118.Size = new System.Drawing.Size(30, 25);
+            this.label118.TabIndex = 2;
+            this.label118.Text = "X";
+            this.label118.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // panel57
+            // 
+            this.panel57.Location = new System.Drawing.Point(3, 1552);
+            this.panel57.Name = "panel57";
+            this.panel57.Size = new System.Drawing.Size(39, 100);
+            this.panel57.TabIndex = 45;
+            // 
+            // panel56
+            // 
+            this.panel56.Controls.Add(this.txtInput5_12_Stellungnahme);
+            this.panel56.Location = new System.Drawing.Point(643, 1336);
+            this.panel56.Name = "panel56";
+            this.panel56.Size = new System.Drawing.Size(254, 210);
+            this.panel56.TabIndex = 45;
+            // 
+            // txtInput5_12_Stellungnahme
+            // 
+            this.txtInput5_12_Stellungnahme.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtInput5_12_Stellungnahme.Location = new System.Drawing.Point(12, 10);
+            this.txtInput5_12_Stellungnahme.MaxLength = 3999;
+            this.txtInput5_12_Stellungnahme.Multiline = true;
+            this.txtInput5_12_Stellungnahme.Name = "txtInput5_12_Stellungnahme";
+            this.txtInput5_12_Stellungnahme.Size = new System.Drawing.Size(230, 80);
+            this.txtInput5_12_Stellungnahme.TabIndex = 3;
+            this.txtInput5_12_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput5_12_Stellungnahme_DoubleClick);
+            // 
+            // panel55
+            // 
+            this.panel55.Controls.Add(this.chkInput5_12_Nein);
+            this.panel55.Controls.Add(this.label32);
+            this.panel55.Controls.Add(this.chkInput5_12_Ja);
+            this.panel55.Controls.Add(this.label33);
+            this.panel55.Location = new System.Drawing.Point(483, 1336);
+            this.panel55.Name = "panel55";
+            this.panel55.Size = new System.Drawing.Size(154, 210);
+            this.panel55.TabIndex = 45;
+            // 
+            // chkInput5_12_Nein
+            // 
+            this.chkInput5_12_Nein.AutoSize = true;
+            this.chkInput5_12_Nein.Location = new System.Drawing.Point(10, 30);
+            this.chkInput5_12_Nein.Name = "chkInput5_12_Nein";
+            this.chkInput5_12_Nein.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_12_Nein.TabIndex = 29;
+            this.chkInput5_12_Nein.UseVisualStyleBackColor = true;
+            this.chkInput5_12_Nein.CheckedChanged += new System.EventHandler(this.chkInput5_12_Nein_CheckedChanged);
+            // 
+            // label32
+            // 
+            this.label32.AutoSize = true;
+            this.label32.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label32.Location = new System.Drawing.Point(30, 30);
+            this.label32.Name = "label32";
+            this.label32.Size = new System.Drawing.Size(107, 14);
+            this.label32.TabIndex = 28;
+            this.label32.Text = "Nein, keine Relevanz";
+            // 
+            // chkInput5_12_Ja
+            // 
+            this.chkInput5_12_Ja.AutoSize = true;
+            this.chkInput5_12_Ja.Location = new System.Drawing.Point(10, 10);
+            this.chkInput5_12_Ja.Name = "chkInput5_12_Ja";
+            this.chkInput5_12_Ja.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_12_Ja.TabIndex = 27;
+            this.chkInput5_12_Ja.UseVisualStyleBackColor = true;
+            this.chkInput5_12_Ja.CheckedChanged += new System.EventHandler(this.chkInput5_12_Ja_CheckedChanged);
+            // 
+            // label33
+            // 
+            this.label33.AutoSize = true;
+            this.label33.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label33.Location = new System.Drawing.Point(30, 10);
+            this.label33.Name = "label33";
+            this.label33.Size = new System.Drawing.Size(18, 14);
+            this.label33.TabIndex = 26;
+            this.label33.Text = "Ja";
+            // 
+            // panel54
+            // 
+            this.panel54.Controls.Add(this.label110);
+            this.panel54.Controls.Add(this.label111);
+            this.panel54.Controls.Add(this.label115);
+            this.panel54.Controls.Add(this.label116);
+            this.panel54.Controls.Add(this.label113);
+            this.panel54.Controls.Add(this.label114);
+            this.panel54.Controls.Add(this.label87);
+            this.panel54.Controls.Add(this.label112);
+            this.panel54.Controls.Add(this.label31);
+            this.panel54.Location = new System.Drawing.Point(183, 1336);
+            this.panel54.Name = "panel54";
+            this.panel54.Size = new System.Drawing.Size(294, 210);
+            this.panel54.TabIndex = 46;
+            // 
+            // label110
+            // 
+            this.label110.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label110.Location = new System.Drawing.Point(6, 157);
+            this.label110.Name = "label110";
+            this.label110.Size = new System.Drawing.Size(10, 22);
+            this.label110.TabIndex = 38;
+            this.label110.Text = "■";
+            this.label110.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label111
+            // 
+            this.label111.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label111.Location = new System.Drawing.Point(20, 162);
+            this.label111.Name = "label111";
+            this.label111.Size = new System.Drawing.Size(271, 45);
+            this.label111.TabIndex = 37;
+            this.label111.Text = "prüfen Sie bei stichtagsverlegter Inventur die Ordnungsmäßigkeit der Wertfortschr" +
+    "eibung bzw. -rückrechnung.";
+            // 
+            // label115
+            // 
+            this.label115.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label115.Location = new System.Drawing.Point(6, 128);
+            this.label115.Name = "label115";
+            this.label115.Size = new System.Drawing.Size(10, 22);
+            this.label115.TabIndex = 36;
+            this.label115.Text = "■";
+            this.label115.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label116
+            // 
+            this.label116.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label116.Location = new System.Drawing.Point(20, 133);
+            this.label116.Name = "label116";
+            this.label116.Size = new System.Drawing.Size(271, 28);
+            this.label116.TabIndex = 35;
+            this.label116.Text = "prüfen Sie den Bestand der Vorräte durch Abgleich mit den Inventurdifferenzen,";
+            // 
+            // label113
+            // 
+            this.label113.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label113.Location = new System.Drawing.Point(6, 99);
+            this.label113.Name = "label113";
+            this.label113.Size = new System.Drawing.Size(10, 22);
+            this.label113.TabIndex = 34;
+            this.label113.Text = "■";
+            this.label113.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label114
+            // 
+            this.label114.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label114.Location = new System.Drawing.Point(20, 104);
+            this.label114.Name = "label114";
+            this.label114.Size = new System.Drawing.Size(271, 28);
+            this.label114.TabIndex = 33;
+            this.label114.Text = "prüfen Sie, ob die aufgenommenen Vorräte vollständig in das Inventar übernommen w" +
+    "orden sind,";
+            // 
+            // label87
+            // 
+            this.label87.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label87.Location = new System.Drawing.Point(6, 70);
+            this.label87.Name = "label87";
+            this.label87.Size = new System.Drawing.Size(10, 22);
+            this.label87.TabIndex = 32;
+            this.label87.Text = "■";
+            this.label87.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label112
+            // 
+            this.label112.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label112.Location = new System.Drawing.Point(20, 75);
+            this.label112.Name = "label112";
+            this.label112.Size = new System.Drawing.Size(271, 28);
+            this.label112.TabIndex = 31;
+            this.label112.Text = "prüfen Sie, ob das gewählte Verfahren ordnungsgemäß angewandt wird,";
+            // 
+            // label31
+            // 
+            this.label31.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label31.Location = new System.Drawing.Point(4, 5);
+            this.label31.Name = "label31";
+            this.label31.Size = new System.Drawing.Size(287, 64);
+            this.label31.TabIndex = 16;
+            this.label31.Text = "Bei Stichtagsinventur, ausgeweiteter Stichtagsinventur, vor- und nachgelagerter S" +
+    "tichtagsinventur  §§ 240 Abs. 2, 241 Abs. 3 HGB:";
+            // 
+            // panel53
+            // 
+            this.panel53.Location = new System.Drawing.Point(138, 1336);
+            this.panel53.Name = "panel53";
+            this.panel53.Size = new System.Drawing.Size(39, 210);
+            this.panel53.TabIndex = 44;
+            // 
+            // panel52
+            // 
+            this.panel52.Controls.Add(this.label91);
+            this.panel52.Location = new System.Drawing.Point(93, 1336);
+            this.panel52.Name = "panel52";
+            this.panel52.Size = new System.Drawing.Size(39, 210);
+            this.panel52.TabIndex = 44;
+            // 
+            // label91
+            // 
+            this.label91.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label91.Location = new System.Drawing.Point(3, 5);
+            this.label91.Name = "label91";
+            this.label91.Size = new System.Drawing.Size(30, 25);
+            this.label91.TabIndex = 1;
+            this.label91.Text = "X";
+            this.label91.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // panel51
+            // 
+            this.panel51.Controls.Add(this.label90);
+            this.panel51.Location = new System.Drawing.Point(48, 1336);
+            this.panel51.Name = "panel51";
+            this.panel51.Size = new System.Drawing.Size(39, 210);
+            this.panel51.TabIndex = 44;
+            // 
+            // label90
+            // 
+            this.label90.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label90.Location = new System.Drawing.Point(3, 5);
+            this.label90.Name = "label90";
+            this.label90.Size = new System.Drawing.Size(30, 25);
+            this.label90.TabIndex = 1;
+            this.label90.Text = "X";
+            this.label90.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // panel50
+            // 
+            this.panel50.Location = new System.Drawing.Point(3, 1336);
+            this.panel50.Name = "panel50";
+            this.panel50.Size = new System.Drawing.Size(39, 210);
+            this.panel50.TabIndex = 44;
+            // 
+            // panel49
+            // 
+            this.panel49.Controls.Add(this.txtInput5_11_Stellungnahme);
+            this.panel49.Location = new System.Drawing.Point(643, 1230);
+            this.panel49.Name = "panel49";
+            this.panel49.Size = new System.Drawing.Size(254, 100);
+            this.panel49.TabIndex = 44;
+            // 
+            // txtInput5_11_Stellungnahme
+            // 
+            this.txtInput5_11_Stellungnahme.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtInput5_11_Stellungnahme.Location = new System.Drawing.Point(12, 10);
+            this.txtInput5_11_Stellungnahme.MaxLength = 3999;
+            this.txtInput5_11_Stellungnahme.Multiline = true;
+            this.txtInput5_11_Stellungnahme.Name = "txtInput5_11_Stellungnahme";
+            this.txtInput5_11_Stellungnahme.Size = new System.Drawing.Size(230, 80);
+            this.txtInput5_11_Stellungnahme.TabIndex = 3;
+            this.txtInput5_11_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput5_11_Stellungnahme_DoubleClick);
+            // 
+            // panel48
+            // 
+            this.panel48.Controls.Add(this.chkInput5_11_Nein);
+            this.panel48.Controls.Add(this.label29);
+            this.panel48.Controls.Add(this.chkInput5_11_Ja);
+            this.panel48.Controls.Add(this.label30);
+            this.panel48.Location = new System.Drawing.Point(483, 1230);
+            this.panel48.Name = "panel48";
+            this.panel48.Size = new System.Drawing.Size(154, 100);
+            this.panel48.TabIndex = 44;
+            // 
+            // chkInput5_11_Nein
+            // 
+            this.chkInput5_11_Nein.AutoSize = true;
+            this.chkInput5_11_Nein.Location = new System.Drawing.Point(10, 30);
+            this.chkInput5_11_Nein.Name = "chkInput5_11_Nein";
+            this.chkInput5_11_Nein.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_11_Nein.TabIndex = 29;
+            this.chkInput5_11_Nein.UseVisualStyleBackColor = true;
+            this.chkInput5_11_Nein.CheckedChanged += new System.EventHandler(this.chkInput5_11_Nein_CheckedChanged);
+            // 
+            // label29
+            // 
+            this.label29.AutoSize = true;
+            this.label29.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label29.Location = new System.Drawing.Point(30, 30);
+            this.label29.Name = "label29";
+            this.label29.Size = new System.Drawing.Size(107, 14);
+            this.label29.TabIndex = 28;
+            this.label29.Text = "Nein, keine Relevanz";
+            // 
+            // chkInput5_11_Ja
+            // 
+            this.chkInput5_11_Ja.AutoSize = true;
+            this.chkInput5_11_Ja.Location = new System.Drawing.Point(10, 10);
+            this.chkInput5_11_Ja.Name = "chkInput5_11_Ja";
+            this.chkInput5_11_Ja.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_11_Ja.TabIndex = 27;
+            this.chkInput5_11_Ja.UseVisualStyleBackColor = true;
+            this.chkInput5_11_Ja.CheckedChanged += new System.EventHandler(this.chkInput5_11_Ja_CheckedChanged);
+            // 
+            // label30
+            // 
+            this.label30.AutoSize = true;
+            this.label30.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label30.Location = new System.Drawing.Point(30, 10);
+            this.label30.Name = "label30";
+            this.label30.Size = new System.Drawing.Size(18, 14);
+            this.label30.TabIndex = 26;
+            this.label30.Text = "Ja";
+            // 
+            // panel47
+            // 
+            this.panel47.Controls.Add(this.label28);
+            this.panel47.Location = new System.Drawing.Point(183, 1230);
+            this.panel47.Name = "panel47";
+            this.panel47.Size = new System.Drawing.Size(294, 100);
+            this.panel47.TabIndex = 45;
+            // 
+            // label28
+            // 
+            this.label28.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label28.Location = new System.Drawing.Point(4, 5);
+            this.label28.Name = "label28";
+            this.label28.Size = new System.Drawing.Size(287, 85);
+            this.label28.TabIndex = 16;
+            this.label28.Text = "Prüfen Sie, ob auswärts gelagerte unfertige Erzeugnisse und Leistungen ordnungsge" +
+    "mäß erfasst und ausgewiesen sind.";
+            // 
+            // panel46
+            // 
+            this.panel46.Location = new System.Drawing.Point(138, 1230);
+            this.panel46.Name = "panel46";
+            this.panel46.Size = new System.Drawing.Size(39, 100);
+            this.panel46.TabIndex = 43;
+            // 
+            // panel45
+            // 
+            this.panel45.Location = new System.Drawing.Point(93, 1230);
+            this.panel45.Name = "panel45";
+            this.panel45.Size = new System.Drawing.Size(39, 100);
+            this.panel45.TabIndex = 43;
+            // 
+            // panel44
+            // 
+            this.panel44.Controls.Add(this.label88);
+            this.panel44.Location = new System.Drawing.Point(48, 1230);
+            this.panel44.Name = "panel44";
+            this.panel44.Size = new System.Drawing.Size(39, 100);
+            this.panel44.TabIndex = 43;
+            // 
+            // label88
+            // 
+            this.label88.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label88.Location = new System.Drawing.Point(3, 5);
+            this.label88.Name = "label88";
+            this.label88.Size = new System.Drawing.Size(30, 25);
+            this.label88.TabIndex = 1;
+            this.label88.Text = "X";
+            this.label88.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // panel43
+            // 
+            this.panel43.Controls.Add(this.label89);
+            this.panel43.Location = new System.Drawing.Point(3, 1230);
+            this.panel43.Name = "panel43";
+            this.panel43.Size = new System.Drawing.Size(39, 100);
+            this.panel43.TabIndex = 43;
+            // 
+            // label89
+            // 
+            this.label89.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label89.Location = new System.Drawing.Point(3, 5);
+            this.label89.Name = "label89";
+            this.label89.Size = new System.Drawing.Size(30, 25);
+            this.label89.TabIndex = 1;
+            this.label89.Text = "X";
+            this.label89.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // panel42
+            // 
+            this.panel42.Controls.Add(this.txtInput5_10_Stellungnahme);
+            this.panel42.Location = new System.Drawing.Point(643, 1124);
+            this.panel42.Name = "panel42";
+            this.panel42.Size = new System.Drawing.Size(254, 100);
+            this.panel42.TabIndex = 43;
+            // 
+            // txtInput5_10_Stellungnahme
+            // 
+            this.txtInput5_10_Stellungnahme.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtInput5_10_Stellungnahme.Location = new System.Drawing.Point(12, 10);
+            this.txtInput5_10_Stellungnahme.MaxLength = 3999;
+            this.txtInput5_10_Stellungnahme.Multiline = true;
+            this.txtInput5_10_Stellungnahme.Name = "txtInput5_10_Stellungnahme";
+            this.txtInput5_10_Stellungnahme.Size = new System.Drawing.Size(230, 80);
+            this.txtInput5_10_Stellungnahme.TabIndex = 3;
+            this.txtInput5_10_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput5_10_Stellungnahme_DoubleClick);
+            // 
+            // panel41
+            // 
+            this.panel41.Controls.Add(this.chkInput5_10_Nein);
+            this.panel41.Controls.Add(this.label35);
+            this.panel41.Controls.Add(this.chkInput5_10_Ja);
+            this.panel41.Controls.Add(this.label36);
+            this.panel41.Location = new System.Drawing.Point(483, 1124);
+            this.panel41.Name = "panel41";
+            this.panel41.Size = new System.Drawing.Size(154, 100);
+            this.panel41.TabIndex = 43;
+            // 
+            // chkInput5_10_Nein
+            // 
+            this.chkInput5_10_Nein.AutoSize = true;
+            this.chkInput5_10_Nein.Location = new System.Drawing.Point(10, 30);
+            this.chkInput5_10_Nein.Name = "chkInput5_10_Nein";
+            this.chkInput5_10_Nein.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_10_Nein.TabIndex = 29;
+            this.chkInput5_10_Nein.UseVisualStyleBackColor = true;
+            this.chkInput5_10_Nein.CheckedChanged += new System.EventHandler(this.chkInput5_10_Nein_CheckedChanged);
+            // 
+            // label35
+            // 
+            this.label35.AutoSize = true;
+            this.label35.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label35.Location = new System.Drawing.Point(30, 30);
+            this.label35.Name = "label35";
+            this.label35.Size = new System.Drawing.Size(107, 14);
+            this.label35.TabIndex = 28;
+            this.label35.Text = "Nein, keine Relevanz";
+            // 
+            // chkInput5_10_Ja
+            // 
+            this.chkInput5_10_Ja.AutoSize = true;
+            this.chkInput5_10_Ja.Location = new System.Drawing.Point(10, 10);
+            this.chkInput5_10_Ja.Name = "chkInput5_10_Ja";
+            this.chkInput5_10_Ja.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_10_Ja.TabIndex = 27;
+            this.chkInput5_10_Ja.UseVisualStyleBackColor = true;
+            this.chkInput5_10_Ja.CheckedChanged += new System.EventHandler(this.chkInput5_10_Ja_CheckedChanged);
+            // 
+            // label36
+            // 
+            this.label36.AutoSize = true;
+            this.label36.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label36.Location = new System.Drawing.Point(30, 10);
+            this.label36.Name = "label36";
+            this.label36.Size = new System.Drawing.Size(18, 14);
+            this.label36.TabIndex = 26;
+            this.label36.Text = "Ja";
+            // 
+            // panel40
+            // 
+            this.panel40.Controls.Add(this.label34);
+            this.panel40.Location = new System.Drawing.Point(183, 1124);
+            this.panel40.Name = "panel40";
+            this.panel40.Size = new System.Drawing.Size(294, 100);
+            this.panel40.TabIndex = 44;
+            // 
+            // label34
+            // 
+            this.label34.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label34.Location = new System.Drawing.Point(4, 5);
+            this.label34.Name = "label34";
+            this.label34.Size = new System.Drawing.Size(287, 34);
+            this.label34.TabIndex = 16;
+            this.label34.Text = "Prüfen Sie die ordnungsgemäße Periodenabgrenzung hinsichtlich „Bestand“.";
+            // 
+            // panel36
+            // 
+            this.panel36.Location = new System.Drawing.Point(138, 1124);
+            this.panel36.Name = "panel36";
+            this.panel36.Size = new System.Drawing.Size(39, 100);
+            this.panel36.TabIndex = 43;
+            // 
+            // panel33
+            // 
+            this.panel33.Controls.Add(this.label54);
+            this.panel33.Controls.Add(this.label55);
+            this.panel33.Controls.Add(this.label52);
+            this.panel33.Controls.Add(this.label53);
+            this.panel33.Controls.Add(this.label51);
+            this.panel33.Controls.Add(this.lbl4_1_4_c);
+            this.panel33.Controls.Add(this.label45);
+            this.panel33.Location = new System.Drawing.Point(183, 1018);
+            this.panel33.Name = "panel33";
+            this.panel33.Size = new System.Drawing.Size(294, 100);
+            this.panel33.TabIndex = 43;
+            // 
+            // label54
+            // 
+            this.label54.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label54.Location = new System.Drawing.Point(6, 54);
+            this.label54.Name = "label54";
+            this.label54.Size = new System.Drawing.Size(10, 22);
+            this.label54.TabIndex = 22;
+            this.label54.Text = "■";
+            this.label54.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label55
+            // 
+            this.label55.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label55.Location = new System.Drawing.Point(20, 59);
+            this.label55.Name = "label55";
+            this.label55.Size = new System.Drawing.Size(159, 17);
+            this.label55.TabIndex = 21;
+            this.label55.Text = "§ 275 Abs.2 Nr. 7b HGB.";
+            // 
+            // label52
+            // 
+            this.label52.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label52.Location = new System.Drawing.Point(6, 38);
+            this.label52.Name = "label52";
+            this.label52.Size = new System.Drawing.Size(10, 22);
+            this.label52.TabIndex = 20;
+            this.label52.Text = "■";
+            this.label52.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label53
+            // 
+            this.label53.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label53.Location = new System.Drawing.Point(20, 43);
+            this.label53.Name = "label53";
+            this.label53.Size = new System.Drawing.Size(183, 16);
+            this.label53.TabIndex = 19;
+            this.label53.Text = "§ 275 Abs.2 Nr.2 HGB,";
+            // 
+            // label51
+            // 
+            this.label51.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label51.Location = new System.Drawing.Point(6, 22);
+            this.label51.Name = "label51";
+            this.label51.Size = new System.Drawing.Size(10, 22);
+            this.label51.TabIndex = 18;
+            this.label51.Text = "■";
+            this.label51.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lbl4_1_4_c
+            // 
+            this.lbl4_1_4_c.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl4_1_4_c.Location = new System.Drawing.Point(20, 27);
+            this.lbl4_1_4_c.Name = "lbl4_1_4_c";
+            this.lbl4_1_4_c.Size = new System.Drawing.Size(159, 16);
+            this.lbl4_1_4_c.TabIndex = 17;
+            this.lbl4_1_4_c.Text = "§ 266 Abs.2 HGB,";
+            // 
+            // label45
+            // 
+            this.label45.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label45.Location = new System.Drawing.Point(4, 5);
+            this.label45.Name = "label45";
+            this.label45.Size = new System.Drawing.Size(175, 17);
+            this.label45.TabIndex = 16;
+            this.label45.Text = "Beachten Sie";
+            // 
+            // panel37
+            // 
+            this.panel37.Location = new System.Drawing.Point(93, 1124);
+            this.panel37.Name = "panel37";
+            this.panel37.Size = new System.Drawing.Size(39, 100);
+            this.panel37.TabIndex = 45;
+            // 
+            // panel35
+            // 
+            this.panel35.Controls.Add(this.txtInput5_9_Stellungnahme);
+            this.panel35.Location = new System.Drawing.Point(643, 1018);
+            this.panel35.Name = "panel35";
+            this.panel35.Size = new System.Drawing.Size(254, 100);
+            this.panel35.TabIndex = 42;
+            // 
+            // txtInput5_9_Stellungnahme
+            // 
+            this.txtInput5_9_Stellungnahme.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtInput5_9_Stellungnahme.Location = new System.Drawing.Point(12, 10);
+            this.txtInput5_9_Stellungnahme.MaxLength = 3999;
+            this.txtInput5_9_Stellungnahme.Multiline = true;
+            this.txtInput5_9_Stellungnahme.Name = "txtInput5_9_Stellungnahme";
+            this.txtInput5_9_Stellungnahme.Size = new System.Drawing.Size(230, 80);
+            this.txtInput5_9_Stellungnahme.TabIndex = 3;
+            this.txtInput5_9_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput5_9_Stellungnahme_DoubleClick);
+            // 
+            // panel38
+            // 
+            this.panel38.Location = new System.Drawing.Point(48, 1124);
+            this.panel38.Name = "panel38";
+            this.panel38.Size = new System.Drawing.Size(39, 100);
+            this.panel38.TabIndex = 44;
+            // 
+            // panel34
+            // 
+            this.panel34.Controls.Add(this.chkInput5_9_Nein);
+            this.panel34.Controls.Add(this.label26);
+            this.panel34.Controls.Add(this.chkInput5_9_Ja);
+            this.panel34.Controls.Add(this.label27);
+            this.panel34.Location = new System.Drawing.Point(483, 1018);
+            this.panel34.Name = "panel34";
+            this.panel34.Size = new System.Drawing.Size(154, 100);
+            this.panel34.TabIndex = 42;
+            // 
+            // chkInput5_9_Nein
+            // 
+            this.chkInput5_9_Nein.AutoSize = true;
+            this.chkInput5_9_Nein.Location = new System.Drawing.Point(10, 30);
+            this.chkInput5_9_Nein.Name = "chkInput5_9_Nein";
+            this.chkInput5_9_Nein.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_9_Nein.TabIndex = 29;
+            this.chkInput5_9_Nein.UseVisualStyleBackColor = true;
+            this.chkInput5_9_Nein.CheckedChanged += new System.EventHandler(this.chkInput5_9_Nein_CheckedChanged);
+            // 
+            // label26
+            // 
+            this.label26.AutoSize = true;
+            this.label26.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label26.Location = new System.Drawing.Point(30, 30);
+            this.label26.Name = "label26";
+            this.label26.Size = new System.Drawing.Size(107, 14);
+            this.label26.TabIndex = 28;
+            this.label26.Text = "Nein, keine Relevanz";
+            // 
+            // chkInput5_9_Ja
+            // 
+            this.chkInput5_9_Ja.AutoSize = true;
+            this.chkInput5_9_Ja.Location = new System.Drawing.Point(10, 10);
+            this.chkInput5_9_Ja.Name = "chkInput5_9_Ja";
+            this.chkInput5_9_Ja.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_9_Ja.TabIndex = 27;
+            this.chkInput5_9_Ja.UseVisualStyleBackColor = true;
+            this.chkInput5_9_Ja.CheckedChanged += new System.EventHandler(this.chkInput5_9_Ja_CheckedChanged);
+            // 
+            // label27
+            // 
+            this.label27.AutoSize = true;
+            this.label27.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label27.Location = new System.Drawing.Point(30, 10);
+            this.label27.Name = "label27";
+            this.label27.Size = new System.Drawing.Size(18, 14);
+            this.label27.TabIndex = 26;
+            this.label27.Text = "Ja";
+            // 
+            // panel39
+            // 
+            this.panel39.Controls.Add(this.label86);
+            this.panel39.Location = new System.Drawing.Point(3, 1124);
+            this.panel39.Name = "panel39";
+            this.panel39.Size = new System.Drawing.Size(39, 100);
+            this.panel39.TabIndex = 42;
+            // 
+            // label86
+            // 
+            this.label86.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label86.Location = new System.Drawing.Point(3, 5);
+            this.label86.Name = "label86";
+            this.label86.Size = new System.Drawing.Size(30, 25);
+            this.label86.TabIndex = 1;
+            this.label86.Text = "X";
+            this.label86.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // panel32
+            // 
+            this.panel32.Location = new System.Drawing.Point(138, 1018);
+            this.panel32.Name = "panel32";
+            this.panel32.Size = new System.Drawing.Size(39, 100);
+            this.panel32.TabIndex = 41;
+            // 
+            // panel31
+            // 
+            this.panel31.Location = new System.Drawing.Point(93, 1018);
+            this.panel31.Name = "panel31";
+            this.panel31.Size = new System.Drawing.Size(39, 100);
+            this.panel31.TabIndex = 41;
+            // 
+            // panel30
+            // 
+            this.panel30.Location = new System.Drawing.Point(48, 1018);
+            this.panel30.Name = "panel30";
+            this.panel30.Size = new System.Drawing.Size(39, 100);
+            this.panel30.TabIndex = 41;
+            // 
+            // panel28
+            // 
+            this.panel28.Controls.Add(this.label25);
+            this.panel28.Location = new System.Drawing.Point(643, 954);
+            this.panel28.Margin = new System.Windows.Forms.Padding(3, 25, 3, 3);
+            this.panel28.Name = "panel28";
+            this.panel28.Size = new System.Drawing.Size(254, 58);
+            this.panel28.TabIndex = 31;
+            // 
+            // label25
+            // 
+            this.label25.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label25.Location = new System.Drawing.Point(3, 7);
+            this.label25.Name = "label25";
+            this.label25.Size = new System.Drawing.Size(244, 45);
+            this.label25.TabIndex = 1;
+            this.label25.Text = "Stellungnahme und AP-Verweis";
+            this.label25.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // panel27
+            // 
+            this.panel27.Controls.Add(this.label24);
+            this.panel27.Location = new System.Drawing.Point(483, 954);
+            this.panel27.Margin = new System.Windows.Forms.Padding(3, 25, 3, 3);
+            this.panel27.Name = "panel27";
+            this.panel27.Size = new System.Drawing.Size(154, 58);
+            this.panel27.TabIndex = 30;
+            // 
+            // label24
+            // 
+            this.label24.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label24.Location = new System.Drawing.Point(3, 7);
+            this.label24.Name = "label24";
+            this.label24.Size = new System.Drawing.Size(140, 45);
+            this.label24.TabIndex = 1;
+            this.label24.Text = "Prüfung durchgeführt";
+            this.label24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // panel26
+            // 
+            this.panel26.Controls.Add(this.label23);
+            this.panel26.Location = new System.Drawing.Point(183, 954);
+            this.panel26.Margin = new System.Windows.Forms.Padding(3, 25, 3, 3);
+            this.panel26.Name = "panel26";
+            this.panel26.Size = new System.Drawing.Size(294, 58);
+            this.panel26.TabIndex = 29;
+            // 
+            // label23
+            // 
+            this.label23.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label23.Location = new System.Drawing.Point(3, 7);
+            this.label23.Name = "label23";
+            this.label23.Size = new System.Drawing.Size(288, 45);
+            this.label23.TabIndex = 1;
+            this.label23.Text = "Prüfungshandlungen\r\nunfertige Erzeugnisse und Leistungen";
+            this.label23.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // panel25
+            // 
+            this.panel25.Controls.Add(this.label77);
+            this.panel25.Location = new System.Drawing.Point(138, 954);
+            this.panel25.Margin = new System.Windows.Forms.Padding(3, 25, 3, 3);
+            this.panel25.Name = "panel25";
+            this.panel25.Size = new System.Drawing.Size(39, 58);
+            this.panel25.TabIndex = 39;
+            // 
+            // label77
+            // 
+            this.label77.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label77.Location = new System.Drawing.Point(2, 1);
+            this.label77.Name = "label77";
+            this.label77.Size = new System.Drawing.Size(34, 56);
+            this.label77.TabIndex = 5;
+            this.label77.Text = "Be- wer- tung";
+            this.label77.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            // 
+            // panel24
+            // 
+            this.panel24.Controls.Add(this.label76);
+            this.panel24.Location = new System.Drawing.Point(93, 954);
+            this.panel24.Margin = new System.Windows.Forms.Padding(3, 25, 3, 3);
+            this.panel24.Name = "panel24";
+            this.panel24.Size = new System.Drawing.Size(39, 58);
+            this.panel24.TabIndex = 39;
+            // 
+            // label76
+            // 
+            this.label76.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label76.Location = new System.Drawing.Point(2, 1);
+            this.label76.Name = "label76";
+            this.label76.Size = new System.Drawing.Size(34, 56);
+            this.label76.TabIndex = 4;
+            this.label76.Text = "Voll- stän-dig- keit";
+            this.label76.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            // 
+            // panel23
+            // 
+            this.panel23.Controls.Add(this.label75);
+            this.panel23.Location = new System.Drawing.Point(48, 954);
+            this.panel23.Margin = new System.Windows.Forms.Padding(3, 25, 3, 3);
+            this.panel23.Name = "panel23";
+            this.panel23.Size = new System.Drawing.Size(39, 58);
+            this.panel23.TabIndex = 39;
+            // 
+            // label75
+            // 
+            this.label75.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label75.Location = new System.Drawing.Point(2, 1);
+            this.label75.Name = "label75";
+            this.label75.Size = new System.Drawing.Size(34, 56);
+            this.label75.TabIndex = 3;
+            this.label75.Text = "Be- stand";
+            this.label75.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            // 
+            // panel21
+            // 
+            this.panel21.Controls.Add(this.txtInput5_7_Stellungnahme);
+            this.panel21.Location = new System.Drawing.Point(643, 669);
+            this.panel21.Name = "panel21";
+            this.panel21.Size = new System.Drawing.Size(254, 120);
+            this.panel21.TabIndex = 37;
+            // 
+            // txtInput5_7_Stellungnahme
+            // 
+            this.txtInput5_7_Stellungnahme.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtInput5_7_Stellungnahme.Location = new System.Drawing.Point(12, 10);
+            this.txtInput5_7_Stellungnahme.MaxLength = 3999;
+            this.txtInput5_7_Stellungnahme.Multiline = true;
+            this.txtInput5_7_Stellungnahme.Name = "txtInput5_7_Stellungnahme";
+            this.txtInput5_7_Stellungnahme.Size = new System.Drawing.Size(230, 80);
+            this.txtInput5_7_Stellungnahme.TabIndex = 2;
+            this.txtInput5_7_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput5_7_Stellungnahme_DoubleClick);
+            // 
+            // panel20
+            // 
+            this.panel20.Controls.Add(this.chkInput5_7_Nein);
+            this.panel20.Controls.Add(this.label21);
+            this.panel20.Controls.Add(this.chkInput5_7_Ja);
+            this.panel20.Controls.Add(this.label22);
+            this.panel20.Location = new System.Drawing.Point(483, 669);
+            this.panel20.Name = "panel20";
+            this.panel20.Size = new System.Drawing.Size(154, 120);
+            this.panel20.TabIndex = 36;
+            // 
+            // chkInput5_7_Nein
+            // 
+            this.chkInput5_7_Nein.AutoSize = true;
+            this.chkInput5_7_Nein.Location = new System.Drawing.Point(10, 30);
+            this.chkInput5_7_Nein.Name = "chkInput5_7_Nein";
+            this.chkInput5_7_Nein.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_7_Nein.TabIndex = 25;
+            this.chkInput5_7_Nein.UseVisualStyleBackColor = true;
+        }
+    }
+}

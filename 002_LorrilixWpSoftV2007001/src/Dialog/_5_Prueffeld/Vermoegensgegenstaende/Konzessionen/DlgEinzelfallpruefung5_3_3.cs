@@ -1,0 +1,577 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+
+namespace Lorrilix.WpSoft.V2007001.Dialog._5_Prueffeld.Vermoegensgegenstaende.Konzessionen
+{
+    public partial class DlgEinzelfallpruefung5_3_3 : Form
+    {
+        #region Variablen
+        //------------------------------------------------------------------------
+        public bool _dialogGeladen;
+        string _einzelfallpruefungId;
+        public string _bereich;
+
+        public string _tabellenName;
+        public string _tabellenNameFehlerrisiko;
+        public string _tabellenNameInhaerentesRisiko;
+        /// <summary>
+        /// Version sent with the next save. Speichern updates it from the store after each
+        /// successful write.
+        /// </summary>
+        public Int64 _version;
+        /// <summary>
+        /// Becomes true only after a save without errors. Apart from the constructor, nothing in
+        /// this class sets it back to false.
+        /// </summary>
+        public bool _dialogSchliessen;
+
+        
+        public string _druckVorlage;
+
+
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.TableLayoutPanel tblLayout1;
+        private System.Windows.Forms.Panel panUschrift;
+        private System.Windows.Forms.Label lblUschrift2;
+        private System.Windows.Forms.Label lblUschrift1;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lbl4_1_2_c;
+        private System.Windows.Forms.Label lbl4_1_2_a;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.Panel panel4;
+        private System.Windows.Forms.Panel panel5;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Panel panel6;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Panel panel7;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Panel panel8;
+        private System.Windows.Forms.Panel panel9;
+        private System.Windows.Forms.CheckBox chkInput5_4_Nein;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.CheckBox chkInput5_4_Ja;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Panel panel14;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Panel panel13;
+        private System.Windows.Forms.TextBox txtInput5_5_Stellungnahme;
+        private System.Windows.Forms.Panel panel12;
+        private System.Windows.Forms.CheckBox chkInput5_5_Nein;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.CheckBox chkInput5_5_Ja;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Panel panel11;
+        private System.Windows.Forms.Panel panel15;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Panel panel10;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.TextBox txtInput5_4_Stellungnahme;
+        private System.Windows.Forms.Panel panel28;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Panel panel27;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Panel panel26;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Panel panel25;
+        private System.Windows.Forms.Panel panel24;
+        private System.Windows.Forms.Panel panel23;
+        private System.Windows.Forms.Panel panel21;
+        private System.Windows.Forms.TextBox txtInput5_7_Stellungnahme;
+        private System.Windows.Forms.Panel panel20;
+        private System.Windows.Forms.CheckBox chkInput5_7_Nein;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.CheckBox chkInput5_7_Ja;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Panel panel19;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Panel panel18;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Panel panel17;
+        private System.Windows.Forms.TextBox txtInput5_6_Stellungnahme;
+        private System.Windows.Forms.Panel panel16;
+        private System.Windows.Forms.CheckBox chkInput5_6_Nein;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.CheckBox chkInput5_6_Ja;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Panel panel22;
+        private System.Windows.Forms.Label label74;
+        private System.Windows.Forms.Label label75;
+        private System.Windows.Forms.Label label76;
+        private System.Windows.Forms.Label label77;
+        private System.Windows.Forms.Panel panel35;
+        private System.Windows.Forms.Panel panel34;
+        private System.Windows.Forms.Panel panel32;
+        private System.Windows.Forms.Panel panel31;
+        private System.Windows.Forms.Panel panel30;
+        private System.Windows.Forms.Panel panel29;
+        private System.Windows.Forms.Panel panel33;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.Label label55;
+        private System.Windows.Forms.Label label52;
+        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.Label lbl4_1_4_c;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.TextBox txtInput5_9_Stellungnahme;
+        private System.Windows.Forms.CheckBox chkInput5_9_Nein;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.CheckBox chkInput5_9_Ja;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Panel panel56;
+        private System.Windows.Forms.TextBox txtInput5_12_Stellungnahme;
+        private System.Windows.Forms.Panel panel55;
+        private System.Windows.Forms.CheckBox chkInput5_12_Nein;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.CheckBox chkInput5_12_Ja;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Panel panel54;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Panel panel53;
+        private System.Windows.Forms.Panel panel52;
+        private System.Windows.Forms.Panel panel51;
+        private System.Windows.Forms.Panel panel50;
+        private System.Windows.Forms.Panel panel49;
+        private System.Windows.Forms.TextBox txtInput5_11_Stellungnahme;
+        private System.Windows.Forms.Panel panel48;
+        private System.Windows.Forms.CheckBox chkInput5_11_Nein;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.CheckBox chkInput5_11_Ja;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Panel panel47;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Panel panel46;
+        private System.Windows.Forms.Panel panel45;
+        private System.Windows.Forms.Panel panel44;
+        private System.Windows.Forms.Panel panel43;
+        private System.Windows.Forms.Panel panel42;
+        private System.Windows.Forms.TextBox txtInput5_10_Stellungnahme;
+        private System.Windows.Forms.Panel panel41;
+        private System.Windows.Forms.CheckBox chkInput5_10_Nein;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.CheckBox chkInput5_10_Ja;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Panel panel40;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Panel panel36;
+        private System.Windows.Forms.Panel panel37;
+        private System.Windows.Forms.Panel panel38;
+        private System.Windows.Forms.Panel panel39;
+        private System.Windows.Forms.Panel panel83;
+        private System.Windows.Forms.CheckBox chkInput5_16_Nein;
+        private System.Windows.Forms.Label label48;
+        private System.Windows.Forms.CheckBox chkInput5_16_Ja;
+        private System.Windows.Forms.Label label49;
+        private System.Windows.Forms.Panel panel82;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.Panel panel81;
+        private System.Windows.Forms.Panel panel80;
+        private System.Windows.Forms.Panel panel79;
+        private System.Windows.Forms.Panel panel78;
+        private System.Windows.Forms.Panel panel77;
+        private System.Windows.Forms.TextBox txtInput5_15_Stellungnahme;
+        private System.Windows.Forms.Panel panel76;
+        private System.Windows.Forms.CheckBox chkInput5_15_Nein;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.CheckBox chkInput5_15_Ja;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.Panel panel75;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Panel panel74;
+        private System.Windows.Forms.Panel panel73;
+        private System.Windows.Forms.Panel panel72;
+        private System.Windows.Forms.Panel panel71;
+        private System.Windows.Forms.Panel panel70;
+        private System.Windows.Forms.TextBox txtInput5_14_Stellungnahme;
+        private System.Windows.Forms.Panel panel69;
+        private System.Windows.Forms.CheckBox chkInput5_14_Nein;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.CheckBox chkInput5_14_Ja;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.Panel panel68;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Panel panel67;
+        private System.Windows.Forms.Panel panel66;
+        private System.Windows.Forms.Panel panel65;
+        private System.Windows.Forms.Panel panel64;
+        private System.Windows.Forms.Panel panel63;
+        private System.Windows.Forms.TextBox txtInput5_13_Stellungnahme;
+        private System.Windows.Forms.Panel panel62;
+        private System.Windows.Forms.CheckBox chkInput5_13_Nein;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.CheckBox chkInput5_13_Ja;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Panel panel61;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Panel panel60;
+        private System.Windows.Forms.Panel panel59;
+        private System.Windows.Forms.Panel panel58;
+        private System.Windows.Forms.Panel panel57;
+        private System.Windows.Forms.Panel panel110;
+        private System.Windows.Forms.Label label64;
+        private System.Windows.Forms.Panel panel109;
+        private System.Windows.Forms.Panel panel108;
+        private System.Windows.Forms.Panel panel107;
+        private System.Windows.Forms.Panel panel106;
+        private System.Windows.Forms.Panel panel105;
+        private System.Windows.Forms.TextBox txtInput5_19_Stellungnahme;
+        private System.Windows.Forms.Panel panel104;
+        private System.Windows.Forms.Panel panel111;
+        private System.Windows.Forms.CheckBox chkInput5_20_Nein;
+        private System.Windows.Forms.Label label65;
+        private System.Windows.Forms.CheckBox chkInput5_20_Ja;
+        private System.Windows.Forms.Label label66;
+        private System.Windows.Forms.CheckBox chkInput5_19_Nein;
+        private System.Windows.Forms.Label label62;
+        private System.Windows.Forms.CheckBox chkInput5_19_Ja;
+        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.Panel panel103;
+        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.Panel panel102;
+        private System.Windows.Forms.Panel panel101;
+        private System.Windows.Forms.Panel panel100;
+        private System.Windows.Forms.Panel panel99;
+        private System.Windows.Forms.Panel panel98;
+        private System.Windows.Forms.TextBox txtInput5_18_Stellungnahme;
+        private System.Windows.Forms.Panel panel97;
+        private System.Windows.Forms.CheckBox chkInput5_18_Nein;
+        private System.Windows.Forms.Label label59;
+        private System.Windows.Forms.CheckBox chkInput5_18_Ja;
+        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.Panel panel96;
+        private System.Windows.Forms.Label label58;
+        private System.Windows.Forms.Panel panel95;
+        private System.Windows.Forms.Panel panel94;
+        private System.Windows.Forms.Panel panel93;
+        private System.Windows.Forms.Panel panel92;
+        private System.Windows.Forms.Panel panel91;
+        private System.Windows.Forms.TextBox txtInput5_17_Stellungnahme;
+        private System.Windows.Forms.Panel panel90;
+        private System.Windows.Forms.CheckBox chkInput5_17_Nein;
+        private System.Windows.Forms.Label label56;
+        private System.Windows.Forms.CheckBox chkInput5_17_Ja;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.Panel panel89;
+        private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.Panel panel88;
+        private System.Windows.Forms.Panel panel87;
+        private System.Windows.Forms.Panel panel86;
+        private System.Windows.Forms.Panel panel85;
+        private System.Windows.Forms.Panel panel84;
+        private System.Windows.Forms.TextBox txtInput5_16_Stellungnahme;
+        private System.Windows.Forms.Panel panel140;
+        private System.Windows.Forms.TextBox txtInput5_24_Stellungnahme;
+        private System.Windows.Forms.Panel panel139;
+        private System.Windows.Forms.CheckBox chkInput5_24_Nein;
+        private System.Windows.Forms.Label label73;
+        private System.Windows.Forms.CheckBox chkInput5_24_Ja;
+        private System.Windows.Forms.Label label78;
+        private System.Windows.Forms.Panel panel138;
+        private System.Windows.Forms.TextBox txtInput5_24_Pruefungshandlungen;
+        private System.Windows.Forms.Panel panel137;
+        private System.Windows.Forms.Panel panel136;
+        private System.Windows.Forms.Panel panel135;
+        private System.Windows.Forms.Panel panel134;
+        private System.Windows.Forms.Panel panel133;
+        private System.Windows.Forms.TextBox txtInput5_23_Stellungnahme;
+        private System.Windows.Forms.Panel panel132;
+        private System.Windows.Forms.CheckBox chkInput5_23_Nein;
+        private System.Windows.Forms.Label label71;
+        private System.Windows.Forms.CheckBox chkInput5_23_Ja;
+        private System.Windows.Forms.Label label72;
+        private System.Windows.Forms.Panel panel131;
+        private System.Windows.Forms.TextBox txtInput5_23_Pruefungshandlungen;
+        private System.Windows.Forms.Panel panel130;
+        private System.Windows.Forms.Panel panel129;
+        private System.Windows.Forms.Panel panel128;
+        private System.Windows.Forms.Panel panel127;
+        private System.Windows.Forms.Panel panel126;
+        private System.Windows.Forms.TextBox txtInput5_22_Stellungnahme;
+        private System.Windows.Forms.Panel panel125;
+        private System.Windows.Forms.CheckBox chkInput5_22_Nein;
+        private System.Windows.Forms.Label label69;
+        private System.Windows.Forms.CheckBox chkInput5_22_Ja;
+        private System.Windows.Forms.Label label70;
+        private System.Windows.Forms.Panel panel124;
+        private System.Windows.Forms.TextBox txtInput5_22_Pruefungshandlungen;
+        private System.Windows.Forms.Panel panel123;
+        private System.Windows.Forms.Panel panel122;
+        private System.Windows.Forms.Panel panel121;
+        private System.Windows.Forms.Panel panel120;
+        private System.Windows.Forms.Panel panel119;
+        private System.Windows.Forms.CheckBox chkInput5_21_Nein;
+        private System.Windows.Forms.Label label67;
+        private System.Windows.Forms.CheckBox chkInput5_21_Ja;
+        private System.Windows.Forms.Label label68;
+        private System.Windows.Forms.Panel panel118;
+        private System.Windows.Forms.TextBox txtInput5_21_Stellungnahme;
+        private System.Windows.Forms.Panel panel117;
+        private System.Windows.Forms.TextBox txtInput5_21_Pruefungshandlungen;
+        private System.Windows.Forms.Panel panel116;
+        private System.Windows.Forms.Panel panel115;
+        private System.Windows.Forms.Panel panel114;
+        private System.Windows.Forms.Panel panel113;
+        private System.Windows.Forms.Panel panel112;
+        private System.Windows.Forms.TextBox txtInput5_20_Stellungnahme;
+        private System.Windows.Forms.Panel panel141;
+        private System.Windows.Forms.Label label79;
+        private System.Windows.Forms.CheckBox chkInput5_25_WesentlicheFeststellung;
+        private System.Windows.Forms.Label label80;
+        private System.Windows.Forms.CheckBox chkInput5_25_UnwesentlicheFeststellung;
+        private System.Windows.Forms.Label label81;
+        private System.Windows.Forms.CheckBox chkInput5_25_KeineFeststellung;
+        private System.Windows.Forms.Label label83;
+        private System.Windows.Forms.Label label84;
+        private System.Windows.Forms.Panel panel142;
+        private System.Windows.Forms.Label label82;
+        private System.Windows.Forms.Panel panel143;
+        private System.Windows.Forms.TextBox txtInputReviewedAm;
+        private System.Windows.Forms.LinkLabel lblKalenderGenehmigtVon;
+        private System.Windows.Forms.LinkLabel lblKalenderBearbeitetVon;
+        private System.Windows.Forms.TextBox txtInputReviewedVon;
+        private System.Windows.Forms.Label label96;
+        private System.Windows.Forms.MaskedTextBox txtInputDatumGenehmigVon;
+        private System.Windows.Forms.ComboBox cboInputGenehmigtVon;
+        private System.Windows.Forms.Label label99;
+        private System.Windows.Forms.MaskedTextBox txtInputDatumBearbeitetVon;
+        private System.Windows.Forms.ComboBox cboInputBearbeitetVon;
+        private System.Windows.Forms.Label label103;
+        private System.Windows.Forms.TextBox txtInputApVerweis;
+        private System.Windows.Forms.Label label104;
+        private System.Windows.Forms.Label label106;
+        private System.Windows.Forms.Panel panel144;
+        private System.Windows.Forms.Button btnSchliessen;
+        private System.Windows.Forms.Button btnDrucken;
+        private System.Windows.Forms.Button btnSpeichern;
+        private System.Windows.Forms.Label label85;
+        private System.Windows.Forms.TextBox txtInput5_24_Bewertung;
+        private System.Windows.Forms.TextBox txtInput5_24_Vollstaendigkeit;
+        private System.Windows.Forms.TextBox txtInput5_24_Bestand;
+        private System.Windows.Forms.TextBox txtInput5_24_Ausweis;
+        private System.Windows.Forms.TextBox txtInput5_23_Bewertung;
+        private System.Windows.Forms.TextBox txtInput5_23_Vollstaendigkeit;
+        private System.Windows.Forms.TextBox txtInput5_23_Bestand;
+        private System.Windows.Forms.TextBox txtInput5_23_Ausweis;
+        private System.Windows.Forms.TextBox txtInput5_22_Bewertung;
+        private System.Windows.Forms.TextBox txtInput5_22_Vollstaendigkeit;
+        private System.Windows.Forms.TextBox txtInput5_22_Bestand;
+        private System.Windows.Forms.TextBox txtInput5_22_Ausweis;
+        private System.Windows.Forms.TextBox txtInput5_21_Bewertung;
+        private System.Windows.Forms.TextBox txtInput5_21_Vollstaendigkeit;
+        private System.Windows.Forms.TextBox txtInput5_21_Bestand;
+        private System.Windows.Forms.TextBox txtInput5_21_Ausweis;
+        private System.Windows.Forms.Label label101;
+        private System.Windows.Forms.Label label100;
+        private System.Windows.Forms.Label label98;
+        private System.Windows.Forms.Label label97;
+        private System.Windows.Forms.Label label95;
+        private System.Windows.Forms.Label label94;
+        private System.Windows.Forms.Label label93;
+        private System.Windows.Forms.Label label92;
+        private System.Windows.Forms.Label label91;
+        private System.Windows.Forms.Label label90;
+        private System.Windows.Forms.Label label89;
+        private System.Windows.Forms.Label label88;
+        private System.Windows.Forms.Label label87;
+        private System.Windows.Forms.Label label86;
+        private System.Windows.Forms.Label label105;
+        private System.Windows.Forms.Label label102;
+        private System.Windows.Forms.Label label108;
+        private System.Windows.Forms.Label label107;
+        private System.Windows.Forms.TextBox txtInput4_1_9_a;
+        private System.Windows.Forms.Button btnWeiter_PruefungGoing;
+        private System.Windows.Forms.LinkLabel linkDruckAnpassen;
+        public System.Windows.Forms.CheckBox chkInputFertigBearbeitet;
+        private System.Windows.Forms.Panel panel145;
+        private System.Windows.Forms.Label label_txtInput_3_1_28_g;
+        private System.Windows.Forms.Label label109;
+        private System.Windows.Forms.Panel panel146;
+        private System.Windows.Forms.CheckBox chkInput5_8_Nein;
+        private System.Windows.Forms.Label label110;
+        private System.Windows.Forms.CheckBox chkInput5_8_Ja;
+        private System.Windows.Forms.Label label111;
+        private System.Windows.Forms.Panel panel147;
+        private System.Windows.Forms.TextBox txtInput5_8_Stellungnahme;
+
+
+
+
+        #endregion
+
+        #region CboGenehmigtVonDataBind()
+        /// <summary>
+        /// Fills the approver picker with the audit team of the client and financial year in work.
+        /// </summary>
+        private void CboGenehmigtVonDataBind()
+        {
+            Lorrilix.WpSoft.V2007001.Anwendung.PruefungsTeam pruefungsTeam = new Lorrilix.WpSoft.V2007001.Anwendung.PruefungsTeam();
+            Lorrilix.WpSoft.V2007001.Datenbank.PruefungsTeam pruefungsTeamDb = 
+                new Lorrilix.WpSoft.V2007001.Datenbank.PruefungsTeam();
+            // MandantId and JahresabschlussId have to be set before the query, which receives this
+            // object. They are read from InArbeit when the method runs, so the list follows the
+            // client and year in work at that moment.
+            pruefungsTeam.MandantId = Lorrilix.WpSoft.V2007001.Anwendung.Statisch.InArbeit.MandantId;
+            pruefungsTeam.JahresabschlussId = Lorrilix.WpSoft.V2007001.Anwendung.Statisch.InArbeit.JahresabschlussId;
+
+            // The result is assigned back, and the lines below use only the returned object.
+            pruefungsTeam = pruefungsTeamDb.DbGet.GetDataTablePruefungsById(pruefungsTeam);
+            // The standard entry is added before DataSource is set. That way it is part of the
+            // bound view from the first binding on.
+            pruefungsTeam.AddDbDataTableEintragStandard();
+            // Each combo gets its own PruefungsTeam and its own table. If both combos were bound
+            // to one view, they would share one currency manager on this form, so picking a name
+            // in one would move the other.
+            this.cboInputGenehmigtVon.DataSource = pruefungsTeam.DbDataTable.DefaultView;
+            // Both column names have to exist in the table returned by GetDataTablePruefungsById.
+            // The combo shows Nachname, and its SelectedValue is the PruefungsTeamMitgliedId.
+            this.cboInputGenehmigtVon.DisplayMember = "Nachname";
+            this.cboInputGenehmigtVon.ValueMember = "PruefungsTeamMitgliedId";
+
+            pruefungsTeam.Fehler.Show();
+        }
+        #endregion
+        #region CboBearbeitetVonDataBind()
+        /// <summary>
+        /// Fills the preparer picker the same way as CboGenehmigtVonDataBind, from a fresh query.
+        /// </summary>
+        private void CboBearbeitetVonDataBind()
+        {
+            Lorrilix.WpSoft.V2007001.Anwendung.PruefungsTeam pruefungsTeam = new Lorrilix.WpSoft.V2007001.Anwendung.PruefungsTeam();
+            Lorrilix.WpSoft.V2007001.Datenbank.PruefungsTeam pruefungsTeamDb = 
+                new Lorrilix.WpSoft.V2007001.Datenbank.PruefungsTeam();
+            pruefungsTeam.MandantId = Lorrilix.WpSoft.V2007001.Anwendung.Statisch.InArbeit.MandantId;
+            pruefungsTeam.JahresabschlussId = Lorrilix.WpSoft.V2007001.Anwendung.Statisch.InArbeit.JahresabschlussId;
+
+            pruefungsTeam = pruefungsTeamDb.DbGet.GetDataTablePruefungsById(pruefungsTeam);
+            pruefungsTeam.AddDbDataTableEintragStandard();
+            // A separate table from the one behind cboInputGenehmigtVon, so the two pickers keep
+            // independent selections.
+            this.cboInputBearbeitetVon.DataSource = pruefungsTeam.DbDataTable.DefaultView;
+            this.cboInputBearbeitetVon.DisplayMember = "Nachname";
+            this.cboInputBearbeitetVon.ValueMember = "PruefungsTeamMitgliedId";
+
+
+            pruefungsTeam.Fehler.Show();
+        }
+        #endregion
+
+
+
+        #region DlgEinzelfallpruefung5_3_3()
+        //-------------------------------------------------------------------------------------------------------------------------
+        public DlgEinzelfallpruefung5_3_3()
+
+
+        {
+            InitializeComponent();
+            _dialogGeladen = false;
+            _dialogSchliessen = false;
+            // These names select the table the entries are stored in and the report template. They
+            // are public, so a caller can change them after construction and before the first
+            // save.
+            _tabellenName = "einzelfallpruefung5_1";
+            _tabellenNameInhaerentesRisiko = "InhaerentesRisiko5_1";
+            _tabellenNameFehlerrisiko = "Fehlerrisiko5_1";
+            _druckVorlage = "rpt_Einzelfallpruefung5_1.repx";
+
+            this._bereich = "";
+            this._einzelfallpruefungId = "";
+            #region DatenNeu
+
+            // Starts at 0 and is sent with every save. After each successful write, Speichern
+            // replaces it with the version the store returns.
+            _version = 0;
+            #endregion
+
+            //Prüfungsziel
+            this.panel142.Visible = false;
+
+            // Has to run after InitializeComponent, because it sets colors on controls created
+            // there.
+            DesignAnpassen();
+        }
+        #endregion
+
+        #region DesignAnpassen
+        //---------------------------------------------------------------------------------------
+        private void DesignAnpassen()
+        {
+            Lorrilix.WpSoft.V2007001.Einstellungen.Darstellung darstellung = new Lorrilix.WpSoft.V2007001.Einstellungen.Darstellung();
+            Lorrilix.WpSoft.V2007001.Einstellungen.Rechner rechner = new Lorrilix.WpSoft.V2007001.Einstellungen.Rechner();
+
+            this.lblUschrift1.BackColor = darstellung.FarbeHintergrundLabelDunkel;
+            this.lblUschrift2.BackColor = darstellung.FarbeHintergrundLabelDunkel;
+            this.panUschrift.BackColor = darstellung.FarbeHintergrundLabelDunkel;
+            darstellung.SetPanelsAnpassen(this);  //Setzt die Hintergrundfarbe aller Panels auf die Hintergrundfarbe der Eingabebereichs im Dialog
+
+            this.BackColor = darstellung.FarbeHintergrundDialog; //Setzt die Hintergrungfarbe aller nicht zu den Panels zugeordneten Komponennten auf die 
+            //Farbe des eigentlichen Dialogbereichs
+        }
+        #endregion
+
+        #region Speichern()
+        //-------------------------------------------------------------------------------------------
+        private void Speichern()
+        {
+
+            //Bereich
+            Lorrilix.WpSoft.V2007001.Anwendung.Einzelfallpruefung5 einzelfallpruefung = new Lorrilix.WpSoft.V2007001.Anwendung.Einzelfallpruefung5();
+            Lorrilix.WpSoft.V2007001.Datenbank.Controls controlsDb = new Lorrilix.WpSoft.V2007001.Datenbank.Controls();
+
+            //Controls-Tabelle
+            einzelfallpruefung.Controls.TabellenName = this._tabellenName;
+            // Client, financial year and version go into Basis before the controls are collected
+            // and handed to the store. The write depends on them, so they must be set first.
+            einzelfallpruefung.Basis.MandantId = Lorrilix.WpSoft.V2007001.Anwendung.Statisch.InArbeit.MandantId;
+            einzelfallpruefung.Basis.JahresabschlussId = Lorrilix.WpSoft.V2007001.Anwendung.Statisch.InArbeit.JahresabschlussId;
+            einzelfallpruefung.Basis.Version = _version;
+            // Takes the controls of this whole form, not a chosen subset. If Basis.Fehler is no
+            // longer free after this call, the write below is skipped.
+            einzelfallpruefung.Controls.AddControlsToTblControls(this);
+            if (einzelfallpruefung.Basis.Fehler.Frei)
+            {
+                // The store gets both the collected controls and the Basis. It returns a Controls
+                // object that replaces the local one.
+                einzelfallpruefung.Controls = controlsDb.Set.SetDataTableControls(einzelfallpruefung.Controls, einzelfallpruefung.Basis);
+                // The store call returns its own Basis. Assigning it here means the Frei check
+                // further down sees errors from the write itself, not only from collecting the
+                // controls. If collecting already failed, this block is skipped and the old Basis,
+                // still not free, decides that check as well.
+                einzelfallpruefung.Basis = einzelfallpruefung.Controls.Basis;
+                // Keep the version the store handed back so the next save from this same dialog
+                // sends it. Without this line a second Speichern would send the old number again.
+                _version = einzelfallpruefung.Basis.Version;
+            }
+            MDI mdi;
+            // This is a direct cast. If the dialog has no MDI parent, mdi is null and the next
+            // line throws a NullReferenceException. A parent of another type throws an
+            // InvalidCastException. So the dialog has to be opened as a child of MDI.
+            mdi = (MDI)this.MdiParent;
+            // Runs whether or not the save succeeded.
+            mdi.FertigBearbeitetImMenueAnzeigen();
+
+
+
+            // Only a save without errors lets the dialog close. On failure _dialogSchliessen keeps
+            // whatever value it had, so an earlier successful save in the same session still
+            // counts.
+            if (einzelfallpruefung.Basis.Fehler.Frei)
+            {
+                this._dialogSchliessen = true;
+            }
+
+            // Called on both paths, after the close flag has been decided.
+            einzelfallpruefung.Basis.Fehler.Show();
+        }
+        #endregion
+
+    }
+}
