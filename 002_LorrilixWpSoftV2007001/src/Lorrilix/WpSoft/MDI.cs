@@ -49,6 +49,22 @@ namespace Lorrilix.WpSoft
         partial void MenuePrueffeld5_1bis5_5();
         partial void MenuePrueffeld5_6bis5_16();
 
+        // Menüanpassungen, die Dialoge auslösen; der Teil, der die Einträge bringt, füllt sie.
+        partial void Menue6Anpassen();
+        partial void MenuePlanungAnpassen();
+        partial void MenuePlanungPruefungGoing();
+        partial void MenuePlanungAufdeckungUnregelmaessigkeiten();
+
+        /// <summary>Zeigt in Kapitel 6 die Anhang-Checkliste zu Rechtsform und Größenklasse.</summary>
+        public void Menu6AnhandMenu1Anpassen() { Menue6Anpassen(); }
+
+        /// <summary>Passt die Planungsmenüs an die Auftragsplanung an.</summary>
+        public void AuftragsPlanungMenuesAnpassen() { MenuePlanungAnpassen(); }
+
+        public void menu3PlanungPruefungGoing() { MenuePlanungPruefungGoing(); }
+
+        public void menu3PlanungAufdeckungUnregelmaessigkeiten() { MenuePlanungAufdeckungUnregelmaessigkeiten(); }
+
         private void InitializeComponent()
         {
             menuHaupt = new MenuStrip();
