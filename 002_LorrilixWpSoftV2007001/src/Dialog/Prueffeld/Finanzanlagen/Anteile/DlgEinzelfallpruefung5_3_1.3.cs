@@ -698,8 +698,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Anteile
         private void linkDruckAnpassen_Click(object sender, EventArgs e)
         {
             // Opens the print layout designer for this checklist's template, _druckVorlage.
-            var ugabe = new WpSoftDruck.Ugabe.Ugabe();
-            var editor = new WpSoftDruck.Editor.Editor();
+            var ugabe = new Lorrilix.WeldeNix.Ugabe.Ugabe();
+            var editor = new Lorrilix.WeldeNix.Editor.Editor();
             var r = new Einstellungen.Rechner();
             var ccontrols = new Anwendung.Hilfsklasse.Controls();
             // The controls of this form are collected first, because their table goes to the

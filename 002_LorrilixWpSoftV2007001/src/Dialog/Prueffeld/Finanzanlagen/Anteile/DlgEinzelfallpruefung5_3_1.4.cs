@@ -9,11 +9,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Anteile
 {
     public partial class DlgEinzelfallpruefung5_3_1 : Form
     {
-        /// <summary>
-        /// Template name handed to the print job as NameVorlage.
-        /// </summary>
-        public string _druckVorlage;
-
         private void btnDrucken_Click(object sender, EventArgs e)
         {
             var dr = new Editor();

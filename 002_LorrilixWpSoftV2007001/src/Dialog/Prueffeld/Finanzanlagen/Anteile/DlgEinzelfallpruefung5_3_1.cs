@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using WpSoftDruck;
 using Lorrilix.Datenbankmanager;
 
 // Arbeitspapier

@@ -1,27 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Datenbankmanager;
-using Downloadmanager;
 using Lorrilix.WpSoft.V2007001.Anwendung;
-using Lorrilix.WpSoft.V2007001.Anwendung.Routine;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld;
-using Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld.FinanzanlagenAnteile;
-using Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld.ChecklistenErgebnisse;
-using Lorrilix.WpSoft.V2007001.Datenbank.ChecklistenErgebnisse;
-using Lorrilix.WpSoft.V2007001.Buero;
-using Lorrilix.WpSoft.V2007001.Datenbank.Prueffelder.Checkliste;
-using Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld.Shared;
-using Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld.Finanzanlagen;
-using Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld.BuchfuehrungBuchungssaetze;
-using Lorrilix.WpSoft.V2007001.Datenbank.Prueffelder;
-using Lorrilix.WpSoft.V2007001.Datenbank.Prueffelder.BuchfuehrungBuchungssaetze;
-using Lorrilix.WpSoft.V2007001.Datenbank.Prueffelder.FinanzanlagenAnteile;
-using Lorrilix.WpSoft.V2007001.Anwendung.Tag;
-using Lorrilix.WpSoft.V2007001.Datenbank.Prueffelder.FinanzanlagenAnteile.Input;
-using Lorrilix.WpSoft.V2007001.Datenbank.Manager;
-using Lorrilix.WpSoft.V2007001.Datenbank.MPZ;
 using Lorrilix.WpSoft.V2007001.Datenbank;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Anteile

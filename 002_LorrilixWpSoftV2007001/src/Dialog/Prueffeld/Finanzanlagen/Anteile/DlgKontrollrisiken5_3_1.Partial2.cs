@@ -6,11 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
 using System.Data.SqlClient;
-using Lorrilix.Datenbankmanager.Allgemein;
-using Lorrilix.Datenbankmanager.Pruefungen;
-using Lorrilix.WpSoft.Core.Acc;
-using Lorrilix.Downloadmanager;
-using Lorrilix.WpSoft.Common;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Anteile
 {

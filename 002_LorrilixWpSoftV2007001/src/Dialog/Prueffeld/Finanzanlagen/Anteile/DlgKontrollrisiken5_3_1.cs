@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System.Data.Common;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Helferlein;
-using Lorrilix.WpSoft.V2007001.WPDruck.Finanzanlagen.Anteile;
 
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Anteile

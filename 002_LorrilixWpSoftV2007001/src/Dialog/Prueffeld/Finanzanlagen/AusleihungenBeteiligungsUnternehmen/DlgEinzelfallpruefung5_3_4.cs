@@ -4,7 +4,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.AusleihungenBe
     using System.ComponentModel;
     using System.Windows.Forms;
     using Lorrilix.WpSoft.V2007001.Anwendung;
-    using WpSoftDruck;
     using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 
     public partial class DlgEinzelfallpruefung5_3_4 : Form

@@ -3,8 +3,6 @@ using System;
 using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Downloadmanager;
-using Lorrilix.WpSoft.V2007001.Tools;
 #endregion
 
 

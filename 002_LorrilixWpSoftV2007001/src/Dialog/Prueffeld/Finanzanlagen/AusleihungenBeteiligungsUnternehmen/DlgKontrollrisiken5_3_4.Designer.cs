@@ -435,8 +435,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.AusleihungenBe
         private void linkDruckAnpassen_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // Rufe den Setup Editor auf, setze vorher die Namen der zu druckenden Controls und weitere Übergabeparameter
-            WpSoftDruck.Ugabe.Ugabe Ugb = new WpSoftDruck.Ugabe.Ugabe();
-            WpSoftDruck.Editor.Editor Edt = new WpSoftDruck.Editor.Editor();
+            Lorrilix.WeldeNix.Ugabe.Ugabe Ugb = new Lorrilix.WeldeNix.Ugabe.Ugabe();
+            Lorrilix.WeldeNix.Editor.Editor Edt = new Lorrilix.WeldeNix.Editor.Editor();
             Einstellungen.Rechner Rchn = new Einstellungen.Rechner();
 
             Anwendung.Hilfsklasse.Controls clsControls = new Anwendung.Hilfsklasse.Controls();
@@ -451,8 +451,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.AusleihungenBe
 
         private void btnDrucken_Click(object sender, EventArgs e)
         {
-            WpSoftDruck.Editor.Editor Edt = new WpSoftDruck.Editor.Editor();
-            WpSoftDruck.Ugabe.Ugabe Ugb = new WpSoftDruck.Ugabe.Ugabe();
+            Lorrilix.WeldeNix.Editor.Editor Edt = new Lorrilix.WeldeNix.Editor.Editor();
+            Lorrilix.WeldeNix.Ugabe.Ugabe Ugb = new Lorrilix.WeldeNix.Ugabe.Ugabe();
             Anwendung.Hilfsklasse.Controls clsControls = new Anwendung.Hilfsklasse.Controls();
             Einstellungen.Rechner Rchn = new Einstellungen.Rechner();
             clsControls.AddControlsToPrint(this);

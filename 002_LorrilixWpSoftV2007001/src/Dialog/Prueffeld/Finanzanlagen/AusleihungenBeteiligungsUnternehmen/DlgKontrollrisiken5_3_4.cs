@@ -3,11 +3,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using WpAnwendung = Lorrilix.WpSoft.V2007001.Anwendung;
-using WpSchnittstelle = Lorrilix.WpSoft.V2007001.Schnittstelle;
 using WpDatenbank = Lorrilix.WpSoft.V2007001.Datenbank;
-using WpKommunikation = Lorrilix.WpSoft.V2007001.Kommunikation;
 using WpEinstellungen = Lorrilix.WpSoft.V2007001.Einstellungen;
-using WpNutzer = Lorrilix.WpSoft.V2007001.Nutzer;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.AusleihungenBeteiligungsUnternehmen
 {

@@ -6,9 +6,6 @@ using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Datenbank;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
-using Lorrilix.WpSoft.V2007001.AutomatischImKode;
-using WpSoftDruck;
-using Lorrilix.Downloadmanager;
 
 
 

@@ -6,12 +6,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 
-using Lorrilix.WpSoft.V2007001.Class.Berichte;
-using Lorrilix.WpSoft.V2007001.Class.Text;
-using Lorrilix.WpSoft.V2007001.Class.Druck;
-using Lorrilix.WpSoft.V2007001.Class.SoftCommon;
-using Lorrilix.WpSoft.V2007001.Dialog.Datenbanken.Mitarbeiter;
-using Lorrilix.WpSoft.V2007001.Class.Mandant;
 
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.AusleihungenGesellschafter

@@ -6,7 +6,6 @@ using Lorrilix.Datenbankmanager;
 using System.Data.OleDb;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
-using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Sonstiges;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.AusleihungenGesellschafter
 {

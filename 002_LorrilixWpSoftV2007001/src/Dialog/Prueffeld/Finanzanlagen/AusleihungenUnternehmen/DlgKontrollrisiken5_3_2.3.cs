@@ -5,7 +5,6 @@ using System.Data.OleDb;
 
 using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
-using Lorrilix.WpSoft.V2007001.Anwendung.BLL;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.AusleihungenUnternehmen
 {

@@ -1,10 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Lorrilix.Teebach;
-using Lorrilix.Data;
-using Lorrilix.Clr;
-using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzen;
-using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzen.Anlagen;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.AusleihungenUnternehmen
 {

@@ -3,9 +3,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient; 
 using Microsoft.Win32;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
-using Lorrilix.WpSoft.V2007001.Anwendung.Listen;
-using Datenbankmanager.Core.ADOManager;
-using Downloadmanager.Core;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Beteiligungen
 {

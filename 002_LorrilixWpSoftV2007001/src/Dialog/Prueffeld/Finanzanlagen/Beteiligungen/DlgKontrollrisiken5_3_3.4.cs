@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.Dialog.Navigation;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 using Lorrilix.Datenbankmanager;
@@ -10,13 +9,9 @@ using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein;
 using Microsoft.Win32;
-using Lorrilix.Downloadmanager;
 using ICSharpCode.SharpZipLib;
 using Lorrilix.WeldeNix.Editor;
 using Lorrilix.WeldeNix.Ugabe;
-using Lorrilix.WpSoft.V2007001.Dialog.Prozesshandbuch;
-using Lorrilix.WpSoft.V2007001.Dialog.Archiv;
-using Lorrilix.WpSoft.V2007001.Anwendung.Tabellen;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Beteiligungen
 {

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Lorrilix;
 using Lorrilix.Datenbankmanager;
-using WpSoftDruck;
-using Lorrilix.WpSoft.V2007001.Diagramm;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Beteiligungen
 {

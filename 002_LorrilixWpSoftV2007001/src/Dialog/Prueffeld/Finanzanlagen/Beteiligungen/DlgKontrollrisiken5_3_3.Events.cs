@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
 using Lorrilix.WpSoft;
-using Lorrilix.WpSoft.Data;
 using Lorrilix.WpSoft.V2007001;
 using System.Data.SqlClient;
-using Lorrilix.WpSoft.V2007001.Funktion.Datenaustausch;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
-using Lorrilix.WpSoft.V2007001.Dialog.Copyright;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Beteiligungen
 {

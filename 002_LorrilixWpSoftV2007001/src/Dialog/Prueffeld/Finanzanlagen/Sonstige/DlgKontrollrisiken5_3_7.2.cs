@@ -4,7 +4,6 @@ using System;
 using System.Windows.Forms;
 
 using Lorrilix.WpSoft.V2007001.Anwendung;
-using Lorrilix.WpSoft.V2007001.Anwendung.Class;
 using Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;

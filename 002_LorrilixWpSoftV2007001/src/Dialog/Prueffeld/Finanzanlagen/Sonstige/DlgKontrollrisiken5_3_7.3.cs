@@ -1,19 +1,9 @@
 using System;
 using System.Windows.Forms;
-using Wisser = Lorrilix.WpSoft.V2007001.Dialog.Wisser;
 using Lorrilix.WpSoft.V2007001;
 using Lorrilix.WpSoft.V2007001.Dialog;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
-using Lorrilix.WpSoft.V2007001.Man.Datenbank.DAL.Pruefung;
-using Lorrilix.WpSoft.V2007001.Man.Datenbank.DAO.Pruefung;
-using Lorrilix.WpSoft.V2007001.Man.Datenbank.DST.Pruefung;
-using Lorrilix.WpSoft.Geschaeftsprozesse.Functions.Factories.Interfaces;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.WpSoft.Geschaeftsprozesse.Functions.Generic;
-using Lorrilix.WpSoft.Geschaeftsprozesse.Functions.Classes;
-using Lorrilix.WpSoft.Geschaeftsprozesse.Functions.Factories;
-using Lorrilix.WpSoft.Man.Vollmachten;
-using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Internal_Control;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Sonstige
 {

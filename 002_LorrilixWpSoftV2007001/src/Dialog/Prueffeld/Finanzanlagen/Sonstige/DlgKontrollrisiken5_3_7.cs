@@ -1,20 +1,13 @@
 #region Using directives
 
 
-using Lorrilix.WpSoft.V2007001.Berechnung;
-using Lorrilix.WpSoft.V2007001.Controls;
 using Lorrilix.WpSoft.V2007001.Datenbank;
-using Lorrilix.WpSoft.V2007001.Datenbank.Exceptions;
 
 using System;
 
 using System.Windows.Forms;
 using System.ComponentModel;
-using Lorrilix.WpSoft.Exceptions;
 
-using WpSoftDruck;
-using Lorrilix.Controls;
-using Lorrilix.WpSoft.V2007001.Datenbank.Tabellen;
 
 
 

@@ -2,8 +2,6 @@ using System;
 using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 using Lorrilix.WpSoft.V2007001.Datenbank;
-using Lorrilix.WpSoft.V2007001.Dialog.Starteinstellungen;
-using Lorrilix.WpSoft.V2007001.Dialog.Tagesdatum;
 using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Wertpapiere;
 

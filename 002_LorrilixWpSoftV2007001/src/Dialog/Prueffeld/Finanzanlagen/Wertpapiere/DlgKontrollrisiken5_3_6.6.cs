@@ -4,7 +4,6 @@ using System.Data.Odbc;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.Datenbankmanager;
 using System.Data.OleDb;
-using Lorrilix.WpSoft.V2007001.Anwendung.ClassImplementation;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Wertpapiere
 {

@@ -2,7 +2,6 @@ using System.Data.SqlTypes;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Downloadmanager;
 using Lorrilix;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Wertpapiere {

@@ -1,9 +1,4 @@
-using Lorrilix.DataTables.ObjectDataTable;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Downloadmanager;
-using Lorrilix.WpSoft.Common;
-using Lorrilix.WpSoft.V2007001.Dialog.Common;
-using Lorrilix.WpSoft.V2007001.Datenbankabfragen;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -1,6 +1,3 @@
-using Lorrilix.WpSoft.V2007001.Datenspeicher;
-using Lorrilix.WpSoft.V2007001.Datenspeicher.Dataclasses;
-using Lorrilix.WpSoft.V2007001.HAGLog;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 

@@ -2,11 +2,9 @@ using Lorrilix.Datenbankmanager;
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using Lorrilix.Downloadmanager;
 using System.Drawing.Printing;
 
 using System.Data.SqlClient;
-using WpSoftDruck.Druck;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenBeteiligungsunternehmen
 {

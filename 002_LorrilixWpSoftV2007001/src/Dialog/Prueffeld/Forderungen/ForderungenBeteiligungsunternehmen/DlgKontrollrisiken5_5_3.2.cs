@@ -6,10 +6,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using Lorrilix.WpSoft.V2007001.General;
-using Lorrilix.WpSoft.V2007001.Data;
-using Lorrilix.WpSoft.V2007001.Print;
-using Lorrilix.WpSoft.V2007001.Utilities;
 using Lorrilix.WpSoft.V2007001.Dialog;
 
 #endregion

@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Lorrilix.Downloadmanager;
-using Lorrilix.WpSoft.V2007001.DatenExport;
-using Lorrilix.WpSoft.V2007001.DbDataTableExtended;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenBeteiligungsunternehmen

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using Lorrilix.WpSoft.V2007001.Anwendung;
 
-using WpSoftDruck;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenBeteiligungsunternehmen
 {

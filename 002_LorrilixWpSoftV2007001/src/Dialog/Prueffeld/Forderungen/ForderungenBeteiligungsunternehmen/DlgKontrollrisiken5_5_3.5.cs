@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using WpSoftDruck;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenBeteiligungsunternehmen
 {

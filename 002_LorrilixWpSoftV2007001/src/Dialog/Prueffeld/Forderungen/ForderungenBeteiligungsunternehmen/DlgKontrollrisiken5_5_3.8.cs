@@ -2,11 +2,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenBetei
 {
     public partial class DlgKontrollrisiken5_5_3 : System.Windows.Forms.Form
     {
-        private System.Windows.Forms.CheckBox chkInput5_18_nichtrelevant;
-        private System.Windows.Forms.CheckBox chkInput5_18_unbedeutend;
-        private System.Windows.Forms.CheckBox chkInput5_18_sehrhoch;
-        private System.Windows.Forms.CheckBox chkInput5_18_hoch;
-        private System.Windows.Forms.CheckBox chkInput5_18_gering;
 
         #region Settingshandler
 

@@ -2,15 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using WPSoft.FWL.V1011000.Datenfelder;
-using WPSoft.FWL.V1011000.Dokument;
-using WPSoft.FWL.V1011000.Validierung;
-using WPSoft.DTO.V1010000;
-using WPSoft.DTO.V1010000.mand;
-using WPSoft.VBS.V1010000;
-using RenviVex;
-using WPSoft.FWL.V1011000.Mathematik;
-using WPSoft.DTO.V1010000.sys;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenGesellschafter
 {

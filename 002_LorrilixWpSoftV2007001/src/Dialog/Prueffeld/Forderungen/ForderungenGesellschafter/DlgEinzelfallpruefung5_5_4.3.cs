@@ -1,20 +1,7 @@
 using System;
 using System.Data;
-using Lorrilix.WpSoft.V2007001.Dialog.Resources;
-using Lorrilix.WpSoft.V2007001.Downloadmanager;
-using Lorrilix.WpSoft.V2007001.Modal.CropperCapture;
-using Lorrilix.WpSoft.V2007001.Modal.FilterProperties;
-using Lorrilix.WpSoft.V2007001.Modal.ListSelection;
-using Lorrilix.WpSoft.V2007001.Modal.TextBoxModal;
-using Lorrilix.WpSoft.V2007001.Modal.TextboxResize;
-using Lorrilix.WpSoft.V2007041.Dialog.Planung.Taetigkeissschwerpunkte;
 using System.ComponentModel;
 using System.Drawing;
-using Lorrilix.Dictionary;
-using Lorrilix.WpSoft.V2007001.Dialog.SperreMitarbeiter;
-using Lorrilix.WpSoft.V2007001.Dialog.Sonstiges;
-using Lorrilix.WpSoft.V2007001.Dialog.Buchungstatistik;
-using WpSoftDruck;
 using System.Windows.Forms;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenGesellschafter

@@ -5,12 +5,7 @@ using System.Drawing.Printing;
 
 using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
-using Lorrilix.WpSoft.V2007001.Anwendung.Variable;
 using Lorrilix.WpSoft.V2007001.Datenbank;
-using Lorrilix.WpSoft.V2007001.Datenbank.eHbcDataSetTableAdapters;
-using Lorrilix.WpSoft.V2007001.Druck;
-using Lorrilix.WpSoft.V2007001.Menu;
-using Lorrilix.WpSoft.V2007001.Service;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenGesellschafter
 {

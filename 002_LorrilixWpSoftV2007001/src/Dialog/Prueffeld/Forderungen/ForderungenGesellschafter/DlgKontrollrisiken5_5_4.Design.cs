@@ -4,13 +4,7 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using DpiLibrary.Controls;
 using System.Resources;
-using Datenbank;
-using Lorrilix.WpSoft.V2007001.Chat;
-using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen._ErgebnisVorbefuellung;
-using WpSoftDruck;
-using Lorrilix.WpSoft.V2007001.Global;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenGesellschafter
 {

@@ -6,21 +6,12 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 
-using EvdariaWin;
-using WpSoft.V2007001;
-using WpSoft.V2007001.Main.V2012001;
-using WpSoft.V2007001.DatenAustausch.V2007001;
-using WpSoft.V2007001.Dialog.Ausdruck.V2007001;
 
 using System.Resources;
 using System.Text;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 
-using Evdaria.Wp_Datenbankmanager;
-using WpSoft;
-using WP_Shared;
-using Evdaria.Wp_Downloadmanager;
 #endregion
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenLieferungen

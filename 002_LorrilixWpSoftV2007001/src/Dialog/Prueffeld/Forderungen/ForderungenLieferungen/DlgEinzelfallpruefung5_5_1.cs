@@ -4,18 +4,7 @@ using System.Windows.Forms;
 
 using Lorrilix.WpSoft;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Downloadmanager;
-using Lorrilix.Programmverwaltung;
-using Lorrilix.Rechtepruefung;
-using Lorrilix.Datenbankmechanismus;
-using Lorrilix.Festschreibung;
-using Lorrilix.Pruefungsplan;
 using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld;
-using Lorrilix.Benutzer.Common;
-using Lorrilix.Benutzer;
-using WpSoftDruck;
-using Lorrilix.WpSoft.V2007001.Prwa;
-using Lorrilix.WpSoft.V2007001.Dialog.Prwa;
 
 
 #endregion

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using Lorrilix.Datenbankmanager;
-using Lorrilix.WpSoft.V2007001.Datenbank.Infrastruktur;
-using Lorrilix.WpSoft.V2007001.Datenbank.Infrastruktur.Datenklassen;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenLieferungen
 {

@@ -491,8 +491,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenLiefe
 
         private void linkDruckAnpassen_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            WpSoftDruck.Ugabe.Ugabe _drucken = new WpSoftDruck.Ugabe.Ugabe();
-            WpSoftDruck.Editor.Editor _editor = new WpSoftDruck.Editor.Editor();
+            Lorrilix.WeldeNix.Ugabe.Ugabe _drucken = new Lorrilix.WeldeNix.Ugabe.Ugabe();
+            Lorrilix.WeldeNix.Editor.Editor _editor = new Lorrilix.WeldeNix.Editor.Editor();
             Einstellungen.Rechner _rechner = new Lorrilix.WpSoft.V2007001.Einstellungen.Rechner();
             Anwendung.Hilfsklasse.Controls _controls = new Anwendung.Hilfsklasse.Controls();
             _controls.AddControlsToPrint(this);
@@ -504,8 +504,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenLiefe
 
         private void btnDrucken_Click(object sender, EventArgs e)
         {
-            WpSoftDruck.Editor.Editor _editor = new WpSoftDruck.Editor.Editor();
-            WpSoftDruck.Ugabe.Ugabe _print = new WpSoftDruck.Ugabe.Ugabe();
+            Lorrilix.WeldeNix.Editor.Editor _editor = new Lorrilix.WeldeNix.Editor.Editor();
+            Lorrilix.WeldeNix.Ugabe.Ugabe _print = new Lorrilix.WeldeNix.Ugabe.Ugabe();
             Anwendung.Hilfsklasse.Controls _controls = new Anwendung.Hilfsklasse.Controls();
             Einstellungen.Rechner _rechner = new Lorrilix.WpSoft.V2007001.Einstellungen.Rechner();
             _controls.AddControlsToPrint(this);

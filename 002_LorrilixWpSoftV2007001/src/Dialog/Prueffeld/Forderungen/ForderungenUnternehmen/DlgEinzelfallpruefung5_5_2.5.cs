@@ -6,8 +6,6 @@ using Lorrilix.Datenbankmanager;
 
 
 
-using DoDi;
-using Lorrilix.Downloadmanager;
 
 using Lorrilix.WeldeNix;
 

@@ -1,10 +1,6 @@
 // NAME SPACES
 using System;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.Anwendung.Interface;
-using Lorrilix.WpSoft.V2007001.Anwendung.PublicClass;
-using Lorrilix.WpSoft.V2007001.Anwendung.Properties;
-using WpsString;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenUnternehmen
 {

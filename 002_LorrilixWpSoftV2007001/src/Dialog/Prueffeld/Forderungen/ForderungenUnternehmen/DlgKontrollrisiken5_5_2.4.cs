@@ -1,16 +1,8 @@
 using System;
 using System.Windows.Forms;
 
-using WpSoftDruck;
 using Lorrilix.WpSoft.V2007001;
-using Lorrilix.WpSoft.V2007001.Klassen;
-using Lorrilix.WpSoft.V2007001.Klassen.Daten;
-using Lorrilix.WpSoft.V2007001.Dialog.Fragearten;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
-using Lorrilix.WpSoft.V2007001.Dialog.GobsVersuch;
-using Lorrilix.WpSoft.V2007001.Dialog.Versuchsart;
-using Lorrilix.WpSoft.V2007001.Dialog.Versuchsergebnis;
-using Lorrilix.Downloadmanager;
 
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenUnternehmen

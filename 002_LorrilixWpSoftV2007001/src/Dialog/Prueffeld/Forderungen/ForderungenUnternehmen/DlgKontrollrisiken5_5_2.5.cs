@@ -1,9 +1,6 @@
 using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
-using Lorrilix.WpSoft.V2007001.Objekte.Berechnung;
-using Lorrilix.WpSoft.V2007001.Objekte.Dokument;
-using Lorrilix.WpSoft.V2007001.Objekte.Risikoanalyse;
 using System;
 using System.Windows.Forms;
 

@@ -1,10 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.Konstanten;
-using Lorrilix.WpSoft.V2007001.Statistik.Params.Pruefmerkmal;
-using Lorrilix.WpSoft.V2007001.WpControl;
-using Lorrilix.WpSoft.V2007001.Statistik.Params.KritischHinweisOk;
-using Lorrilix.WpSoft.V2007001.Statistik.Params;
 using Lorrilix.WeldeNix.Editor;
 using Lorrilix.WeldeNix.Ugabe;
 

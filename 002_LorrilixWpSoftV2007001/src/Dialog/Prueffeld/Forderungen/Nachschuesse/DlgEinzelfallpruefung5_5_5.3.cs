@@ -5,7 +5,6 @@ using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
 using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein;
-using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Kasse;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 using Lorrilix.WeldeNix.Editor;
 using Lorrilix.WeldeNix.Ugabe;

@@ -2,12 +2,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.Common;
 using Lorrilix.Datenbankmanager;
-using WpSoftDruck;
-using Tools;
 using System.Drawing.Printing;
-using Lorrilix.Downloadmanager;
 using ICSharpCode.SharpZipLib.Zip;
-using Lorrilix.WpSoft.V2007001.Datensatz.Dokument.Prueffeld.Forderungen.Nachschuesse;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.Nachschuesse
 {

@@ -7,11 +7,8 @@ using Lorrilix.WeldeNix.Ugabe;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Datenbank;
-using Lorrilix.WpSoft.V2007001.Datenbank.Helper.Dialog;
 using Lorrilix.WpSoft.V2007001.Anwendung;
-using Lorrilix.WpSoft.V2007001.Datenbank.Helper.Kontrollrisiken;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
-using Lorrilix.WpSoft.V2007001.Datenbank.Helper.Inhaerenzrisiken;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.Nachschuesse
 {

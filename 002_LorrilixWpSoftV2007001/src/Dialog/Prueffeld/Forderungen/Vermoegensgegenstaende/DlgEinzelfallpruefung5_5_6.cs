@@ -5,29 +5,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.Vermoegensgegens
     using System.ComponentModel;
 
     using Lorrilix;
-    using Lorrilix.IO;
-    using Lorrilix.Collections.Generic;
-    using Lorrilix.Data;
-    using Lorrilix.Data.SqlClient;
-    using Lorrilix.Globalization;
-    using Lorrilix.Net;
-    using Lorrilix.Utilities;
-    using Lorrilix.Utilities.ErrorService;
-    using Lorrilix.Windows.Forms;
-    using Lorrilix.Windows.Forms.DataGrid;
 
     using Lorrilix.WpSoft;
-    using Lorrilix.WpSoft.Controls;
-    using Lorrilix.WpSoft.Definitionen;
-    using Lorrilix.WpSoft.Definitionen.Daten;
-    using Lorrilix.WpSoft.Dialog;
-    using Lorrilix.WpSoft.Dialog.Main;
-    using Lorrilix.WpSoft.Gruppen;
-    using Lorrilix.WpSoft.Infoservice;
-    using Lorrilix.WpSoft.Utilities;
-    using Lorrilix.WpSoft.V2007001.Dialog.Main;
-    using Lorrilix.WpSoft.V2007001.Maintenance;
-    using Lorrilix.WpSoft.V2012001.Log;
 
     /// <summary>
     /// Einzelfallpruefung 5_5_6

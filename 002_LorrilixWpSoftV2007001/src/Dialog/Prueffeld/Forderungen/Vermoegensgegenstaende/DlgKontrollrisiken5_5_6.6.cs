@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.Util;
-using Lorrilix.WpSoft.V2007001.Bibliothek;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.Vermoegensgegenstaende

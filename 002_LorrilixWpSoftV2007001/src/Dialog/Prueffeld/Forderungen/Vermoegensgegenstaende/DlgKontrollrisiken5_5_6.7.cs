@@ -1,13 +1,8 @@
 using System;
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
-using WpSoftDruck.V2007;
 
-using Lorrilix.WpSoft.V2007001.Common;
-using Lorrilix.WpSoft.V2007001.Common.DataSets;
-using Lorrilix.WpSoft.V2007001.Interface;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
-using Lorrilix.WpSoft.V2007001.Report.Prueffeld;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.Vermoegensgegenstaende
 {

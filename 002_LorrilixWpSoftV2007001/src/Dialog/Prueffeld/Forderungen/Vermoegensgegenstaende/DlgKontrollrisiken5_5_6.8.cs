@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
-using WpSoftDruck;
 using Lorrilix.Datenbankmanager;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.Vermoegensgegenstaende

@@ -19,7 +19,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.Vermoegensgegens
     using global::Lorrilix.WpSoft.V2007001.Anwendung;
     using global::Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
     using global::Lorrilix.WpSoft.V2007001.Einstellungen;
-    using global::Lorrilix.WpSoft.V2007001.Hilfsklassen;
     using global::Lorrilix.WeldeNix;
     using global::Lorrilix.WeldeNix.Ugabe;
     using global::Lorrilix.WeldeNix.Editor;

@@ -7,17 +7,9 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.Vermoegensgegens
     using System.Windows.Forms;
 
     using Lorrilix.Datenbankmanager;
-    using Lorrilix.Datenbankmanager.Dataset;
-    using Lorrilix.Downloadmanager.Dialog;
 
     using Lorrilix.WpSoft.V2007001;
-    using Lorrilix.WpSoft.V2007001.Global;
-    using Lorrilix.WpSoft.V2007001.Client.Prueffeld;
-    using Lorrilix.WpSoft.V2007001.Serversuche.Kennung;
-    using Lorrilix.WpSoft.V2007001.Serversuche.Kennung.Mitglieder;
-    using Lorrilix.WpSoft.V2007001.Serversuche.Kennung.Mitarbeiter;
 
-    using Lorrilix.WpSoft.V2007001.TabAblagesteuerung.Druck.TabDruckMandant.Druck.Fensterkategorie;
     #endregion
 
     public partial class DlgKontrollrisiken5_5_6 : Form {

@@ -1,11 +1,7 @@
   using System;
   using System.Windows.Forms;
-  using Lorrilix.Datenbankmanager.V2007001.Schnittstelle;
-  using Lorrilix.WpSoft.V2007001.Anwendung.DatenaustauschMaske;
   using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
   using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
-  using Lorrilix.WpSoft.V2007001.Schnittstelle;
-  using Lorrilix.WpSoft.V2007001.Anwendung.VerarbeitungsklasseBasis.AndereAnlagen;
 
   namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.AndereAnlagen
   {

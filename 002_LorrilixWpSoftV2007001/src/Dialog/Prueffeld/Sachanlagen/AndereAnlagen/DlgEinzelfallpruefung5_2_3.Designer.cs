@@ -1,10 +1,5 @@
 using System;
-using WindowsDokumentDruck1;
 
-using Lorrilix.WpSoft.V2007001.Printing;
-using Lorrilix.WpSoft.V2007001.General;
-using Lorrilix.WpSoft.V2007001.Datatypes;
-using Lorrilix.WpSoft.V2007001.Dialog.Initiale_PruefStelle;
 
 
 

@@ -5,13 +5,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.AndereAnlagen
     using System;
     using System.Windows.Forms;
 
-    using WpSoftDruck.Controls;
 
     using Lorrilix.WpSoft.V2007001.Anwendung;
     using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
     using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
     using Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld;
-    using Lorrilix.WpSoft.V2007001.Anwendung.Validierung;
     using Lorrilix.WpSoft.V2007001.Datenbank;
     #endregion
 

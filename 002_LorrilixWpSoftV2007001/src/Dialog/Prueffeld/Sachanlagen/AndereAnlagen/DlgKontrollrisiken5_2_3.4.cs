@@ -1,14 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.Assertion;
-using Lorrilix.WpSoft.V2007001.Datenbankzugriff;
-using Lorrilix.WpSoft.V2007001.Managerklassen;
-using Lorrilix.WpSoft.V2007001.Programmobjekte;
-using Lorrilix.WpSoft.V2007001.Programmobjekte.Archiv;
-using Lorrilix.WpSoft.V2007001.Programmobjekte.Dokument;
-using Lorrilix.WpSoft.V2007001.Programmobjekte.Prueffeld;
-using Lorrilix.WpSoft.V2007001.Programmobjekte.Prueffeld.Sachanlagen.Bad;
-using Lorrilix.WpSoft.V2007001.Programmobjekte.Prueffeld.Sachanlagen.Wohnungseigentum;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.AndereAnlagen
 {

@@ -2,14 +2,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Datenbankmanager.Sql;
 
-using Lorrilix.WpSoft.V2007001.Controls;
-using Lorrilix.WpSoft.V2007001.Data;
-using Lorrilix.WpSoft.V2007001.Data.Prueffeld.Sachanlagen;
-using Lorrilix.WpSoft.V2007001.Data.Prueffeld.Sachanlagen.Anzahlungen;
 
-using WpSoftDruck;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.Anzahlungen
 {

@@ -1,18 +1,8 @@
 using System;
 using System.Resources;
-using Lorrilix.WpSoft.V2007001.Dialog.Auswertung;
-using Lorrilix.WpSoft.V2007001.Dialog.FremderProzessschritt;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
-using Lorrilix.WpSoft.V2007001.Dialog.Infosystem;
-using Lorrilix.WpSoft.V2007001.Dialog.Kundenabfrage;
-using Lorrilix.WpSoft.V2007001.Dialog.Mandantenbasisdaten;
-using Lorrilix.WpSoft.V2007001.Dialog.Sonderfunktionen;
-using Lorrilix.WpSoft.V2007001.JobManager; 
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.BinderKlassen.Prozessschritt;
 using Lorrilix.Datenbankmanager; 
-using WpSoftDruck;
-using Lorrilix.Downloadmanager;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.Anzahlungen
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Windows;
-using WpSoftDruck;
 using System.Security.Cryptography;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.Grundstuecke

@@ -1,15 +1,9 @@
 using System;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.Daten.Echt;
 using Lorrilix.WpSoft.V2007001.Anwendung;
-using Lorrilix.WpSoft.V2007001.Anwendung.Graphitec;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
-using Lorrilix.WpSoft.V2007001.Daten.Hilfsklasse;
-using Lorrilix.WpSoft.V2007001.Steuerelement;
-using Lorrilix.WpSoft.V2007001.Bestellung;
 using Lorrilix.WpSoft.V2007001.Dialog;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
-using Lorrilix.WpSoft.V2007001.Steuerelement.Kontextmenueverwalter;
 
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.Grundstuecke

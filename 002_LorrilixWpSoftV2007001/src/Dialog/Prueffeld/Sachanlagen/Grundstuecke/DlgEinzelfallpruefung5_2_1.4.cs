@@ -2,16 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using ICSharpCode.SharpZipLib.Zip;
-using Lorrilix.Datenbank;
-using Lorrilix.Vereinstools;
-using Lorrilix.WpSoft.V2006000.Buso;
-using Lorrilix.WpSoft.V2006000.Common;
-using Lorrilix.WpSoft.V2006000.Pruefungsleiter;
-using Lorrilix.WpSoft.V2006000.Servicebereich.Parameter.Grundwerte;
-using Lorrilix.WpSoft.V2006000.XMLObjekte.Common.Global;
-using Lorrilix.WpSoft.V2006000.XMLObjekte.Pruefungsleiter;
-using Lorrilix.WpSoft.V2006000.XMLObjekte.Pruefungsleiter.Vorbereitung;
-using Lorrilix.WpSoft.V2006000.XMLObjekte.Prueffeldobjekt;
 
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.Grundstuecke 

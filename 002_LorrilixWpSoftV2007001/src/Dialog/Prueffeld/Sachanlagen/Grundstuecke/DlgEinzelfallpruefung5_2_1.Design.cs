@@ -4,13 +4,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.Grundstuecke {
     using System.Drawing;
     using System.Windows.Forms;
     using Lorrilix.Datenbankmanager;
-    using Lorrilix.Downloadmanager;
-    using Lorrilix.WpSoft.V2007001.Modul.Anwendung;
-    using Lorrilix.WpSoft.V2007001.Modul.Datenbank;
-    using Lorrilix.WpSoft.V2007001.Modul.Exceptions;
-    using Lorrilix.WpSoft.V2007001.Modul.Ihg;
-    using Lorrilix.WpSoft.V2007001.Modul.Soll.Zuordnung;
-    using WpSoftDruck;
 
     public partial class DlgEinzelfallpruefung5_2_1 : System.Windows.Forms.Form {
         /// <summary>

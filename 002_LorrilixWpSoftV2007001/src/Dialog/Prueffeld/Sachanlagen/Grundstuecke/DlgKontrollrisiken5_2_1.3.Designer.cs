@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Lorrilix.WpSoft.Manager;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.Grundstuecke
 {

@@ -7,7 +7,6 @@ using Lorrilix.WeldeNix.Ugabe;
 using System.Data.SqlClient;
 using Lorrilix.WeldeNix;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
-using Lorrilix.WpSoft.V2007001.Anwendung.Datensatz;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
 using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;

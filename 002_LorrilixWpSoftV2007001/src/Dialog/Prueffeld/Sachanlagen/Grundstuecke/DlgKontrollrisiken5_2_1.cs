@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using Core = Lorrilix.WpSoft;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Downloadmanager;
 
 #endregion
 

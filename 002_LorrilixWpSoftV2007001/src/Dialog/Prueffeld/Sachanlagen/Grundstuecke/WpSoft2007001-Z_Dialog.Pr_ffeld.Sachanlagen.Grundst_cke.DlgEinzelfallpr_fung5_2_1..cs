@@ -3,11 +3,7 @@ using System.Windows.Forms;
 
 using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Datenbank;
-using Lorrilix.FP.Unconstraint.Report;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Ereignismanager;
-using Lorrilix.Downloadmanager;
-using Lorrilix.WpSoft.V2007001.Anwendung.Dialog;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.Grundstuecke
 {

@@ -1,13 +1,7 @@
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.Bib.Bib;
-using Lorrilix.Downloadmanager;
-using WpSoftDruck.Druck;
 using Lorrilix.WpSoft.V2007001.Datenbank;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Datenbankmanager.PostgreSQL;
 using ICSharpCode.SharpZipLib.Zip;
-using Lorrilix.WpSoft.V2007001.Datenbank.Func;
-using Lorrilix.WpSoft.V2007001.NativeReport;
 
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.TechnischeAnlagen

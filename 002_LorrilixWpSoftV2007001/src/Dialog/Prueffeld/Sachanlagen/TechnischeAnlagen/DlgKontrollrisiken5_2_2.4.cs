@@ -4,8 +4,6 @@ using System;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.WindowsFormsDesign;
-using Ebv = Lorrilix.Datenbankmanager.Extern;
 
 #endregion
 

@@ -1,9 +1,5 @@
 using System;
-using Lorrilix.WpSoft.V2007001.Business.Datenhaltung;
-using Lorrilix.WpSoft.V2007001.Dialog.Datenuebergabe;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
-using Lorrilix.WpSoft.V2007001.Section.Utils;
-using WpSoftDruck;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.TechnischeAnlagen
 {

@@ -4,15 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using Lorrilix.ErrorMessaging;
-using Lorrilix.Picture;
-using Lorrilix.Backup;
-using Lorrilix.Language;
-using Lorrilix.Reference;
-using Lorrilix.Downloadmanager.Hauptverzeichnis;
-using Lorrilix.Downloadmanager.Formulierungen;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.ArbeitspapierGUI;
 using System.Data.OleDb;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vermoegensgegenstaende.Anzahlungen

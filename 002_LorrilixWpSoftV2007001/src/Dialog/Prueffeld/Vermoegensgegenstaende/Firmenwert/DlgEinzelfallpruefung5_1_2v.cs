@@ -5,29 +5,7 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using Lorrilix.Datenbankmanager.CMmySQL;
-using Lorrilix.Downloadmanager;
-using Lorrilix.Printserver.MPrinting.Client;
-using Lorrilix.WpSoft.V2007001.Auftrag.DatenaustauschPruefung;
-using Lorrilix.WpSoft.V2007001.Complog;
-using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sonstiges.Wesentlichkeit;
-using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Zentraldaten;
-using Lorrilix.WpSoft.V2007001.Funktion.Berechnung_und_Nummernkreise.Berechnung_Wesentlichkeit;
-using Lorrilix.WpSoft.V2007001.Funktion.Berechnung_und_Nummernkreise.Risiko;
-using Lorrilix.WpSoft.V2007001.Funktion.Datenbankaktualisierung.Massnahmen.Einfuegungen;
-using Lorrilix.WpSoft.V2007001.Funktion.Datenbankaktualisierung.Massnahmen.Loeschungen;
-using Lorrilix.WpSoft.V2007001.Funktion.Datenbankaktualisierung.Massnahmen.Loeschungen.RisikoPruefhandlung;
-using Lorrilix.WpSoft.V2007001.Funktion.Druckmanagement;
-using Lorrilix.WpSoft.V2007001.Helper;
-using Lorrilix.WpSoft.V2007001.Komponente.Reiter;
-using Lorrilix.WpSoft.V2007001.Komponente.Risiko_und_Pruefhandlung;
-using Lorrilix.WpSoft.V2007001.MPrinting.Kontext.Auftrag;
-using Lorrilix.WpSoft.V2007001.Printserver;
-using Lorrilix.WpSoft.V2007001.Prognoseverfahren;
-using Lorrilix.WpSoft.V2007001.SQL_Statements.Vorprogrammierte_SQL_Statements;
-using Lorrilix.WpSoft.V2007001.Steuerung.Einstellungen;
 using ICSharpCode.SharpZipLib.Zip;
-using WpSoftDruck;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vermoegensgegenstaende.Firmenwert
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
-using Lorrilix.WpSoft.V2007001.Anwendung.Konstante;
-using Lorrilix.WpSoft.V2007001.Datenbank.Globals;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vermoegensgegenstaende.Firmenwert

@@ -7,7 +7,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vermoegensgegenstaende.Firme
     using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein;
     using Lorrilix.WeldeNix.Editor;
     using Lorrilix.WeldeNix.Ugabe;
-    using Lorrilix.WeldeNix.Druck;
     using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 
     public partial class DlgKontrollrisiken5_1_2 : Form

@@ -2,281 +2,143 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vermoegensgegenstaende.Konze
 {
 	partial class DlgKontrollrisiken
 	{
-		private global::System.Windows.Forms.CheckBox chkInput5_4_sehrhoch;
 
-		private global::System.Windows.Forms.CheckBox chkInput5_4_hoch;
 
-		private global::System.Windows.Forms.CheckBox chkInput5_4_gering;
 
-		private global::System.Windows.Forms.Label label15;
 
-		private global::System.Windows.Forms.Label label16;
 
-		private global::System.Windows.Forms.Label label17;
 
-		private global::System.Windows.Forms.CheckBox chkInput5_4_unbedeutend;
 
-		private global::System.Windows.Forms.Label label18;
 
-		private global::System.Windows.Forms.Panel panel7;
 
-		private global::System.Windows.Forms.Label label7;
 
-		private global::System.Windows.Forms.Panel panel3;
 
-		private global::System.Windows.Forms.Label lbl4_1_3_c;
 
-		private global::System.Windows.Forms.Panel panel1;
 
-		private global::System.Windows.Forms.Label label2;
 
-		private global::System.Windows.Forms.Label lbl4_1_2_c;
 
-		private global::System.Windows.Forms.Label lbl4_1_2_a;
 
-		private global::System.Windows.Forms.Panel panUschrift;
 
-		private global::System.Windows.Forms.Label lblUschrift2;
 
-		private global::System.Windows.Forms.Label lblUschrift1;
 
-		private global::System.Windows.Forms.Panel panel99;
 
-		private global::System.Windows.Forms.LinkLabel linkDruckAnpassen;
 
-		private global::System.Windows.Forms.Button btnWeiter;
 
-		private global::System.Windows.Forms.Button btnSchliessen;
 
-		private global::System.Windows.Forms.Button btnDrucken;
 
-		private global::System.Windows.Forms.Button btnSpeichern;
 
-		private global::System.Windows.Forms.Panel panel98;
 
-		private global::System.Windows.Forms.TextBox txtInputReviewedAm;
 
-		private global::System.Windows.Forms.LinkLabel linkKalenderGenehmigt;
 
-		private global::System.Windows.Forms.LinkLabel linkKalenderBearbeitet;
 
-		private global::System.Windows.Forms.TextBox txtInputReviewedVon;
 
-		private global::System.Windows.Forms.Label label179;
 
-		private global::System.Windows.Forms.MaskedTextBox txtInputDatumGenehmigVon;
 
-		private global::System.Windows.Forms.ComboBox cboInputGenehmigtVon;
 
-		private global::System.Windows.Forms.Label label180;
 
-		private global::System.Windows.Forms.MaskedTextBox txtInputDatumBearbeitetVon;
 
-		private global::System.Windows.Forms.ComboBox cboInputBearbeitetVon;
 
-		private global::System.Windows.Forms.Label label181;
 
-		private global::System.Windows.Forms.TextBox txtInputApVerweis;
 
-		private global::System.Windows.Forms.Label label182;
 
-		private global::System.Windows.Forms.CheckBox chkInputFertigBearbeitet;
 
-		private global::System.Windows.Forms.Label label183;
 
-		private global::System.Windows.Forms.Panel panel96;
 
-		private global::System.Windows.Forms.TextBox txtInputChecklistenErgebnisBewertung;
 
-		private global::System.Windows.Forms.Label label173;
 
-		private global::System.Windows.Forms.Label label174;
 
-		private global::System.Windows.Forms.Label label175;
 
-		private global::System.Windows.Forms.Label label176;
 
-		private global::System.Windows.Forms.Panel panel95;
 
-		private global::System.Windows.Forms.Label label168;
 
-		private global::System.Windows.Forms.Label label169;
 
-		private global::System.Windows.Forms.Panel panel94;
 
-		private global::System.Windows.Forms.TextBox txtInputChecklistenErgebnisVollstaendigkeit;
 
-		private global::System.Windows.Forms.Label label164;
 
-		private global::System.Windows.Forms.Label label165;
 
-		private global::System.Windows.Forms.Label label166;
 
-		private global::System.Windows.Forms.Label label167;
 
-		private global::System.Windows.Forms.Panel panel93;
 
-		private global::System.Windows.Forms.Label label159;
 
-		private global::System.Windows.Forms.Label label160;
 
-		private global::System.Windows.Forms.Panel panel92;
 
-		private global::System.Windows.Forms.TextBox txtInputChecklistenErgebnisBestand;
 
-		private global::System.Windows.Forms.Label label155;
 
-		private global::System.Windows.Forms.Label label156;
 
-		private global::System.Windows.Forms.Label label157;
 
-		private global::System.Windows.Forms.Label label158;
 
-		private global::System.Windows.Forms.Panel panel91;
 
-		private global::System.Windows.Forms.Label label150;
 
-		private global::System.Windows.Forms.Label label151;
 
-		private global::System.Windows.Forms.Panel panel90;
 
-		private global::System.Windows.Forms.TextBox txtInputChecklistenErgebnisAusweis;
 
-		private global::System.Windows.Forms.Label lblOutput4_1_7_a;
 
-		private global::System.Windows.Forms.Label label147;
 
-		private global::System.Windows.Forms.Label label148;
 
-		private global::System.Windows.Forms.Label label149;
 
-		private global::System.Windows.Forms.Panel panel86;
 
-		private global::System.Windows.Forms.Label label138;
 
-		private global::System.Windows.Forms.Panel panel87;
 
-		private global::System.Windows.Forms.CheckBox chkInput5_29_nichtrelevant;
 
-		private global::System.Windows.Forms.Label label139;
 
-		private global::System.Windows.Forms.Label label140;
 
-		private global::System.Windows.Forms.CheckBox chkInput5_29_unbedeutend;
 
-		private global::System.Windows.Forms.CheckBox chkInput5_29_sehrhoch;
 
-		private global::System.Windows.Forms.Label label141;
 
-		private global::System.Windows.Forms.CheckBox chkInput5_29_hoch;
 
-		private global::System.Windows.Forms.Label label142;
 
-		private global::System.Windows.Forms.CheckBox chkInput5_29_gering;
 
-		private global::System.Windows.Forms.Label label143;
 
-		private global::System.Windows.Forms.Panel panel88;
 
-		private global::System.Windows.Forms.TextBox txtInput5_29_aufbaupruefung;
 
-		private global::System.Windows.Forms.Panel panel89;
 
-		private global::System.Windows.Forms.TextBox txtInput5_29_funktionstest;
 
-		private global::System.Windows.Forms.Panel panel85;
 
-		private global::System.Windows.Forms.TextBox txtInput5_28_funktionstest;
 
-		private global::System.Windows.Forms.Panel panel84;
 
-		private global::System.Windows.Forms.TextBox txtInput5_28_aufbaupruefung;
 
-		private global::System.Windows.Forms.Panel panel83;
 
-		private global::System.Windows.Forms.CheckBox chkInput5_28_nichtrelevant;
 
-		private global::System.Windows.Forms.Label label133;
 
-		private global::System.Windows.Forms.Label label134;
 
-		private global::System.Windows.Forms.CheckBox chkInput5_28_unbedeutend;
 
-		private global::System.Windows.Forms.CheckBox chkInput5_28_sehrhoch;
 
-		private global::System.Windows.Forms.Label label135;
 
-		private global::System.Windows.Forms.CheckBox chkInput5_28_hoch;
 
-		private global::System.Windows.Forms.Label label136;
 
-		private global::System.Windows.Forms.CheckBox chkInput5_28_gering;
 
-		private global::System.Windows.Forms.Label label137;
 
-		private global::System.Windows.Forms.Panel panel82;
 
-		private global::System.Windows.Forms.Label label132;
 
-		private global::System.Windows.Forms.Panel panel78;
 
-		private global::System.Windows.Forms.Label label126;
 
-		private global::System.Windows.Forms.Panel panel79;
 
-		private global::System.Windows.Forms.CheckBox chkInput5_27_nichtrelevant;
 
-		private global::System.Windows.Forms.Label label127;
 
-		private global::System.Windows.Forms.Label label128;
 
-		private global::System.Windows.Forms.CheckBox chkInput5_27_unbedeutend;
 
-		private global::System.Windows.Forms.CheckBox chkInput5_27_sehrhoch;
 
-		private global::System.Windows.Forms.Label label129;
 
-		private global::System.Windows.Forms.CheckBox chkInput5_27_hoch;
 
-		private global::System.Windows.Forms.Label label130;
 
-		private global::System.Windows.Forms.CheckBox chkInput5_27_gering;
 
-		private global::System.Windows.Forms.Label label131;
 
-		private global::System.Windows.Forms.Panel panel80;
 
-		private global::System.Windows.Forms.TextBox txtInput5_27_aufbaupruefung;
 
-		private global::System.Windows.Forms.Panel panel81;
 
-		private global::System.Windows.Forms.TextBox txtInput5_27_funktionstest;
 
-		private global::System.Windows.Forms.Panel panel74;
 
-		private global::System.Windows.Forms.Label label120;
 
-		private global::System.Windows.Forms.Panel panel75;
 
-		private global::System.Windows.Forms.CheckBox chkInput5_26_nichtrelevant;
 
-		private global::System.Windows.Forms.Label label121;
 
-		private global::System.Windows.Forms.Label label122;
 
-		private global::System.Windows.Forms.CheckBox chkInput5_26_unbedeutend;
 
-		private global::System.Windows.Forms.CheckBox chkInput5_26_sehrhoch;
 
-		private global::System.Windows.Forms.Label label123;
 
-		private global::System.Windows.Forms.CheckBox chkInput5_26_hoch;
 
-		private global::System.Windows.Forms.Label label124;
 
-		private global::System.Windows.Forms.CheckBox chkInput5_26_gering;
 
-		private global::System.Windows.Forms.Label label125;
 
 		private void InitializeComponentPart2()
 		{

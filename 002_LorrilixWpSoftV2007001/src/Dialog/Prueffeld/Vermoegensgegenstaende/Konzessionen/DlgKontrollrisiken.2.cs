@@ -3,14 +3,9 @@ using System.Windows.Forms;
 using System.Drawing;
 
 
-using Lorrilix.Datenbankmanager.SQLite;
 
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Downloadmanager;
 using Lorrilix.WpSoft.V2007001;
-using Lorrilix.WpSoft.V2007001.util;
-using Lorrilix.WpSoft.V2007001.AnlageChanges;
-using Lorrilix.WpSoft.V2007001.database;
 using ICSharpCode.SharpZipLib.Zip;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vermoegensgegenstaende.Konzessionen

@@ -441,8 +441,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vermoegensgegenstaende.Konze
 
         // The print layout designer is opened with the same template name, template path and
         // control table that printing uses. A layout saved here therefore applies to btnDrucken.
-        WpSoftDruck.Ugabe.Ugabe druckArt                        = new Lorrilix.WeldeNix.Ugabe.Ugabe() ; 
-        WpSoftDruck.Editor.Editor editor                        = new Lorrilix.WeldeNix.Editor.Editor() ;
+        Lorrilix.WeldeNix.Ugabe.Ugabe druckArt                        = new Lorrilix.WeldeNix.Ugabe.Ugabe() ; 
+        Lorrilix.WeldeNix.Editor.Editor editor                        = new Lorrilix.WeldeNix.Editor.Editor() ;
 
         Lorrilix.WpSoft.V2007001.Einstellungen.Rechner  rechner  = new Lorrilix.WpSoft.V2007001.Einstellungen.Rechner() ;
         Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Controls ctr = new Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Controls() ;
@@ -462,8 +462,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vermoegensgegenstaende.Konze
         private void btnDrucken_Click(object sender, EventArgs e)
          {
            
-         WpSoftDruck.Editor.Editor   editor   = new Lorrilix.WeldeNix.Editor.Editor() ;
-         WpSoftDruck.Ugabe.Ugabe     druck    = new Lorrilix.WeldeNix.Ugabe.Ugabe() ;
+         Lorrilix.WeldeNix.Editor.Editor   editor   = new Lorrilix.WeldeNix.Editor.Editor() ;
+         Lorrilix.WeldeNix.Ugabe.Ugabe     druck    = new Lorrilix.WeldeNix.Ugabe.Ugabe() ;
          Anwendung.Hilfsklasse.Controls ctr   = new Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Controls() ; 
          Einstellungen.Rechner       rechner  = new Lorrilix.WpSoft.V2007001.Einstellungen.Rechner() ;
          

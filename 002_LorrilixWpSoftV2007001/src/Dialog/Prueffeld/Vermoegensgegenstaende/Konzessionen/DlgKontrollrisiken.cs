@@ -1,16 +1,4 @@
 using System.Windows.Forms;
-using Lorrilix.Datenbankmanager.Const;
-using Lorrilix.Datenbankmanager.ConstPruefmanager;
-using Lorrilix.Datenbankmanager.ConstPruefmanager.Abschlussphase;
-using Lorrilix.Datenbankmanager.Db;
-using Lorrilix.Datenbankmanager.Db.Exception;
-using Lorrilix.Tools;
-using Lorrilix.Tools.StringTool;
-using AbschlusspruefungCci = Lorrilix.Datenbankmanager.ConstStammdatenmanager.AbschlusspruefungCci;
-using AnOrganigrammCci = Lorrilix.Datenbankmanager.ConstStammdatenmanager.AnOrganigrammCci;
-using ArbeitspapierCci = Lorrilix.Datenbankmanager.ConstStammdatenmanager.ArbeitspapierCci;
-using DokumenteCci = Lorrilix.Datenbankmanager.ConstPMDokumentenmanager.DokumenteCci;
-using RisikofaktorenCci = Lorrilix.Datenbankmanager.ConstStammdatenmanager.RisikofaktorenCci;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vermoegensgegenstaende.Konzessionen
 {

@@ -1,11 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
-using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Design;
-using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Berufsgrundsaetze;
 using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete;
-using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.Handelswaren;
-using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.Fertige_und_unfertige_Erzeugnisse;
 using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.Anzahlungen;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.Anzahlungen

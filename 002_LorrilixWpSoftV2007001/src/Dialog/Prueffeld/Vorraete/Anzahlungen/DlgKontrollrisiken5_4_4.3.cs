@@ -223,8 +223,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.Anzahlungen
 		// BtnDrucken-Ereignis
 		void btnDrucken_Click(object sender, EventArgs e)
 		{
-			WpSoftDruck.Editor.Editor editor = new WpSoftDruck.Editor.Editor();
-			WpSoftDruck.Ugabe.Ugabe ugabe = new WpSoftDruck.Ugabe.Ugabe();
+			Lorrilix.WeldeNix.Editor.Editor editor = new Lorrilix.WeldeNix.Editor.Editor();
+			Lorrilix.WeldeNix.Ugabe.Ugabe ugabe = new Lorrilix.WeldeNix.Ugabe.Ugabe();
 			
 			Anwendung.Hilfsklasse.Controls controls = new Anwendung.Hilfsklasse.Controls();
 			Einstellungen.Rechner rechner = new Einstellungen.Rechner();

@@ -3,11 +3,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
-using Lorrilix.Datenbankmanager.Klasse;
 using Lorrilix.WeldeNix.Editor;
-using Lorrilix.WpSoft.V2007001.Anwendung.Dialog;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
-using Lorrilix.Downloadmanager.Upload;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.Betriebsstoffe
 {

@@ -5,11 +5,6 @@ using System.Data.OleDb;
 using System.Linq;
 using System.Windows.Forms;
 using ClosedXML.Excel;
-using Lorrilix.Konfigurator;
-using Lorrilix.WpSoft.V2007001.Basisdaten;
-using Lorrilix.WpSoft.V2007001.Pruefung;
-using Severity = Lorrilix.WpSoft.V2007001.Pruefung.Severity;
-using Lorrilix.ImportXLSX;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.Betriebsstoffe
 {

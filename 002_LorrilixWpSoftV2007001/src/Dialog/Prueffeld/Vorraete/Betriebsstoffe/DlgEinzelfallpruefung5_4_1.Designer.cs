@@ -7,41 +7,17 @@ using System.Data.Common;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using Lorrilix.Data.Mapper;
-using Lorrilix.Data.MappingAttributes;
 
 using ICSharpCode.SharpZipLib.Core;
 using ICSharpCode.SharpZipLib.Zip;
 using ICSharpCode.SharpZipLib.GZip;
 
-using Lorrilix.WpSoft.Main;
-using Lorrilix.WpSoft.Package;
-using Lorrilix.WpSoft.Member;
-using Lorrilix.WpSoft.Generic;
-using Lorrilix.WpSoft.Application;
-using Lorrilix.WpSoft.Controls;
-using Lorrilix.WpSoft.DataAccess;
 
-using Lorrilix.WpSoft.Data;
 
-using Lorrilix.WpSoft.Listboxen;
 
-using Lorrilix.WpSoft.Jahresabschluss;
-using Lorrilix.WpSoft.Jahresabschluss.Pruefungen;
-using Lorrilix.WpSoft.Jahresabschluss.Journal;
-using Lorrilix.WpSoft.Jahresabschluss.Entity;
-using Lorrilix.WpSoft.Jahresabschluss.ClipBoard;
 
-using Lorrilix.WpSoft.Dialog;
-using Lorrilix.WpSoft.Dialog.Prueffeld;
-using Lorrilix.WpSoft.Dialog.Prueffeld.Sonstiges;
 
-using Lorrilix.WpSoft.Druck;
-using Lorrilix.WpSoft.Druck.Abschlussunterlagen;
-using Lorrilix.WpSoft.Druck.Abschlussunterlagen.Vorlage;
 
-using Lorrilix.WpSoft.Datenmodul;
-using Lorrilix.WpSoft.Datenmodul.Pruefung;
 
 
 

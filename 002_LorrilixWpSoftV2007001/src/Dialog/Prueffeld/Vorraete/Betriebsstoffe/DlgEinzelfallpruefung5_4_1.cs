@@ -1,10 +1,5 @@
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Downloadmanager;
-using Lorrilix.WpSoft.V2007001.Dialog.Basis;
-using Lorrilix.WpSoft.V2007001.Dialog.Einstellung;
-using Lorrilix.WpSoft.V2007001.Druck;
-using Lorrilix.WpSoft.V2007001.Kalender;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.Betriebsstoffe
 {

@@ -4,7 +4,6 @@ using Lorrilix.WpSoft.V2007001;
 using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
-using WpSoftDruck;
 using Lorrilix.Datenbankmanager;
 using System.Data.SqlClient;
 

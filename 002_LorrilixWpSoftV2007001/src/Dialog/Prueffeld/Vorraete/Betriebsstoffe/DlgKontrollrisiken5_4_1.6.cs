@@ -6,7 +6,6 @@ using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 
-using M777;
 
 using Lorrilix.WeldeNix.Editor;
 using Fehler = Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Fehler;

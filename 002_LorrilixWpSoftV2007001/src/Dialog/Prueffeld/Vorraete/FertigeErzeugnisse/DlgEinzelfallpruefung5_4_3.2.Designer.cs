@@ -4,10 +4,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Printing;
-using Lorrilix.Datenbankmanager.MsAccess;
-using Lorrilix.Datenbankmanager.Interfaces;
-using WPSoft_Druck.Do;
-using WPSoft_Druck.Ds;
 
 #endregion
 

@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
-using WpSoftDruck.Common;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Downloadmanager;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.FertigeErzeugnisse
 {

@@ -5,9 +5,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.FertigeErzeugnisse
     using System.Drawing;
     using System.Text;
     using System.Windows.Forms;
-    using Lorrilix.Datenbankmanager.ADO;
-    using Lorrilix.WpSoft.V2007001.DataSources;
-    using Lorrilix.WpSoft.V2007001.Tools;
 
     public partial class DlgEinzelfallpruefung5_4_3 : System.Windows.Forms.Form
     {

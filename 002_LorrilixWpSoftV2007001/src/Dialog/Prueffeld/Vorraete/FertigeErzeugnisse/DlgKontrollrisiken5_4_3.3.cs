@@ -1,7 +1,4 @@
-using Lorrilix.WpSoft.V2007001.Anwendung.BildDokument.Common;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
-using Lorrilix.WpSoft.V2007001.Anwendung.Kernbuecher;
-using Lorrilix.WpSoft.V2007001.Anwendung.Kernbuecher.Vorraete;
 using System;
 using System.Windows.Forms;
 

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.Controls;
 using System.Drawing;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.FertigeErzeugnisse

@@ -2,13 +2,8 @@ using System;
 using System.Windows.Forms;
 
 using Lorrilix.Datenbankmanager;
-using Lorrilix.WpSoft.V2007002;
-using Lorrilix.WpSoft.V2007002.Logik;
-using Lorrilix.WpSoft.Druck;
 using Lorrilix.WpSoft.V2007001.Dialog;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
-using Lorrilix.WpSoft.V2007009;
-using Lorrilix.WpSoft.V2007001.Dialog.Eingabe;
 
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.FertigeErzeugnisse

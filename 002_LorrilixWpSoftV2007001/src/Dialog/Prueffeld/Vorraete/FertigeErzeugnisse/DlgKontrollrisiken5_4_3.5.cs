@@ -5,7 +5,6 @@ using Lorrilix.WeldeNix.Editor;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
-using Lorrilix.WpSoft.V2007001.Dialog.Pruefungsfelder;
 using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein;
 
 

@@ -1,5 +1,3 @@
-using Lorrilix.WpSoft.V2007001.Helper;
-using Lorrilix.WpSoft.V2007001.Report;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.FertigeErzeugnisse
 {

@@ -1,15 +1,10 @@
 #region Using Directives
 
 using System;
-using WPSoft.Global;
-using WPSoft.Datenbankkomponenten;
-using WPSoft.Dokumentenerstellung;
-using WPSoft.Druckkomponenten;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Windows.Forms.VisualStyles;
-using Lorrilix.Wpsoft;
 
 #endregion
 

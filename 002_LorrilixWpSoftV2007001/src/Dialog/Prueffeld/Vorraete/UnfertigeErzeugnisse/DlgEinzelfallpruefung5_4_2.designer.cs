@@ -2,7 +2,6 @@
 
   using Lorrilix.WpSoft.V2007001.Anwendung;
   using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
-  using Lorrilix.WpSoft.V2007001.Dialog.Hilfe;
   using Lorrilix.WpSoft.V2007001.Einstellungen;
 
   namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.UnfertigeErzeugnisse {

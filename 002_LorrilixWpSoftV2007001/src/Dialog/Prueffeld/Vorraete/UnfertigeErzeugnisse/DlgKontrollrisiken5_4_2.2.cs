@@ -1,12 +1,7 @@
 using System;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.DateiInfo;
-using Lorrilix.Assistent;
 using Microsoft.Win32;
-using Lorrilix.WpSoft.ClassV2007;
-using Lorrilix.WpSoft.V2007001.Dialog.Produktion;
 using Lorrilix.WpSoft.V2007001;
-using WpSoftDruck;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.UnfertigeErzeugnisse
 {

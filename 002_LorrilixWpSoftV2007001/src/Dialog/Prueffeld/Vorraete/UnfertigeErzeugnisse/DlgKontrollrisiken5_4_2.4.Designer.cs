@@ -118,8 +118,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.UnfertigeErzeugniss
         //** Anpassen von Druck * Öffnet Dialog zum Anpassen der Vorlagen **/
         private void linkDruckAnpassen_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            var ugabe = new WpSoftDruck.Ugabe.Ugabe();
-            var editor = new WpSoftDruck.Editor.Editor();
+            var ugabe = new Lorrilix.WeldeNix.Ugabe.Ugabe();
+            var editor = new Lorrilix.WeldeNix.Editor.Editor();
             var rechner = new Lorrilix.WpSoft.V2007001.Einstellungen.Rechner();
             var controls = new Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Controls();
             controls.AddControlsToPrint(this);
@@ -132,8 +132,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.UnfertigeErzeugniss
 
         private void btnDrucken_Click(object sender, EventArgs e)
         {
-            var editor = new WpSoftDruck.Editor.Editor();
-            var ugabe = new WpSoftDruck.Ugabe.Ugabe();
+            var editor = new Lorrilix.WeldeNix.Editor.Editor();
+            var ugabe = new Lorrilix.WeldeNix.Ugabe.Ugabe();
             var controls = new Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Controls();
             var rechner = new Lorrilix.WpSoft.V2007001.Einstellungen.Rechner();
             controls.AddControlsToPrint(this);

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Media;
 
-using WpSoftDruck;
-using Lorrilix.WpSoft.V2007001.Anwendung.Datenbank;
 
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.UnfertigeErzeugnisse

@@ -3,9 +3,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.WpSoft.V2017001.Exceptions;
-using Lorrilix.WpSoft.V2017001.Functions;
-using WpSoftDruck;
 
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.UnfertigeErzeugnisse
