@@ -4,6 +4,7 @@ using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 using Lorrilix.WpSoft.V2007001.Datenbank;
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 
 namespace  Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Anteile
 {
@@ -135,7 +136,7 @@ namespace  Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Anteile
             // This expects the form to be an MDI child of Dialog.MDI. With no MdiParent the cast
             // gives null and the next call throws. The menu is refreshed even when the save
             // failed.
-            Lorrilix.WpSoft.V2007001.Dialog.MDI MDIparent = (Dialog.MDI)this.MdiParent;
+            Lorrilix.WpSoft.MDI MDIparent = (Lorrilix.WpSoft.MDI)this.MdiParent;
             MDIparent.FertigBearbeitetImMenueAnzeigen();
 
             // Closing is allowed only after an error-free save. On failure the form stays open

@@ -5,6 +5,7 @@ using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld;
 using Lorrilix.WpSoft.V2007001.Datenbank;
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Anteile
 {
@@ -16,7 +17,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Anteile
             // until the dialog is fully loaded and reads no half-initialised state.
             if (_dialogGeladen == false) { return; }
             Lorrilix.WpSoft.V2007001.Datenbank.Controls dr_Controls = new Lorrilix.WpSoft.V2007001.Datenbank.Controls();
-            InhaerenteRisiken5 InhaerenteRisiken = new InhaerenteRisiken5();
+            Lorrilix.WpSoft.V2007001.Anwendung.InhaerenteRisiken5 InhaerenteRisiken = new Lorrilix.WpSoft.V2007001.Anwendung.InhaerenteRisiken5();
             Fehler InhaerenteRisiken_Fehler = new Fehler();
 
             Risiko Risiko_Ausweis = new Risiko();

@@ -5,6 +5,7 @@ using Lorrilix.WpSoft.V2007001.Anwendung.Vermoegensgegenstaende.Konzessionen;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 using DbPruefungsTeam = Lorrilix.WpSoft.V2007001.Datenbank.PruefungsTeam;
 using DbControls = Lorrilix.WpSoft.V2007001.Datenbank.Controls;
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Anteile
 {

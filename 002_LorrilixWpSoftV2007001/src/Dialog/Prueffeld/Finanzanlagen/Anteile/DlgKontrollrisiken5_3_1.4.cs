@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Lorrilix.WpSoft.V2007001.Anwendung;
+using Hilfsklasse = Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Anteile
 {

@@ -5,6 +5,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.AusleihungenBe
     using System.Windows.Forms;
     using Lorrilix.WpSoft.V2007001.Anwendung;
     using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
+    using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 
     public partial class DlgEinzelfallpruefung5_3_4 : Form
     {
@@ -525,7 +526,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.AusleihungenBe
             }
 
             // Im Menü das FertigBearbeitet-CheckBox anzeigen
-            Dialog.MDI myFrm = (Dialog.MDI)this.MdiParent;
+            Lorrilix.WpSoft.MDI myFrm = (Lorrilix.WpSoft.MDI)this.MdiParent;
             // The menu is updated after every save attempt, including one whose values were not
             // written.
             myFrm.FertigBearbeitetImMenueAnzeigen();

@@ -38,7 +38,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.AusleihungenBe
             // Loads the stored control values of the inherent-risk table, which decide which
             // assertions this dialog evaluates.
             Lorrilix.WpSoft.V2007001.Datenbank.Controls controls = new Lorrilix.WpSoft.V2007001.Datenbank.Controls();
-            InhaerenteRisiken5 iR5 = new InhaerenteRisiken5();
+            Lorrilix.WpSoft.V2007001.Anwendung.InhaerenteRisiken5 iR5 = new Lorrilix.WpSoft.V2007001.Anwendung.InhaerenteRisiken5();
             Fehler fehler = new Fehler();
 
             Risiko risiko = new Risiko();

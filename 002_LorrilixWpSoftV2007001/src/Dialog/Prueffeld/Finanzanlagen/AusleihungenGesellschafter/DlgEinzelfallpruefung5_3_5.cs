@@ -6,6 +6,7 @@ using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Datenbank;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 
 
 
@@ -479,7 +480,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.AusleihungenGe
 
         private void Speichern()
         {
-            Lorrilix.WpSoft.V2007001.Anwendung.Einzelfallpruefung5 anwendung = new Einzelfallpruefung5();
+            Lorrilix.WpSoft.V2007001.Anwendung.Einzelfallpruefung5 anwendung = new Lorrilix.WpSoft.V2007001.Anwendung.Einzelfallpruefung5();
             Lorrilix.WpSoft.V2007001.Datenbank.Controls datenbank = new Datenbank.Controls();
 
 
@@ -532,7 +533,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.AusleihungenGe
         }
         private void Anzeigen()
         {
-            Lorrilix.WpSoft.V2007001.Anwendung.Einzelfallpruefung5 anwendung = new Einzelfallpruefung5();
+            Lorrilix.WpSoft.V2007001.Anwendung.Einzelfallpruefung5 anwendung = new Lorrilix.WpSoft.V2007001.Anwendung.Einzelfallpruefung5();
             Lorrilix.WpSoft.V2007001.Datenbank.Controls datenbank = new Datenbank.Controls();
 
             anwendung.Basis.MandantId = Lorrilix.WpSoft.V2007001.Anwendung.Statisch.InArbeit.MandantId;

@@ -848,7 +848,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.AusleihungenGe
             }
 
             // This cast requires the checklist to be hosted as an MDI child of the MDI window.
-            Anwendung.Hilfsklasse.MDI m = (MDI)MdiParent;
+            Lorrilix.WpSoft.MDI m = (MDI)MdiParent;
             // If an error-risk sheet for 5_3_5 is already open, it is left as it is and no second
             // copy is created.
             geoeffnet = m.dialogeErmitteln("dlgfehlerrisiko5_3_5");

@@ -155,7 +155,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.AusleihungenUn
                 _dialogSchliessen = true;
                 // The cast assumes the dialog is an MDI child whose parent is of type MDI. Without
                 // such a parent, this line throws.
-                Lorrilix.WpSoft.V2007001.MDI oMDI = (Lorrilix.WpSoft.V2007001.MDI)this.MdiParent;
+                Lorrilix.WpSoft.MDI oMDI = (Lorrilix.WpSoft.MDI)this.MdiParent;
                 oMDI.FertigBearbeitetImMenueAnzeigen();
             }
             clsInhalt.Basis.Fehler.Show();

@@ -464,7 +464,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Beteiligungen
         }
         private void Speichern()
         {
-            Einzelfallpruefung5 prl = new Einzelfallpruefung5();
+            Lorrilix.WpSoft.V2007001.Anwendung.Einzelfallpruefung5 prl = new Lorrilix.WpSoft.V2007001.Anwendung.Einzelfallpruefung5();
             Datenbank.Controls db = new Datenbank.Controls();
 
             prl.Controls.TabellenName = _tabellenName;
@@ -501,7 +501,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Beteiligungen
         }
         private void Anzeigen()
         {
-            Einzelfallpruefung5 prl = new Einzelfallpruefung5();
+            Lorrilix.WpSoft.V2007001.Anwendung.Einzelfallpruefung5 prl = new Lorrilix.WpSoft.V2007001.Anwendung.Einzelfallpruefung5();
             Datenbank.Controls db = new Datenbank.Controls();
             prl.Basis.MandantId = Anwendung.Statisch.InArbeit.MandantId;
             prl.Basis.JahresabschlussId = Anwendung.Statisch.InArbeit.JahresabschlussId;

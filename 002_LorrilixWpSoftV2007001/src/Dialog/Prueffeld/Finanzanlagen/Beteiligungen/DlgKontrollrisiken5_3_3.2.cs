@@ -26,8 +26,8 @@ private void Auswertung()
 if (_dialogGeladen == false)
       return;
 
-            Controls Control = new Controls();
-            InhaerenteRisiken5 Anwendung = new InhaerenteRisiken5();
+            Lorrilix.WpSoft.V2007001.Datenbank.Controls Control = new Lorrilix.WpSoft.V2007001.Datenbank.Controls();
+            Lorrilix.WpSoft.V2007001.Anwendung.InhaerenteRisiken5 Anwendung = new Lorrilix.WpSoft.V2007001.Anwendung.InhaerenteRisiken5();
             Fehler Fehler = new Fehler();
             Risiko inhaerentesRisikoAusweis = new Risiko();
             Risiko inhaerentesRisikoBestand = new Risiko();

@@ -7,6 +7,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Beteiligungen
     using System;
     using System.ComponentModel;
     using System.Windows.Forms;
+    using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 
     public partial class DlgKontrollrisiken5_3_3 : Form
     {

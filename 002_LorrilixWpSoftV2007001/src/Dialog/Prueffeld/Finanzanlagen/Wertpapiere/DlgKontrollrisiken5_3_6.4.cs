@@ -103,7 +103,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Wertpapiere
                 _dialogSchliessen = true;
                 // This cast assumes the dialog was opened as a child of the MDI main window.
                 // Without such a parent, MdiParent is null and the call that follows fails.
-                Lorrilix.WpSoft.V2007001.MDI mdiManager = (Lorrilix.WpSoft.V2007001.MDI)MdiParent;
+                Lorrilix.WpSoft.MDI mdiManager = (Lorrilix.WpSoft.MDI)MdiParent;
                 mdiManager.FertigBearbeitetImMenueAnzeigen();
             }
             // Runs after the success branch so that errors and messages from the save are shown in

@@ -42,7 +42,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenLiefe
                 // Closing and the completed mark in the main menu happen only when the save
                 // reported no error.
                 _dialogSchliessen = true;
-                Lorrilix.WpSoft.V2007001.MDI _form = (MDI)MdiParent;
+                Lorrilix.WpSoft.MDI _form = (MDI)MdiParent;
                 _form.FertigBearbeitetImMenueAnzeigen();
             }
             _obj.Basis.Fehler.Show();

@@ -3,6 +3,7 @@ using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 using System;
 using System.Windows.Forms;
+using Hilfsklasse = Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenUnternehmen
 {

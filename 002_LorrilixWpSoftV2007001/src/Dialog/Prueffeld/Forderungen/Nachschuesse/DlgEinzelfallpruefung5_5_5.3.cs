@@ -8,6 +8,7 @@ using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 using Lorrilix.WeldeNix.Editor;
 using Lorrilix.WeldeNix.Ugabe;
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.Nachschuesse
 {

@@ -94,7 +94,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.Nachschuesse
 			Ugabe		meineUgabe = new Ugabe();
 			Editor		meinEditor = new Editor();
 			Rechner		meineRechner = new Rechner();
-			Controls	meineControlsCollection = new Controls();
+			Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Controls	meineControlsCollection = new Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Controls();
 
 			meineControlsCollection.AddControlsToPrint(this);
 
@@ -113,7 +113,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.Nachschuesse
 		{
 			Editor		meinEditor = new Editor();
 			Ugabe		meineUgabe = new Ugabe();
-			Controls	meineControlsCollection = new Controls();
+			Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Controls	meineControlsCollection = new Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Controls();
 			Rechner		meineRechner = new Rechner();
 
 			meineControlsCollection.AddControlsToPrint(this);

@@ -3,7 +3,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.Vermoegensgegens
     using System;
     using System.Windows.Forms;
     
-    public class DlgKontrollrisiken5_5_6 : System.Windows.Forms.Form
+    public partial class DlgKontrollrisiken5_5_6 : System.Windows.Forms.Form
     {
 
         /// <summary>

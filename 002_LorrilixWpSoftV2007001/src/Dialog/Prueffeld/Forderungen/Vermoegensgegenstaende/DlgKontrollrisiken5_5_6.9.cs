@@ -22,6 +22,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.Vermoegensgegens
     using global::Lorrilix.WeldeNix;
     using global::Lorrilix.WeldeNix.Ugabe;
     using global::Lorrilix.WeldeNix.Editor;
+    using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 
     #endregion
     public partial class DlgKontrollrisiken5_5_6 : System.Windows.Forms.Form

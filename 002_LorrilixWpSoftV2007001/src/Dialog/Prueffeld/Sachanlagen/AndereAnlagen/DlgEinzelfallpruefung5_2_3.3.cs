@@ -28,7 +28,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.AndereAnlagen
 			Datenbank.Controls controls = new Datenbank.Controls();
 
 			Fehlerrisiko5 fehlerrisiko5 = new Fehlerrisiko5();
-			InhaerentesRisiko5 inhaerentesRisiko5 = new InhaerentesRisiko5();
+			Lorrilix.WpSoft.V2007001.Anwendung.InhaerentesRisiko5 inhaerentesRisiko5 = new Lorrilix.WpSoft.V2007001.Anwendung.InhaerentesRisiko5();
 			bool bool_Mittel = false;
 			bool bool_VPruefschwelle = false;
 			bool bool_P1 = false;

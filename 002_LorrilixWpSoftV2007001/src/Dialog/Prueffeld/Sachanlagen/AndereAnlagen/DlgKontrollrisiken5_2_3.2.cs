@@ -35,8 +35,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.AndereAnlagen
                 return;
             }
 
-            Controls anwDBControls = new Controls();
-            InhaerenteRisiken5 anwInhaerenteRisiken5 = new InhaerenteRisiken5();
+            Lorrilix.WpSoft.V2007001.Datenbank.Controls anwDBControls = new Lorrilix.WpSoft.V2007001.Datenbank.Controls();
+            Lorrilix.WpSoft.V2007001.Anwendung.InhaerenteRisiken5 anwInhaerenteRisiken5 = new Lorrilix.WpSoft.V2007001.Anwendung.InhaerenteRisiken5();
             Fehler fehler = new Fehler();
             Risiko riskBestandAusweis = new Risiko();
             Risiko riskBestand = new Risiko();

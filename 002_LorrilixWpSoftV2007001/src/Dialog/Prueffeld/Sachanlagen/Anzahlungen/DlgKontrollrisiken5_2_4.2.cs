@@ -8,6 +8,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.Anzahlungen
     using Lorrilix.WpSoft.V2007001.Anwendung.Vermoegensgegenstaende.Konzessionen;
     using Lorrilix.WpSoft.V2007001.Datenbank;
     using Lorrilix.WpSoft.V2007001.Einstellungen;
+    using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
     public partial class DlgKontrollrisiken5_2_4 : System.Windows.Forms.Form
     {
         /// <summary>
@@ -140,7 +141,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.Anzahlungen
                 return;
             }
             Lorrilix.WpSoft.V2007001.Datenbank.Controls controlsDb = new Lorrilix.WpSoft.V2007001.Datenbank.Controls();
-            InhaerenteRisiken5 holen = new InhaerenteRisiken5();
+            Lorrilix.WpSoft.V2007001.Anwendung.InhaerenteRisiken5 holen = new Lorrilix.WpSoft.V2007001.Anwendung.InhaerenteRisiken5();
             Fehler FehlerListe = new Fehler();
             Risiko ergebnisAusweis = new Risiko();
             Risiko ergebnisBestand = new Risiko();

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Datenbank;
 using Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld;
+using Hilfsklasse = Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.Grundstuecke
@@ -20,7 +21,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.Grundstuecke
 				return;
 			}
 			Controls Ct = new Controls();
-			InhaerenteRisiken5 Ih = new InhaerenteRisiken5();
+			Lorrilix.WpSoft.V2007001.Anwendung.InhaerenteRisiken5 Ih = new Lorrilix.WpSoft.V2007001.Anwendung.InhaerenteRisiken5();
 			Hilfsklasse.Fehler Fe = new Hilfsklasse.Fehler();
 			Hilfsklasse.Risiko Re_Ausweis = new Hilfsklasse.Risiko();
 			Hilfsklasse.Risiko Re_Bestand = new Hilfsklasse.Risiko();

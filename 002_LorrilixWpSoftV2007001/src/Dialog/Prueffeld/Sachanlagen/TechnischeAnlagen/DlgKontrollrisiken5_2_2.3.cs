@@ -5,6 +5,7 @@ using Lorrilix.WpSoft.V2007001.Datenbank;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld;
 using System.Data.SqlClient;
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.TechnischeAnlagen
 {
@@ -24,8 +25,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.TechnischeAnlage
             if (!_dialogGeladen) {
                 return;
             }
-            Controls clsControls = new Controls();
-            InhaerenteRisiken5 clsInhaerenteRisiken = new InhaerenteRisiken5();
+            Lorrilix.WpSoft.V2007001.Datenbank.Controls clsControls = new Lorrilix.WpSoft.V2007001.Datenbank.Controls();
+            Lorrilix.WpSoft.V2007001.Anwendung.InhaerenteRisiken5 clsInhaerenteRisiken = new Lorrilix.WpSoft.V2007001.Anwendung.InhaerenteRisiken5();
             Fehler clsFehler = new Fehler();
             // One accumulator per assertion, created fresh on every call, so totals and counts
             // from an earlier evaluation never carry over into this one.

@@ -3,6 +3,7 @@ using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 using DeclPruefungsTeam = Lorrilix.WpSoft.V2007001.Anwendung.PruefungsTeam;
 using ClsPruefungsTeam = Lorrilix.WpSoft.V2007001.Datenbank.PruefungsTeam;
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.TechnischeAnlagen
 {

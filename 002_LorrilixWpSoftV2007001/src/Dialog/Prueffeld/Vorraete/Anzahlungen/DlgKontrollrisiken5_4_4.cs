@@ -7,6 +7,7 @@ using Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld;
 using Lorrilix.WpSoft.V2007001.Anwendung.Vermoegensgegenstaende.Konzessionen;
 using Lorrilix.WpSoft.V2007001.Dialog;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.Anzahlungen
 {
@@ -170,7 +171,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.Anzahlungen
             }
 
             Datenbank.Controls dbControls = new Datenbank.Controls();
-            InhaerenteRisiken5 inhaerentesRisiko = new InhaerenteRisiken5();
+            Lorrilix.WpSoft.V2007001.Anwendung.InhaerenteRisiken5 inhaerentesRisiko = new Lorrilix.WpSoft.V2007001.Anwendung.InhaerenteRisiken5();
             Fehler fehler = new Fehler();
             Risiko risikoA = new Risiko();
             Risiko risikoB = new Risiko();

@@ -25,7 +25,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.FertigeErzeugnisse
 
             // Every accumulator below starts fresh on each call. Results never carry over from an
             // earlier evaluation, so the method can run after any single click.
-            Controls controls = new Controls();
+            Lorrilix.WpSoft.V2007001.Datenbank.Controls controls = new Lorrilix.WpSoft.V2007001.Datenbank.Controls();
             Anwendung.InhaerenteRisiken5 inhaerenteRisiken5 = new Anwendung.InhaerenteRisiken5();
             Anwendung.Hilfsklasse.Fehler fehlerKontrollrisiken = new Anwendung.Hilfsklasse.Fehler();
             Anwendung.Hilfsklasse.Risiko RisikoGesamtAusweis = new Anwendung.Hilfsklasse.Risiko();

@@ -4,6 +4,7 @@ using Lorrilix.WpSoft.V2007001.Datenbank;
 using System;
 using System.Data;
 using System.Windows.Forms;
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.UnfertigeErzeugnisse
 {

@@ -5,6 +5,7 @@ using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Datenbank;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.UnfertigeErzeugnisse
 {
@@ -308,7 +309,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.UnfertigeErzeugniss
 				new Datenbank.Controls();
 
 			Anwendung.InhaerenteRisiken5 inhaerenteRisiken5 =
-				new InhaerenteRisiken5();
+				new Lorrilix.WpSoft.V2007001.Anwendung.InhaerenteRisiken5();
 
 			Fehler fehler =
 				new Fehler();
