@@ -6,6 +6,24 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenBetei
     // des Dialogs standen. Sie folgen den gleichen Handlern der übrigen Prüffeld-Checklisten.
     public partial class DlgEinzelfallpruefung5_5_3 : Form
     {
+
+        /// <summary>
+        /// Der Konstruktor fehlte; er folgt den übrigen Einzelfallprüfungen und setzt die Tabellen
+        /// des Prüffeldes 5.5.3.
+        /// </summary>
+        public DlgEinzelfallpruefung5_5_3()
+        {
+            InitializeComponent();
+            _dialogGeladen = false;
+            _dialogSchliessen = false;
+            _tabellenName = "einzelfallpruefung5_5_3";
+            _tabellenNameInhaerentesRisiko = "InhaerentesRisiko5_5_3";
+            _tabellenNameFehlerrisiko = "Fehlerrisiko5_5_3";
+            _druckVorlage = "rpt_Einzelfallpruefung5_5_3.repx";
+            _einzelfallpruefungId = "";
+            _bereich = "";
+            _version = 0;
+        }
         /// <summary>
         /// Die Auswertung fehlte. Sie gibt "fertig bearbeitet" erst frei, wenn jede Frage der
         /// Checkliste beantwortet ist; sonst wird das Kästchen geleert und gesperrt.
@@ -813,6 +831,262 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenBetei
                 _dialogSchliessen = true;
             }
             einzelfall.Basis.Fehler.Show();
+        }
+        private void linkDruckAnpassen_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+        {
+            Lorrilix.WeldeNix.Ugabe.Ugabe ugabe = new Lorrilix.WeldeNix.Ugabe.Ugabe();
+            Lorrilix.WeldeNix.Editor.Editor editor = new Lorrilix.WeldeNix.Editor.Editor();
+            Lorrilix.WpSoft.V2007001.Einstellungen.Rechner rechner = new Lorrilix.WpSoft.V2007001.Einstellungen.Rechner();
+            Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Controls auslesen = new Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Controls();
+            auslesen.AddControlsToPrint(this);
+            ugabe.NameVorlage = _druckVorlage;
+            ugabe.PfadVorlage = rechner.PfadDruckVorlage;
+            ugabe.TblControls = auslesen.TblControls;
+            editor.OpenDesigner(ugabe);
+        }
+
+        // Ein Klick setzt oder löscht die Markierung "X" der Aussage.
+        private void txtInput5_20e1_Ausweis_Click(object sender, System.EventArgs e)
+        {
+            if (txtInput5_20e1_Ausweis.Text == "")
+            {
+                txtInput5_20e1_Ausweis.Text = "X";
+            }
+            else
+            {
+                txtInput5_20e1_Ausweis.Text = "";
+            }
+        }
+
+        // Ein Klick setzt oder löscht die Markierung "X" der Aussage.
+        private void txtInput5_20e1_Bestand_Click(object sender, System.EventArgs e)
+        {
+            if (txtInput5_20e1_Bestand.Text == "")
+            {
+                txtInput5_20e1_Bestand.Text = "X";
+            }
+            else
+            {
+                txtInput5_20e1_Bestand.Text = "";
+            }
+        }
+
+        // Ein Klick setzt oder löscht die Markierung "X" der Aussage.
+        private void txtInput5_20e1_Bewertung_Click(object sender, System.EventArgs e)
+        {
+            if (txtInput5_20e1_Bewertung.Text == "")
+            {
+                txtInput5_20e1_Bewertung.Text = "X";
+            }
+            else
+            {
+                txtInput5_20e1_Bewertung.Text = "";
+            }
+        }
+
+        // Ein Klick setzt oder löscht die Markierung "X" der Aussage.
+        private void txtInput5_20e1_Vollstaendigkeit_Click(object sender, System.EventArgs e)
+        {
+            if (txtInput5_20e1_Vollstaendigkeit.Text == "")
+            {
+                txtInput5_20e1_Vollstaendigkeit.Text = "X";
+            }
+            else
+            {
+                txtInput5_20e1_Vollstaendigkeit.Text = "";
+            }
+        }
+
+        // Ein Klick setzt oder löscht die Markierung "X" der Aussage.
+        private void txtInput5_20e2_Ausweis_Click(object sender, System.EventArgs e)
+        {
+            if (txtInput5_20e2_Ausweis.Text == "")
+            {
+                txtInput5_20e2_Ausweis.Text = "X";
+            }
+            else
+            {
+                txtInput5_20e2_Ausweis.Text = "";
+            }
+        }
+
+        // Ein Klick setzt oder löscht die Markierung "X" der Aussage.
+        private void txtInput5_20e2_Bestand_Click(object sender, System.EventArgs e)
+        {
+            if (txtInput5_20e2_Bestand.Text == "")
+            {
+                txtInput5_20e2_Bestand.Text = "X";
+            }
+            else
+            {
+                txtInput5_20e2_Bestand.Text = "";
+            }
+        }
+
+        // Ein Klick setzt oder löscht die Markierung "X" der Aussage.
+        private void txtInput5_20e2_Bewertung_Click(object sender, System.EventArgs e)
+        {
+            if (txtInput5_20e2_Bewertung.Text == "")
+            {
+                txtInput5_20e2_Bewertung.Text = "X";
+            }
+            else
+            {
+                txtInput5_20e2_Bewertung.Text = "";
+            }
+        }
+
+        // Ein Klick setzt oder löscht die Markierung "X" der Aussage.
+        private void txtInput5_20e2_Vollstaendigkeit_Click(object sender, System.EventArgs e)
+        {
+            if (txtInput5_20e2_Vollstaendigkeit.Text == "")
+            {
+                txtInput5_20e2_Vollstaendigkeit.Text = "X";
+            }
+            else
+            {
+                txtInput5_20e2_Vollstaendigkeit.Text = "";
+            }
+        }
+
+        // Ein Klick setzt oder löscht die Markierung "X" der Aussage.
+        private void txtInput5_20e3_Ausweis_Click(object sender, System.EventArgs e)
+        {
+            if (txtInput5_20e3_Ausweis.Text == "")
+            {
+                txtInput5_20e3_Ausweis.Text = "X";
+            }
+            else
+            {
+                txtInput5_20e3_Ausweis.Text = "";
+            }
+        }
+
+        // Ein Klick setzt oder löscht die Markierung "X" der Aussage.
+        private void txtInput5_20e3_Bestand_Click(object sender, System.EventArgs e)
+        {
+            if (txtInput5_20e3_Bestand.Text == "")
+            {
+                txtInput5_20e3_Bestand.Text = "X";
+            }
+            else
+            {
+                txtInput5_20e3_Bestand.Text = "";
+            }
+        }
+
+        // Ein Klick setzt oder löscht die Markierung "X" der Aussage.
+        private void txtInput5_20e3_Bewertung_Click(object sender, System.EventArgs e)
+        {
+            if (txtInput5_20e3_Bewertung.Text == "")
+            {
+                txtInput5_20e3_Bewertung.Text = "X";
+            }
+            else
+            {
+                txtInput5_20e3_Bewertung.Text = "";
+            }
+        }
+
+        // Ein Klick setzt oder löscht die Markierung "X" der Aussage.
+        private void txtInput5_20e3_Vollstaendigkeit_Click(object sender, System.EventArgs e)
+        {
+            if (txtInput5_20e3_Vollstaendigkeit.Text == "")
+            {
+                txtInput5_20e3_Vollstaendigkeit.Text = "X";
+            }
+            else
+            {
+                txtInput5_20e3_Vollstaendigkeit.Text = "";
+            }
+        }
+
+        // Ein Klick setzt oder löscht die Markierung "X" der Aussage.
+        private void txtInput5_20e4_Ausweis_Click(object sender, System.EventArgs e)
+        {
+            if (txtInput5_20e4_Ausweis.Text == "")
+            {
+                txtInput5_20e4_Ausweis.Text = "X";
+            }
+            else
+            {
+                txtInput5_20e4_Ausweis.Text = "";
+            }
+        }
+
+        // Ein Klick setzt oder löscht die Markierung "X" der Aussage.
+        private void txtInput5_20e4_Bestand_Click(object sender, System.EventArgs e)
+        {
+            if (txtInput5_20e4_Bestand.Text == "")
+            {
+                txtInput5_20e4_Bestand.Text = "X";
+            }
+            else
+            {
+                txtInput5_20e4_Bestand.Text = "";
+            }
+        }
+
+        // Ein Klick setzt oder löscht die Markierung "X" der Aussage.
+        private void txtInput5_20e4_Bewertung_Click(object sender, System.EventArgs e)
+        {
+            if (txtInput5_20e4_Bewertung.Text == "")
+            {
+                txtInput5_20e4_Bewertung.Text = "X";
+            }
+            else
+            {
+                txtInput5_20e4_Bewertung.Text = "";
+            }
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_20e4_Pruefungshandlungen_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_20e4_Pruefungshandlungen.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_20e4_Pruefungshandlungen.Text = dlgTxt.txtText1.Text;
+            }
+        }
+
+        // Ein Klick setzt oder löscht die Markierung "X" der Aussage.
+        private void txtInput5_20e4_Vollstaendigkeit_Click(object sender, System.EventArgs e)
+        {
+            if (txtInput5_20e4_Vollstaendigkeit.Text == "")
+            {
+                txtInput5_20e4_Vollstaendigkeit.Text = "X";
+            }
+            else
+            {
+                txtInput5_20e4_Vollstaendigkeit.Text = "";
+            }
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_20h_Stellungnahme_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_20h_Stellungnahme.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_20h_Stellungnahme.Text = dlgTxt.txtText1.Text;
+            }
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_20i_Stellungnahme_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_20i_Stellungnahme.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_20i_Stellungnahme.Text = dlgTxt.txtText1.Text;
+            }
         }
     }
 }

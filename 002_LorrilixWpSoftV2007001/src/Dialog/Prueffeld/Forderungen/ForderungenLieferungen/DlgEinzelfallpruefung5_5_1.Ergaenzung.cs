@@ -1808,5 +1808,195 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenLiefe
                 txtInput5_8a_Stellungnahme.Text = dlgTxt.txtText1.Text;
             }
         }
+        // Fragt beim Schließen nach dem Speichern, außer der Dialog hat schon gefragt.
+        private void DlgEinzelfallpruefung_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        {
+            if (_dialogSchliessen)
+            {
+                return;
+            }
+            Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Fehler machWas = new Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Fehler();
+            machWas.Frage = "Möchten Sie die Änderungen speichern?";
+            machWas.Ueberschrift = "Änderungen speichern";
+            machWas.IstFrage = true;
+            machWas.ShowFrage();
+            if (machWas.Rueckmeldung == "yes")
+            {
+                Speichern();
+            }
+            _dialogSchliessen = true;
+        }
+
+        // Lädt die gespeicherten Antworten und wertet sie aus.
+        private void DlgEinzelfallpruefung_Load(object sender, System.EventArgs e)
+        {
+            CboBearbeitetVonDataBind();
+            CboGenehmigtVonDataBind();
+            Anzeigen();
+            _dialogGeladen = true;
+            Auswertung();
+            Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Navigation titel = new Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Navigation();
+            this.Text = titel.GetNavigation(_tabellenName, 1);
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_4_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_4_Ja.Checked)
+            {
+                chkInput5_4_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_4_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_4_Nein.Checked)
+            {
+                chkInput5_4_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_5_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_5_Ja.Checked)
+            {
+                chkInput5_5_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_5_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_5_Nein.Checked)
+            {
+                chkInput5_5_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_7_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_7_Ja.Checked)
+            {
+                chkInput5_7_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_7_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_7_Nein.Checked)
+            {
+                chkInput5_7_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_9_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_9_Ja.Checked)
+            {
+                chkInput5_9_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_9_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_9_Nein.Checked)
+            {
+                chkInput5_9_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_4_Stellungnahme_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_4_Stellungnahme.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_4_Stellungnahme.Text = dlgTxt.txtText1.Text;
+            }
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_5_Stellungnahme_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_5_Stellungnahme.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_5_Stellungnahme.Text = dlgTxt.txtText1.Text;
+            }
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_7_Stellungnahme_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_7_Stellungnahme.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_7_Stellungnahme.Text = dlgTxt.txtText1.Text;
+            }
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_9_Stellungnahme_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_9_Stellungnahme.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_9_Stellungnahme.Text = dlgTxt.txtText1.Text;
+            }
+        }
     }
 }

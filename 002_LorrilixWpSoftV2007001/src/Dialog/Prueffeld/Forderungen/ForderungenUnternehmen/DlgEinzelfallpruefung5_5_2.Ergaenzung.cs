@@ -950,5 +950,472 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenUnter
                 txtInput5_9_Stellungnahme.Text = dlgTxt.txtText1.Text;
             }
         }
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_18_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_18_Ja.Checked)
+            {
+                chkInput5_18_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_18_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_18_Nein.Checked)
+            {
+                chkInput5_18_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_19_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_19_Ja.Checked)
+            {
+                chkInput5_19_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_19_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_19_Nein.Checked)
+            {
+                chkInput5_19_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20_Ja.Checked)
+            {
+                chkInput5_20_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20_Nein.Checked)
+            {
+                chkInput5_20_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20e1_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20e1_Ja.Checked)
+            {
+                chkInput5_20e1_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20e1_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20e1_Nein.Checked)
+            {
+                chkInput5_20e1_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20e2_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20e2_Ja.Checked)
+            {
+                chkInput5_20e2_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20e2_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20e2_Nein.Checked)
+            {
+                chkInput5_20e2_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20e3_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20e3_Ja.Checked)
+            {
+                chkInput5_20e3_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20e3_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20e3_Nein.Checked)
+            {
+                chkInput5_20e3_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20e4_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20e4_Ja.Checked)
+            {
+                chkInput5_20e4_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20e4_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20e4_Nein.Checked)
+            {
+                chkInput5_20e4_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20i_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20i_Ja.Checked)
+            {
+                chkInput5_20i_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20i_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20i_Nein.Checked)
+            {
+                chkInput5_20i_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_21_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_21_Ja.Checked)
+            {
+                chkInput5_21_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_21_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_21_Nein.Checked)
+            {
+                chkInput5_21_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_22_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_22_Ja.Checked)
+            {
+                chkInput5_22_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_22_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_22_Nein.Checked)
+            {
+                chkInput5_22_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_23_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_23_Ja.Checked)
+            {
+                chkInput5_23_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_23_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_23_Nein.Checked)
+            {
+                chkInput5_23_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_24_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_24_Ja.Checked)
+            {
+                chkInput5_24_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_24_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_24_Nein.Checked)
+            {
+                chkInput5_24_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_18_Stellungnahme_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_18_Stellungnahme.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_18_Stellungnahme.Text = dlgTxt.txtText1.Text;
+            }
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_19_Stellungnahme_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_19_Stellungnahme.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_19_Stellungnahme.Text = dlgTxt.txtText1.Text;
+            }
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_20_Stellungnahme_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_20_Stellungnahme.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_20_Stellungnahme.Text = dlgTxt.txtText1.Text;
+            }
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_20e1_Pruefungshandlungen_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_20e1_Pruefungshandlungen.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_20e1_Pruefungshandlungen.Text = dlgTxt.txtText1.Text;
+            }
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_20e1_Stellungnahme_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_20e1_Stellungnahme.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_20e1_Stellungnahme.Text = dlgTxt.txtText1.Text;
+            }
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_20e2_Pruefungshandlungen_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_20e2_Pruefungshandlungen.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_20e2_Pruefungshandlungen.Text = dlgTxt.txtText1.Text;
+            }
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_20e2_Stellungnahme_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_20e2_Stellungnahme.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_20e2_Stellungnahme.Text = dlgTxt.txtText1.Text;
+            }
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_20e3_Pruefungshandlungen_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_20e3_Pruefungshandlungen.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_20e3_Pruefungshandlungen.Text = dlgTxt.txtText1.Text;
+            }
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_20e3_Stellungnahme_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_20e3_Stellungnahme.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_20e3_Stellungnahme.Text = dlgTxt.txtText1.Text;
+            }
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_20e4_Pruefungshandlungen_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_20e4_Pruefungshandlungen.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_20e4_Pruefungshandlungen.Text = dlgTxt.txtText1.Text;
+            }
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_20e4_Stellungnahme_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_20e4_Stellungnahme.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_20e4_Stellungnahme.Text = dlgTxt.txtText1.Text;
+            }
+        }
     }
 }

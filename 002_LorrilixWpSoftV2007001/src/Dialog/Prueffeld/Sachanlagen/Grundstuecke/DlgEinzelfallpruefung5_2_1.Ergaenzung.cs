@@ -322,5 +322,35 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.Grundstuecke
             ugabe.TblControls = auslesen.TblControls;
             editor.OpenDesigner(ugabe);
         }
+        // Fragt beim Schließen nach dem Speichern, außer der Dialog hat schon gefragt.
+        private void DlgEinzelfallpruefung_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        {
+            if (_dialogSchliessen)
+            {
+                return;
+            }
+            Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Fehler machWas = new Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Fehler();
+            machWas.Frage = "Möchten Sie die Änderungen speichern?";
+            machWas.Ueberschrift = "Änderungen speichern";
+            machWas.IstFrage = true;
+            machWas.ShowFrage();
+            if (machWas.Rueckmeldung == "yes")
+            {
+                Speichern();
+            }
+            _dialogSchliessen = true;
+        }
+
+        // Lädt die gespeicherten Antworten und wertet sie aus.
+        private void DlgEinzelfallpruefung_Load(object sender, System.EventArgs e)
+        {
+            CboBearbeitetVonDataBind();
+            CboGenehmigtVonDataBind();
+            Anzeigen();
+            _dialogGeladen = true;
+            Auswertung();
+            Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Navigation titel = new Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Navigation();
+            this.Text = titel.GetNavigation(_tabellenName, 1);
+        }
     }
 }

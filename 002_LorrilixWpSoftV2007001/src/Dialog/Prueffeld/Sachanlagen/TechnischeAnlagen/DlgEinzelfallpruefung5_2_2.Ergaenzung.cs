@@ -6,6 +6,24 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.TechnischeAnlage
     // des Dialogs standen. Sie folgen den gleichen Handlern der übrigen Prüffeld-Checklisten.
     public partial class DlgEinzelfallpruefung5_2_2 : Form
     {
+
+        /// <summary>
+        /// Der Konstruktor fehlte; er folgt den übrigen Einzelfallprüfungen und setzt die Tabellen
+        /// des Prüffeldes 5.2.2.
+        /// </summary>
+        public DlgEinzelfallpruefung5_2_2()
+        {
+            InitializeComponent();
+            _dialogGeladen = false;
+            _dialogSchliessen = false;
+            _tabellenName = "einzelfallpruefung5_2_2";
+            _tabellenNameInhaerentesRisiko = "InhaerentesRisiko5_2_2";
+            _tabellenNameFehlerrisiko = "Fehlerrisiko5_2_2";
+            _druckVorlage = "rpt_Einzelfallpruefung5_2_2.repx";
+            _einzelfallpruefungId = "";
+            _bereich = "";
+            _version = 0;
+        }
         private void btnDrucken_Click(object sender, System.EventArgs e)
         {
             Lorrilix.WeldeNix.Ugabe.Ugabe ugabe = new Lorrilix.WeldeNix.Ugabe.Ugabe();
@@ -1338,6 +1356,492 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.TechnischeAnlage
             {
                 _dialogSchliessen = true;
             }
+            einzelfall.Basis.Fehler.Show();
+        }
+        // Fragt beim Schließen nach dem Speichern, außer der Dialog hat schon gefragt.
+        private void DlgEinzelfallpruefung_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        {
+            if (_dialogSchliessen)
+            {
+                return;
+            }
+            Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Fehler machWas = new Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Fehler();
+            machWas.Frage = "Möchten Sie die Änderungen speichern?";
+            machWas.Ueberschrift = "Änderungen speichern";
+            machWas.IstFrage = true;
+            machWas.ShowFrage();
+            if (machWas.Rueckmeldung == "yes")
+            {
+                Speichern();
+            }
+            _dialogSchliessen = true;
+        }
+
+        // Lädt die gespeicherten Antworten und wertet sie aus.
+        private void DlgEinzelfallpruefung_Load(object sender, System.EventArgs e)
+        {
+            Anzeigen();
+            _dialogGeladen = true;
+            Auswertung();
+            Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Navigation titel = new Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Navigation();
+            this.Text = titel.GetNavigation(_tabellenName, 1);
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20a_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20a_Ja.Checked)
+            {
+                chkInput5_20a_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20a_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20a_Nein.Checked)
+            {
+                chkInput5_20a_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20b_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20b_Ja.Checked)
+            {
+                chkInput5_20b_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20b_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20b_Nein.Checked)
+            {
+                chkInput5_20b_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20c_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20c_Ja.Checked)
+            {
+                chkInput5_20c_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20c_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20c_Nein.Checked)
+            {
+                chkInput5_20c_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20d_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20d_Ja.Checked)
+            {
+                chkInput5_20d_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20d_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20d_Nein.Checked)
+            {
+                chkInput5_20d_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20e_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20e_Ja.Checked)
+            {
+                chkInput5_20e_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20e_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20e_Nein.Checked)
+            {
+                chkInput5_20e_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20f_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20f_Ja.Checked)
+            {
+                chkInput5_20f_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20f_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20f_Nein.Checked)
+            {
+                chkInput5_20f_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20g_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20g_Ja.Checked)
+            {
+                chkInput5_20g_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20g_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20g_Nein.Checked)
+            {
+                chkInput5_20g_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20h_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20h_Ja.Checked)
+            {
+                chkInput5_20h_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20h_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20h_Nein.Checked)
+            {
+                chkInput5_20h_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20i_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20i_Ja.Checked)
+            {
+                chkInput5_20i_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_20i_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_20i_Nein.Checked)
+            {
+                chkInput5_20i_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_4_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_4_Ja.Checked)
+            {
+                chkInput5_4_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_4_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_4_Nein.Checked)
+            {
+                chkInput5_4_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_5_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_5_Ja.Checked)
+            {
+                chkInput5_5_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_5_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_5_Nein.Checked)
+            {
+                chkInput5_5_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_20a_Stellungnahme_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_20a_Stellungnahme.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_20a_Stellungnahme.Text = dlgTxt.txtText1.Text;
+            }
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_20b_Stellungnahme_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_20b_Stellungnahme.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_20b_Stellungnahme.Text = dlgTxt.txtText1.Text;
+            }
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_20c_Stellungnahme_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_20c_Stellungnahme.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_20c_Stellungnahme.Text = dlgTxt.txtText1.Text;
+            }
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_20d_Stellungnahme_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_20d_Stellungnahme.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_20d_Stellungnahme.Text = dlgTxt.txtText1.Text;
+            }
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_20e_Stellungnahme_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_20e_Stellungnahme.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_20e_Stellungnahme.Text = dlgTxt.txtText1.Text;
+            }
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_20f_Stellungnahme_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_20f_Stellungnahme.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_20f_Stellungnahme.Text = dlgTxt.txtText1.Text;
+            }
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_20g_Stellungnahme_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_20g_Stellungnahme.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_20g_Stellungnahme.Text = dlgTxt.txtText1.Text;
+            }
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_20h_Stellungnahme_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_20h_Stellungnahme.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_20h_Stellungnahme.Text = dlgTxt.txtText1.Text;
+            }
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_20i_Stellungnahme_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_20i_Stellungnahme.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_20i_Stellungnahme.Text = dlgTxt.txtText1.Text;
+            }
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_4_Stellungnahme_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_4_Stellungnahme.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_4_Stellungnahme.Text = dlgTxt.txtText1.Text;
+            }
+        }
+
+        // Texteditor anzeigen; übernommen wird der Text nur mit OK.
+        private void txtInput5_5_Stellungnahme_DoubleClick(object sender, System.EventArgs e)
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgTxt = new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
+            dlgTxt.txtText1.Text = txtInput5_5_Stellungnahme.Text;
+            dlgTxt.ShowDialog();
+            if (dlgTxt.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                txtInput5_5_Stellungnahme.Text = dlgTxt.txtText1.Text;
+            }
+        }
+
+        /// <summary>
+        /// Lädt die gespeicherten Antworten der Tabelle _tabellenName in die Kästchen und Felder.
+        /// </summary>
+        private void Anzeigen()
+        {
+            Lorrilix.WpSoft.V2007001.Anwendung.Einzelfallpruefung5 einzelfall = new Lorrilix.WpSoft.V2007001.Anwendung.Einzelfallpruefung5();
+            Lorrilix.WpSoft.V2007001.Datenbank.Controls dbControls = new Lorrilix.WpSoft.V2007001.Datenbank.Controls();
+            einzelfall.Basis.MandantId = Lorrilix.WpSoft.V2007001.Anwendung.Statisch.InArbeit.MandantId;
+            einzelfall.Basis.JahresabschlussId = Lorrilix.WpSoft.V2007001.Anwendung.Statisch.InArbeit.JahresabschlussId;
+            einzelfall.Controls.TabellenName = _tabellenName;
+            einzelfall.Basis.Version = _version;
+            einzelfall.Controls = dbControls.Get.GetDataTableControls(einzelfall.Controls, einzelfall.Basis);
+            einzelfall.Basis = einzelfall.Controls.Basis;
+            _version = einzelfall.Basis.Version;
+            einzelfall.Controls.SetControlsValues(this);
             einzelfall.Basis.Fehler.Show();
         }
     }

@@ -6,6 +6,24 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.Anzahlungen
     // des Dialogs standen. Sie folgen den gleichen Handlern der übrigen Prüffeld-Checklisten.
     public partial class DlgEinzelfallpruefung5_4_4 : Form
     {
+
+        /// <summary>
+        /// Der Konstruktor fehlte; er folgt den übrigen Einzelfallprüfungen und setzt die Tabellen
+        /// des Prüffeldes 5.4.4.
+        /// </summary>
+        public DlgEinzelfallpruefung5_4_4()
+        {
+            InitializeComponent();
+            _dialogGeladen = false;
+            _dialogSchliessen = false;
+            _tabellenName = "einzelfallpruefung5_4_4";
+            _tabellenNameInhaerentesRisiko = "InhaerentesRisiko5_4_4";
+            _tabellenNameFehlerrisiko = "Fehlerrisiko5_4_4";
+            _druckVorlage = "rpt_Einzelfallpruefung5_4_4.repx";
+            _einzelfallpruefungId = "";
+            _bereich = "";
+            _version = 0;
+        }
         // Fragt beim Schließen nach dem Speichern, außer der Dialog hat schon gefragt.
         private void DlgEinzelfallpruefung_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
