@@ -7,6 +7,24 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.Betriebsstoffe
     public partial class DlgEinzelfallpruefung5_4_1 : Form
     {
         /// <summary>
+        /// Der Konstruktor fehlte; er folgt den übrigen Einzelfallprüfungen und setzt die Tabellen
+        /// des Prüffeldes 5.4.1.
+        /// </summary>
+        public DlgEinzelfallpruefung5_4_1()
+        {
+            InitializeComponent();
+            _dialogGeladen = false;
+            _dialogSchliessen = false;
+            _tabellenName = "einzelfallpruefung5_4_1";
+            _tabellenNameInhaerentesRisiko = "InhaerentesRisiko5_4_1";
+            _tabellenNameFehlerrisiko = "Fehlerrisiko5_4_1";
+            _druckVorlage = "rpt_Einzelfallpruefung5_4_1.repx";
+            _einzelfallpruefungId = "";
+            _bereich = "";
+            _version = 0;
+        }
+
+        /// <summary>
         /// Die Auswertung fehlte. Sie gibt "fertig bearbeitet" erst frei, wenn jede Frage der
         /// Checkliste beantwortet ist; sonst wird das Kästchen geleert und gesperrt.
         /// </summary>
@@ -1003,6 +1021,192 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.Betriebsstoffe
             {
                 _dialogSchliessen = true;
             }
+            einzelfall.Basis.Fehler.Show();
+        }
+        // Fragt beim Schließen nach dem Speichern, außer der Dialog hat schon gefragt.
+        private void DlgEinzelfallpruefung_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        {
+            if (_dialogSchliessen)
+            {
+                return;
+            }
+            Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Fehler machWas = new Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Fehler();
+            machWas.Frage = "Möchten Sie die Änderungen speichern?";
+            machWas.Ueberschrift = "Änderungen speichern";
+            machWas.IstFrage = true;
+            machWas.ShowFrage();
+            if (machWas.Rueckmeldung == "yes")
+            {
+                Speichern();
+            }
+            _dialogSchliessen = true;
+        }
+
+        // Lädt die gespeicherten Antworten und wertet sie aus.
+        private void DlgEinzelfallpruefung_Load(object sender, System.EventArgs e)
+        {
+            Anzeigen();
+            _dialogGeladen = true;
+            Auswertung();
+            Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Navigation titel = new Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Navigation();
+            this.Text = titel.GetNavigation(_tabellenName, 1);
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_4_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_4_Ja.Checked)
+            {
+                chkInput5_4_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_4_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_4_Nein.Checked)
+            {
+                chkInput5_4_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_5_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_5_Ja.Checked)
+            {
+                chkInput5_5_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_5_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_5_Nein.Checked)
+            {
+                chkInput5_5_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_6_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_6_Ja.Checked)
+            {
+                chkInput5_6_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_6_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_6_Nein.Checked)
+            {
+                chkInput5_6_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_7_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_7_Ja.Checked)
+            {
+                chkInput5_7_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_7_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_7_Nein.Checked)
+            {
+                chkInput5_7_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_9_Ja_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_9_Ja.Checked)
+            {
+                chkInput5_9_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
+        // Ja und Nein schließen sich aus; danach wird neu ausgewertet.
+        private void chkInput5_9_Nein_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!_dialogGeladen)
+            {
+                return;
+            }
+            if (chkInput5_9_Nein.Checked)
+            {
+                chkInput5_9_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        /// <summary>
+        /// Lädt die gespeicherten Antworten der Tabelle _tabellenName in die Kästchen und Felder.
+        /// </summary>
+        private void Anzeigen()
+        {
+            Lorrilix.WpSoft.V2007001.Anwendung.Einzelfallpruefung5 einzelfall = new Lorrilix.WpSoft.V2007001.Anwendung.Einzelfallpruefung5();
+            Lorrilix.WpSoft.V2007001.Datenbank.Controls dbControls = new Lorrilix.WpSoft.V2007001.Datenbank.Controls();
+            einzelfall.Basis.MandantId = Lorrilix.WpSoft.V2007001.Anwendung.Statisch.InArbeit.MandantId;
+            einzelfall.Basis.JahresabschlussId = Lorrilix.WpSoft.V2007001.Anwendung.Statisch.InArbeit.JahresabschlussId;
+            einzelfall.Controls.TabellenName = _tabellenName;
+            einzelfall.Basis.Version = _version;
+            einzelfall.Controls = dbControls.Get.GetDataTableControls(einzelfall.Controls, einzelfall.Basis);
+            einzelfall.Basis = einzelfall.Controls.Basis;
+            _version = einzelfall.Basis.Version;
+            einzelfall.Controls.SetControlsValues(this);
             einzelfall.Basis.Fehler.Show();
         }
     }
