@@ -697,7 +697,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenUnter
             // Looks up whether a cover sheet for 5_5_2 is already open, so that a second instance
             // is not created. The name, table name and heading set below identify which position
             // the new cover sheet belongs to.
-            positionGeoeffnet = mdi.dialogeErmitteln("positionsdeckblatt5_5_2");
+            positionGeoeffnet = mdi.dialogeErmitteln("dlgpositionsdeckblatt5_5_2");
             if (!positionGeoeffnet)
             {
                 DlgPositionsdeckblatt f2 = new DlgPositionsdeckblatt();

@@ -344,7 +344,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.AndereAnlagen
 			// This cast assumes the dialog is an MDI child of MDI. Without a parent, MdiNeu is
 			// null and the next call throws.
 			Lorrilix.WpSoft.MDI MdiNeu = (Lorrilix.WpSoft.MDI)this.MdiParent;
-			oeffne = MdiNeu.dialogeErmitteln("positionsdeckblatt5_2_3");
+			oeffne = MdiNeu.dialogeErmitteln("dlgpositionsdeckblatt5_2_3");
 			// A new cover sheet is created only when dialogeErmitteln returns false for this key.
 			if (oeffne == false) 
 			{

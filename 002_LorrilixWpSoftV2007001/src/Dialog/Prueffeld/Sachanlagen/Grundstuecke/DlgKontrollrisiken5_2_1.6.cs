@@ -436,7 +436,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.Grundstuecke
 			// The lowercase name passed here has to match how dialogeErmitteln finds an open
 			// dialog; the Name set below uses different casing. When it returns true, no second
 			// error-risk dialog is opened.
-			bRetWert = setMdi.dialogeErmitteln("dlgfehlerrisiken5_2_1");
+			bRetWert = setMdi.dialogeErmitteln("dlgfehlerrisiko5_2_1");
 			if (!bRetWert)
 			{
 				DlgFehlerrisiko dlgFehler = new DlgFehlerrisiko();
