@@ -132,7 +132,7 @@ namespace SqlServerStandIn
         {
             var erstes = akt[0];
             var vorher = akt[akt.Count - 1];
-            if (vorher.Ist("ON") || vorher.Ist("INSTEAD") || vorher.Ist("FOR") || vorher.Ist("AFTER")) return true;
+            if ((t.Ist("DELETE") || t.Ist("UPDATE") || t.Ist("INSERT")) && (vorher.Ist("ON") || vorher.Ist("INSTEAD") || vorher.Ist("FOR") || vorher.Ist("AFTER") || vorher.Ist(","))) return true;
             if (t.Ist("SELECT"))
             {
                 if (erstes.Ist("INSERT")) return !akt.Exists(x => x.Ist("VALUES") || x.Ist("SELECT"));
@@ -342,7 +342,8 @@ namespace SqlServerStandIn
                     continue;
                 }
                 if (k.Ist("ROWGUIDCOL")) continue;
-                if (k.IstBezeichner && Typen.Contains(k.Wert) && r.Count > 0 && (r[^1].IstBezeichner) && !r[^1].Ist("ADD") && !r[^1].Ist("COLUMN") && !r[^1].Ist("KEY") && !r[^1].Ist("CONSTRAINT"))
+                if (k.IstBezeichner && Typen.Contains(k.Wert) && r.Count > 1 && r[^1].IstBezeichner
+                    && (r[^2].IstZeichen("(") || r[^2].IstZeichen(",") || r[^2].Ist("ADD") || r[^2].Ist("COLUMN")))
                 {
                     r.Add(W(k.Wert.ToLowerInvariant()));
                     if (i + 1 < t.Count && t[i + 1].IstZeichen("("))
