@@ -298,7 +298,11 @@ namespace SqlServerStandIn
                 Typisieren(e);
                 return (e.spalten, e.zeilen);
             }
-            catch (SqliteException ex) { throw Fehler(ex); }
+            catch (SqliteException ex)
+            {
+                Console.Error.WriteLine(ex.Message + "\n    " + cmd.CommandText);
+                throw Fehler(ex);
+            }
         }
 
         private void Sql(List<Token> t, Dictionary<string, object> vars, TokenWriter antwort, byte done)

@@ -143,6 +143,7 @@ namespace SqlServerStandIn
             }
             if (t.Ist("SET") && erstes.Ist("UPDATE") && !updateMitSet) { updateMitSet = true; return true; }
             if (t.Ist("SET") && erstes.Ist("ALTER") && akt.Exists(x => x.Ist("DATABASE"))) return true;
+            if ((t.Ist("ALTER") || t.Ist("DROP")) && erstes.Ist("ALTER") && akt.Count > 1 && akt[1].Ist("TABLE") && akt.Count <= 5) return true;
             if ((t.Ist("UPDATE") || t.Ist("DELETE")) && erstes.Ist("GRANT")) return true;
             if (t.Ist("TRANSACTION") || t.Ist("TRAN")) return true;
             if (t.Ist("END") && akt.Exists(x => x.Ist("CASE")))
@@ -228,6 +229,7 @@ namespace SqlServerStandIn
         /// <summary>Rewrites expressions: functions, TOP, '+' on strings.</summary>
         public static List<Token> Ausdruecke(List<Token> t)
         {
+            if (t.Exists(x => x.Ist("JOIN"))) t = Verschachtelt(t);
             var r = new List<Token>();
             for (int i = 0; i < t.Count; i++)
             {
@@ -319,6 +321,36 @@ namespace SqlServerStandIn
                     r.Add(Z("||")); continue;
                 }
                 r.Add(k);
+            }
+            return r;
+        }
+
+        /// <summary>Nested joins "A LEFT JOIN B INNER JOIN C ON b = c ON a = b" get the brackets
+        /// SQLite needs: "A LEFT JOIN (B INNER JOIN C ON b = c) ON a = b".</summary>
+        public static List<Token> Verschachtelt(List<Token> t)
+        {
+            var r = new List<Token>(t);
+            for (int j = 0; j < r.Count; j++)
+            {
+                if (!r[j].Ist("JOIN")) continue;
+                int offen = 1, tiefe = 0, innere = 0, i = j + 1;
+                for (; i < r.Count; i++)
+                {
+                    if (r[i].IstZeichen("(")) tiefe++;
+                    if (r[i].IstZeichen(")")) { if (tiefe == 0) break; tiefe--; }
+                    if (tiefe != 0) continue;
+                    if (r[i].Ist("JOIN")) { offen++; innere++; }
+                    if (r[i].Ist("ON") && --offen == 0) break;
+                    if (r[i].Ist("WHERE") || r[i].Ist("GROUP") || r[i].Ist("ORDER") || r[i].Ist("UNION")) break;
+                }
+                if (innere > 0 && i < r.Count && r[i].Ist("ON"))
+                {
+                    var innen = Verschachtelt(r.GetRange(j + 1, i - j - 1));
+                    r.RemoveRange(j + 1, i - j - 1);
+                    innen.Insert(0, Z("(")); innen.Add(Z(")"));
+                    r.InsertRange(j + 1, innen);
+                    j += innen.Count;
+                }
             }
             return r;
         }
