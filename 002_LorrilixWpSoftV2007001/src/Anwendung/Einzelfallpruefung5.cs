@@ -3,6 +3,7 @@ using ICSharpCode.SharpZipLib.Zip;
 
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Anwendung.Helper;
+using RisikobeurteilungDetail = Lorrilix.WpSoft.V2007001.Anwendung.Helper.RisikobeurteilungDetail;
 
 namespace Lorrilix.WpSoft.V2007001.Anwendung
 {

@@ -1,5 +1,4 @@
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
-using Lorrilix.WpSoft.V2007001.Benutzer;
 using Lorrilix.WpSoft.V2007001.Datenbank;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 using System.Data;

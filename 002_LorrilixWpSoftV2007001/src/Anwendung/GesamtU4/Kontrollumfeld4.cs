@@ -1,9 +1,6 @@
 #region using
 using Lorrilix.Datenbankmanager;
-using Lorrilix.WpSoft.V2007001.Code;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
-using WpSoftDruck.Anwendung;
-using Lorrilix.Datenbankmanager.Controls;
 #endregion
 
 namespace Lorrilix.WpSoft.V2007001.Anwendung.GesamtU4

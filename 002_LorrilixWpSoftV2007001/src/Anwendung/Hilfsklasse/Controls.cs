@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
-using Lorrilix.WpSoft.V2007001.GlobaleObjekte;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 
 namespace Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using Lorrilix.WpSoft.V2007001.Datenbank;
-using Lorrilix.WpSoft.V2007001.Datenbank.Grunddaten;
 using Lorrilix.WpSoft.V2007001.Datenbank.Helper;
 
 namespace Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse

@@ -1,7 +1,6 @@
 #region using
 using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
-using Lorrilix.Datenbankmanager.Controls;
 #endregion
 
 namespace Lorrilix.WpSoft.V2007001.Anwendung.Sonstige6

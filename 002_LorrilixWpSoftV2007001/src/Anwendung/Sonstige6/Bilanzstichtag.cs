@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Datenbank;
 using Lorrilix.WpSoft.V2007001.Datenbank.Helper;
 
-using Lorrilix.WpSoft.V2007001.Datenbank.Grunddaten;
 
 namespace Lorrilix.WpSoft.V2007001.Anwendung.Sonstige6
 {

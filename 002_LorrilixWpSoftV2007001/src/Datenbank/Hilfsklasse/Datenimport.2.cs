@@ -10,7 +10,7 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Hilfsklasse
 	/// <summary>
 	/// Summary for Datenimport
 	/// </summary>
-	public class Datenimport
+	public partial class Datenimport
 	{
 		#region Konstruktor
 

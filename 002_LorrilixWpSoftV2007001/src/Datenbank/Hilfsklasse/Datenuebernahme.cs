@@ -12,7 +12,7 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Hilfsklasse {
     /// the client master record, its contact persons, or the saved form entries of one worksheet
     /// table. The matching target rows are replaced.
     /// </summary>
-    public class Datenuebernahme {
+    public partial class Datenuebernahme {
         #region SetDatenuebernahme
 
         /// <summary>
@@ -21,7 +21,7 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Hilfsklasse {
         /// written. A failure while copying is flagged IstFehler, and every delete or insert that
         /// ran before the failure stays in place, because the steps do not share a transaction.
         /// </summary>
-        public EinAuschecken SetDatenuebernahme(EinAuschecken objEaCheck) {
+        public Anwendung.Hilfsklasse.EinAuschecken SetDatenuebernahme(Anwendung.Hilfsklasse.EinAuschecken objEaCheck) {
             var cnn = new SqlConnection();
             var cnnSourceVersion = new SqlConnection();
             var cnnTargetVersion = new SqlConnection();

@@ -88,7 +88,7 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Controls
 
                 // The session-wide write protection is checked only after the database flag, so
                 // the checkout message wins when both apply.
-                if (Statisch.InArbeit.RechteSchreibschutz)
+                if (Anwendung.Statisch.InArbeit.RechteSchreibschutz)
                 {
                     objControls.Basis.Fehler.Meldung = "Der Mandant/ Jahresabschluss wurde mit Schreibschutz geöffnet und kann somit nicht gespeichert werden.\r\nDer Speichervorgang wird abgebrochen.";
                     objControls.Basis.Fehler.IstInformation = true;

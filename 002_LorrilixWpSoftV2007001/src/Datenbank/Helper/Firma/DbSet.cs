@@ -156,7 +156,7 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Firma
 				/**********************************************
 				 * Anwendungsschutz prüfen
 				 **********************************************/
-				if ( Statisch.InArbeit.RechteSchreibschutz )
+				if ( Anwendung.Statisch.InArbeit.RechteSchreibschutz )
 				{
 					// This session-level read-only flag is checked only after the database check,
 					// so a checked-out record reports that message first.

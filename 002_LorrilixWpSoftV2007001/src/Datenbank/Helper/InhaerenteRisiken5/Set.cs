@@ -3,7 +3,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using Lorrilix.WpSoft.V2007001.Anwendung;
-using Lorrilix.WpSoft.V2007001.Strukturen;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
     public class Set {
         /// <summary>

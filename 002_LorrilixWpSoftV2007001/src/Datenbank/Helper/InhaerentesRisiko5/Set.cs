@@ -20,7 +20,7 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.InhaerentesRisiko5
         /// null. Neither is a SqlException, so both reach the caller, with the connection still
         /// closed by the finally block.
         /// </summary>
-        public InhaerentesRisiko5 SetObjektInhaerentesRisiko(InhaerentesRisiko5 objInhaerentesRisiko)
+        public Anwendung.InhaerentesRisiko5 SetObjektInhaerentesRisiko(Anwendung.InhaerentesRisiko5 objInhaerentesRisiko)
         {
             SqlConnection objSqlConnection = new SqlConnection();
             SqlCommand objSqlCommand = new SqlCommand();

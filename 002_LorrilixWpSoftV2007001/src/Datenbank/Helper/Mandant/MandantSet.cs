@@ -167,7 +167,7 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Mandant
 			return objMandant;
 		}
 
-		public Jahresabschluss SetObjektMandantUndNeuerJahresabschluss (Lorrilix.WpSoft.V2007001.Anwendung.Mandant objMandant, Jahresabschluss objJahresabschluss)
+		public Anwendung.Jahresabschluss SetObjektMandantUndNeuerJahresabschluss (Lorrilix.WpSoft.V2007001.Anwendung.Mandant objMandant, Anwendung.Jahresabschluss objJahresabschluss)
 		{
 			SqlConnection conzSql = new SqlConnection();
 			SqlCommand cmdzSql = new SqlCommand();

@@ -1,11 +1,8 @@
 using System;
 using System.Data.SqlClient;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
-using Lorrilix.WpSoft.V2007001.Security;
 using Lorrilix.WpSoft.V2007001.Datenbank.Helper;
-using Lorrilix.WpSoft.V2007001.Datenbank.Helper.Versionierung;
 using Lorrilix.WpSoft.V2007001.Anwendung;
-using Lorrilix.WpSoft.V2007001.Allgemein;
 
 namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.PruefungsTeam
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
-using WpSoftDruck;
 
 namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Unabhaengigkeit
 {
