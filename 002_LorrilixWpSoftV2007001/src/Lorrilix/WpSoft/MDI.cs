@@ -1,8 +1,11 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
+using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
+using Lorrilix.WpSoft.V2007001.Einstellungen;
 
 namespace Lorrilix.WpSoft
 {
@@ -26,9 +29,26 @@ namespace Lorrilix.WpSoft
         public ToolStripStatusLabel toolStatusMandant;
         public ToolStripStatusLabel toolStatusStichtag;
 
+        /// <summary>
+        /// Datenbanknamen je Rechner: aktuelle Version (3) und Vorgängerversion (2). Die
+        /// Client-Datenbank heißt wie in DlgDatenbankAnhaengen und DatenbankSicherung.
+        /// </summary>
+        private const string ServerDatenbank = "WpSoft3-Server";
+        private const string ServerDatenbankVersion2 = "WpSoft2-Server";
+        private const string ClientDatenbank = "WpSoft3-Client";
+        private const string ClientDatenbankVersion2 = "WpSoft2-Client";
+        /// <summary>Anmeldung wie in DlgDatenbankAnhaengen (CREATE LOGIN) angelegt.</summary>
+        private const string DatenbankBenutzer = "lorrilix";
+        private const string DatenbankPasswort = "LOGIN_PASSWORT_PLATZHALTER";
+
         public MDI()
         {
             InitializeComponent();
+
+            // Einstellungen.txt liegt neben der exe; Druckvorlagen im Ordner daneben (ohne
+            // abschließendes Trennzeichen, Ugabe setzt "\" davor).
+            Fehler fehler = EinstellungenLesen(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Einstellungen.txt"));
+            new Rechner().PfadDruckVorlage = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Druckvorlagen");
 
             // Jeder Teil hängt seine Einträge ein; ein Teil, der nicht im Build ist, fehlt einfach.
             MenueDatei();
@@ -39,6 +59,18 @@ namespace Lorrilix.WpSoft
             MenuePrueffeld5_1bis5_5();
             MenuePrueffeld5_6bis5_16();
             MenueBeenden();
+
+            // Kapitel ohne Einträge (Teil nicht im Build) bleiben unsichtbar.
+            foreach (ToolStripItem item in menuHaupt.Items)
+            {
+                if (item is ToolStripMenuItem mi && mi != menuDatei && mi != menuExtras)
+                {
+                    mi.Visible = mi.DropDownItems.Count > 0;
+                }
+            }
+            MenuesAnpassenAufEingabe();
+            FormClosing += MDI_FormClosing;
+            Load += (s, e) => fehler.Show();
         }
 
         partial void MenueDatei();
@@ -75,6 +107,14 @@ namespace Lorrilix.WpSoft
             toolStatusStichtag = new ToolStripStatusLabel("Stichtag: ");
 
             menuHaupt.Items.Add(menuDatei);
+            // Die Kapitel in der Reihenfolge, in der Navigation sie benennt; die Teile hängen
+            // ihre Einträge darunter ein.
+            foreach (string kapitel in new[] { "I. Basis-Daten", "II. Auftrag", "III. Planung: allg. Teil",
+                "IV. Planung: Gesamt-U", "V. Planung / Prüfung: Prüffeld", "VI. Prüfung: Sonstige",
+                "VII. Erweiterung JAP", "VIII. Qualitätssicherung" })
+            {
+                menuHaupt.Items.Add(new ToolStripMenuItem(kapitel));
+            }
             menuHaupt.Items.Add(menuExtras);
             statusHaupt.Items.Add(toolStatusMandant);
             statusHaupt.Items.Add(toolStatusStichtag);
@@ -165,6 +205,169 @@ namespace Lorrilix.WpSoft
                 if (string.Equals(kind.Name, dialogName, StringComparison.OrdinalIgnoreCase)) return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// Liest Einstellungen.txt im Aufbau, den DlgEinstellungen schreibt: Druck anpassen ("1"
+        /// oder "0"), Client-Rechner, Client-Port, Server-Rechner, Server-Port, danach "1" wenn die
+        /// Server-Datenbank und "2" wenn die Client-Datenbank in Verwendung ist. Setzt daraus die
+        /// Verbindungen in Rechner; SqlConnectionString ist die der verwendeten Datenbank (Client
+        /// bei "2", sonst Server). Ein Fehler beim Lesen steht im zurückgegebenen Fehler.
+        /// </summary>
+        public static Fehler EinstellungenLesen(string pfad)
+        {
+            Fehler fehler = new Fehler();
+            string zeile = "";
+            try
+            {
+                using (StreamReader datei = new StreamReader(pfad))
+                {
+                    InArbeit.DruckAnpassen = datei.ReadLine().Trim() == "1";
+                    Rechner.ClientRechnername = datei.ReadLine().Trim();
+                    Rechner.ClientPort = datei.ReadLine().Trim();
+                    Rechner.ServerRechnername = datei.ReadLine().Trim();
+                    Rechner.ServerPort = datei.ReadLine().Trim();
+                    Rechner.ServerDatenbankInVerwendung = false;
+                    Rechner.ClientDatenbankInVerwendung = false;
+                    while ((zeile = datei.ReadLine()) != null)
+                    {
+                        if (zeile.Trim() == "1") Rechner.ServerDatenbankInVerwendung = true;
+                        if (zeile.Trim() == "2") Rechner.ClientDatenbankInVerwendung = true;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                fehler.Meldung = "Beim Öffnen der Einstellungen ist ein Fehler aufgetreten.";
+                fehler.Beschreibung = ex.Message;
+                fehler.IstFehler = true;
+                fehler.Ueberschrift = "Fehler beim Öffnen der Einstellungen";
+                return fehler;
+            }
+
+            Rechner.ServerDatenbankname = ServerDatenbank;
+            Rechner.ServerDatenbanknameVersion2 = ServerDatenbankVersion2;
+            Rechner.ServerDatenbankBenutzer = DatenbankBenutzer;
+            Rechner.ServerDatenbankPasswort = DatenbankPasswort;
+            Rechner.ClientDatenbankname = ClientDatenbank;
+            Rechner.ClientDatenbanknameVersion2 = ClientDatenbankVersion2;
+            Rechner.ClientDatenbankBenutzer = DatenbankBenutzer;
+            Rechner.ClientDatenbankPasswort = DatenbankPasswort;
+
+            Rechner.SqlConnStringServer = Verbindung(Rechner.ServerRechnername, Rechner.ServerPort, Rechner.ServerDatenbankname, Rechner.ServerDatenbankBenutzer, Rechner.ServerDatenbankPasswort);
+            Rechner.SqlConnStringServerVersion2 = Verbindung(Rechner.ServerRechnername, Rechner.ServerPort, Rechner.ServerDatenbanknameVersion2, Rechner.ServerDatenbankBenutzer, Rechner.ServerDatenbankPasswort);
+            Rechner.SqlConnStringClient = Verbindung(Rechner.ClientRechnername, Rechner.ClientPort, Rechner.ClientDatenbankname, Rechner.ClientDatenbankBenutzer, Rechner.ClientDatenbankPasswort);
+            Rechner.SqlConnStringClientVersion2 = Verbindung(Rechner.ClientRechnername, Rechner.ClientPort, Rechner.ClientDatenbanknameVersion2, Rechner.ClientDatenbankBenutzer, Rechner.ClientDatenbankPasswort);
+
+            if (Rechner.ClientDatenbankInVerwendung && !Rechner.ServerDatenbankInVerwendung)
+            {
+                Rechner.SqlConnectionString = Rechner.SqlConnStringClient;
+            }
+            else
+            {
+                Rechner.ServerDatenbankInVerwendung = true;
+                Rechner.SqlConnectionString = Rechner.SqlConnStringServer;
+            }
+            return fehler;
+        }
+
+        private static string Verbindung(string rechner, string port, string datenbank, string benutzer, string passwort)
+        {
+            return "Data Source=" + rechner + (port != "" ? "," + port : "") + ";Initial Catalog=" + datenbank
+                + ";User ID=" + benutzer + ";Password=" + passwort + ";";
+        }
+
+        /// <summary>
+        /// Hakt die Einträge der Checklisten ab, die fertig bearbeitet sind (ein Eintrag je
+        /// Menüpunkt, dessen Tag ein Tabellenname ist). Ohne geöffneten Mandanten ist keiner
+        /// abgehakt.
+        /// </summary>
+        public void FertigBearbeitetImMenueAnzeigen()
+        {
+            System.Collections.Generic.List<ToolStripMenuItem> eintraege = ChecklistenEintraege(menuHaupt.Items, new System.Collections.Generic.List<ToolStripMenuItem>());
+            DataTable tbl = new DataTable();
+            tbl.Columns.Add("TabellenName", typeof(string));
+            tbl.Columns.Add("ControlValue", typeof(object));
+
+            if (InArbeit.MandantId == "" || InArbeit.JahresabschlussId == "")
+            {
+                foreach (ToolStripMenuItem eintrag in eintraege) eintrag.Checked = false;
+                return;
+            }
+            foreach (ToolStripMenuItem eintrag in eintraege)
+            {
+                tbl.Rows.Add((string)eintrag.Tag, false);
+            }
+            tbl = new Lorrilix.WpSoft.V2007001.Datenbank.Menue.Menue().Get.GetDataTableMenuesFertigBearbeitet(tbl);
+            for (int i = 0; i < eintraege.Count; i++)
+            {
+                eintraege[i].Checked = Convert.ToBoolean(tbl.Rows[i]["ControlValue"]);
+            }
+        }
+
+        /// <summary>
+        /// Die Menüeinträge, deren Tag ein Tabellenname ist, in Menüreihenfolge.
+        /// </summary>
+        private System.Collections.Generic.List<ToolStripMenuItem> ChecklistenEintraege(ToolStripItemCollection items, System.Collections.Generic.List<ToolStripMenuItem> liste)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                if (item is ToolStripMenuItem mi)
+                {
+                    if (mi.Tag is string tabelle && tabelle != "") liste.Add(mi);
+                    ChecklistenEintraege(mi.DropDownItems, liste);
+                }
+            }
+            return liste;
+        }
+
+        /// <summary>
+        /// True, solange noch Checklisten (MDI-Kinder) geöffnet sind; die Aufrufer (Neustart aus
+        /// DlgEinstellungen, DlgMandantAuschecken, DlgMandantEinchecken) brechen dann ab.
+        /// </summary>
+        public bool CheckAlleChecklistenGeschlossen()
+        {
+            return MdiChildren.Length > 0;
+        }
+
+        /// <summary>
+        /// Die Checklisten lassen sich nur öffnen, wenn ein Mandant geöffnet ist.
+        /// </summary>
+        public void MenuesAnpassenAufEingabe()
+        {
+            bool mandantOffen = InArbeit.MandantId != "";
+            foreach (ToolStripMenuItem eintrag in ChecklistenEintraege(menuHaupt.Items, new System.Collections.Generic.List<ToolStripMenuItem>()))
+            {
+                eintrag.Enabled = mandantOffen;
+            }
+        }
+
+        /// <summary>
+        /// Nach dem Öffnen oder Anlegen eines Mandanten: Statusleiste und Menüs auf den Mandanten
+        /// in Arbeit stellen.
+        /// </summary>
+        public void MandantAnzeigen()
+        {
+            DateTime stichtag;
+            toolStatusMandant.Text = "Mandant: " + InArbeit.MandantName;
+            toolStatusStichtag.Text = "Stichtag: " + (DateTime.TryParse(InArbeit.Stichtag, out stichtag) ? stichtag.ToShortDateString() : InArbeit.Stichtag);
+            MenuesAnpassenAufEingabe();
+            Menu6AnhandMenu1Anpassen();
+            AuftragsPlanungMenuesAnpassen();
+            FertigBearbeitetImMenueAnzeigen();
+        }
+
+        /// <summary>
+        /// Fragt vor dem Beenden nach, außer ein Dialog hat _programmOhneNachfragenBeenden gesetzt.
+        /// </summary>
+        private void MDI_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (_programmOhneNachfragenBeenden) return;
+            Fehler frage = new Fehler();
+            frage.Frage = "Möchten Sie wp-soft beenden?";
+            frage.Ueberschrift = "wp-soft beenden";
+            frage.ShowFrage();
+            if (frage.Rueckmeldung != "yes") e.Cancel = true;
         }
     }
 }
