@@ -8,7 +8,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraPrinting.Drawing;
 using DevExpress.XtraPrinting.Native;
-using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraPrinting.Implementation; 
 using DevExpress.Utils; 
 using DevExpress.Utils.Serializing; 
