@@ -45,7 +45,7 @@ namespace SqlServerStandIn
             cmd.ExecuteNonQuery();
         }
 
-        public void Begin() { if (!_inTransaktion) { Roh("BEGIN IMMEDIATE"); _inTransaktion = true; } }
+        public void Begin() { if (!_inTransaktion) { Roh("BEGIN"); _inTransaktion = true; } }
         public void Commit() { if (_inTransaktion) { _inTransaktion = false; Roh("COMMIT"); } }
         public void Rollback() { if (_inTransaktion) { _inTransaktion = false; try { Roh("ROLLBACK"); } catch (SqliteException) { } } }
 

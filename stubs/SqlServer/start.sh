@@ -2,8 +2,8 @@
 # Stand-in for Microsoft SQL Server (not part of wp-soft): builds the stand-in if needed, starts
 # it in the background on 127.0.0.1:PORT with its SQLite files in DATADIR, creates the program's
 # databases with the schema (002_LorrilixWpSoftV2007001/sql/WpSoft.sql) when they don't exist
-# yet, and waits until it accepts connections. The process id is written to DATADIR/standin.pid,
-# its output to DATADIR/standin.log.
+# yet, and waits until it accepts connections. The process id is written to
+# DATADIR/standin-PORT.pid, its output to DATADIR/standin-PORT.log.
 #
 #   stubs/SqlServer/start.sh DATADIR PORT
 #
@@ -14,7 +14,8 @@ DIR="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
 ROOT="$(cd "$DIR/../.." && pwd)"
 DATADIR="$(mkdir -p "$1" && cd "$1" && pwd)"
 PORT="$2"
-OUT="${SQLSTANDIN_OUT:-${WPSOFT_BUILDDIR:-$DIR/bin}/standin}"
+# the output of a plain `dotnet build stubs/SqlServer/SqlServer.csproj` (Directory.Build.props)
+if [ -n "${WPSOFT_BUILDDIR:-}" ]; then OUT="$WPSOFT_BUILDDIR/SqlServer/bin/Debug/net10.0"; else OUT="$DIR/bin/Debug/net10.0"; fi
 SCHEMA="$ROOT/002_LorrilixWpSoftV2007001/sql/WpSoft.sql"
 DATENBANKEN="${SQLSTANDIN_DATENBANKEN:-WpSoft3-Client WpSoft3-Server}"
 
@@ -25,27 +26,27 @@ if (exec 3<>"/dev/tcp/127.0.0.1/$PORT") 2>/dev/null; then
 fi
 
 if [ ! -f "$OUT/SqlServerStandIn.dll" ] || [ -n "$(find "$DIR" -maxdepth 1 \( -name '*.cs' -o -name '*.csproj' \) -newer "$OUT/SqlServerStandIn.dll")" ]; then
-  dotnet build "$DIR/SqlServer.csproj" -c Release -o "$OUT" -nologo -v q >&2
+  dotnet build "$DIR/SqlServer.csproj" -nologo -v q --disable-build-servers >&2
 fi
 
 ARGS=("$DATADIR" "$PORT" --schema "$SCHEMA")
 for db in $DATENBANKEN; do ARGS+=(--datenbank "$db"); done
-nohup dotnet "$OUT/SqlServerStandIn.dll" "${ARGS[@]}" > "$DATADIR/standin.log" 2>&1 < /dev/null &
+nohup dotnet "$OUT/SqlServerStandIn.dll" "${ARGS[@]}" > "$DATADIR/standin-$PORT.log" 2>&1 < /dev/null &
 PID=$!
-echo "$PID" > "$DATADIR/standin.pid"
+echo "$PID" > "$DATADIR/standin-$PORT.pid"
 
 for _ in $(seq 1 600); do
-  if grep -q "bereit auf" "$DATADIR/standin.log" 2>/dev/null; then
+  if grep -q "bereit auf" "$DATADIR/standin-$PORT.log" 2>/dev/null; then
     echo "SQL-Server-Stand-in läuft (pid $PID) auf 127.0.0.1:$PORT, Daten in $DATADIR"
     exit 0
   fi
   if ! kill -0 "$PID" 2>/dev/null; then
     echo "SQL-Server-Stand-in ist nicht gestartet:" >&2
-    cat "$DATADIR/standin.log" >&2
+    cat "$DATADIR/standin-$PORT.log" >&2
     exit 1
   fi
   sleep 0.1
 done
 echo "SQL-Server-Stand-in antwortet nicht:" >&2
-cat "$DATADIR/standin.log" >&2
+cat "$DATADIR/standin-$PORT.log" >&2
 exit 1

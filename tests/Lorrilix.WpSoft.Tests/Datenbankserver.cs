@@ -35,7 +35,7 @@ namespace Lorrilix.WpSoft.Tests
             {
                 if (!start.WaitForExit(300000) || start.ExitCode != 0)
                 {
-                    string log = Path.Combine(Datenordner, "standin.log");
+                    string log = Path.Combine(Datenordner, "standin-" + Port + ".log");
                     throw new InvalidOperationException("Der SQL-Server-Stand-in ist nicht gestartet.\n" + (File.Exists(log) ? File.ReadAllText(log) : ""));
                 }
             }
@@ -86,7 +86,7 @@ namespace Lorrilix.WpSoft.Tests
         {
             try
             {
-                string pid = File.ReadAllText(Path.Combine(Datenordner, "standin.pid")).Trim();
+                string pid = File.ReadAllText(Path.Combine(Datenordner, "standin-" + Port + ".pid")).Trim();
                 using (Process server = Process.GetProcessById(int.Parse(pid)))
                 {
                     server.Kill();
