@@ -1,9 +1,11 @@
 using System;
+using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Runtime.CompilerServices;
+using System.Text.RegularExpressions;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 using Xunit;
@@ -62,6 +64,27 @@ namespace Lorrilix.WpSoft.Tests
         public string Verbindung(string datenbank)
         {
             return "Data Source=127.0.0.1," + Port + ";Initial Catalog=" + datenbank + ";User ID=lorrilix;Password=test;";
+        }
+
+        /// <summary>Legt eine weitere Datenbank mit dem Schema an (z. B. WpSoft2-Server als
+        /// Vorgängerversion für die Datenübernahme), falls sie noch fehlt.</summary>
+        public void DatenbankAnlegen(string name)
+        {
+            using (var con = new SqlConnection(Verbindung("master")))
+            {
+                con.Open();
+                try { new SqlCommand("CREATE DATABASE [" + name + "]", con).ExecuteNonQuery(); }
+                catch (SqlException ex) when (ex.Number == 1801) { return; }
+            }
+            string schema = File.ReadAllText(Path.Combine(Wurzel(), "002_LorrilixWpSoftV2007001", "sql", "WpSoft.sql"));
+            using (var con = new SqlConnection(Verbindung(name)))
+            {
+                con.Open();
+                foreach (string batch in Regex.Split(schema, @"^\s*GO\s*$", RegexOptions.Multiline))
+                {
+                    if (batch.Trim() != "") new SqlCommand(batch, con).ExecuteNonQuery();
+                }
+            }
         }
 
         /// <summary>Legt über die Datenbankklassen des Programms (wie DlgNeuerMandant) einen
