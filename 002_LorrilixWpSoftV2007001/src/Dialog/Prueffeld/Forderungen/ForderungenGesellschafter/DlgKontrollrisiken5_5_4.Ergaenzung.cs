@@ -568,5 +568,14 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenGesel
             pruefungsTeam.Fehler.Show();
 
         }
+
+        /// <summary>
+        /// Dieser Designer-Teil fehlte: die Steuerelemente, die kein anderer Teil einordnet,
+        /// werden zur Laufzeit angelegt, eingeordnet und mit ihren Handlern verbunden.
+        /// </summary>
+        private void InitializeComponentPart5()
+        {
+            Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.PrueffeldErgaenzung.TeilErgaenzen(this, tblLayout1);
+        }
     }
 }

@@ -1,0 +1,219 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Lorrilix.WpSoft;
+using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
+using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
+using Xunit;
+
+namespace Lorrilix.WpSoft.Tests
+{
+    /// <summary>
+    /// Prüffelder 5.1 bis 5.5: Kontrollrisiken (Anteile an verbundenen Unternehmen 5.3.1) und
+    /// Einzelfallprüfung (Eingeforderte Nachschüsse 5.5.5), geöffnet über das Menü des
+    /// Hauptfensters, beantwortet, gespeichert und wieder geöffnet gegen den SQL-Server-Ersatz.
+    /// </summary>
+    [Collection("Datenbank")]
+    public class Prueffeld5_1bis5_5Tests
+    {
+        private readonly Datenbankserver server;
+
+        public Prueffeld5_1bis5_5Tests(Datenbankserver server)
+        {
+            this.server = server;
+        }
+
+        /// <summary>Beantwortet Meldungen und Fragen (MessageBox) während einer Aktion mit Ja bzw. OK.</summary>
+        private sealed class Bediener : IDisposable
+        {
+            private readonly Timer takt = new Timer { Interval = 50 };
+            private readonly HashSet<Form> erledigt = new HashSet<Form>();
+
+            public Bediener()
+            {
+                takt.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (!f.Visible || erledigt.Contains(f) || f.GetType().Name != "MessageBoxForm") continue;
+                        erledigt.Add(f);
+                        List<Button> knoepfe = f.Controls.OfType<Button>().ToList();
+                        (knoepfe.FirstOrDefault(b => b.DialogResult == DialogResult.Yes) ?? knoepfe.First()).PerformClick();
+                    }
+                };
+                takt.Start();
+            }
+
+            public void Dispose()
+            {
+                takt.Dispose();
+            }
+        }
+
+        private static T Element<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Die sichtbaren Kästchen einer Antwort (z. B. "_gering"), eines je Frage.</summary>
+        private static List<CheckBox> Antworten(Form dlg, string endung)
+        {
+            return Kaestchen(dlg).Where(c => c.Name.EndsWith(endung) && c.Visible).ToList();
+        }
+
+        private static IEnumerable<CheckBox> Kaestchen(Control eltern)
+        {
+            foreach (Control c in eltern.Controls)
+            {
+                if (c is CheckBox chk && chk.Name.StartsWith("chkInput")) yield return chk;
+                foreach (CheckBox k in Kaestchen(c)) yield return k;
+            }
+        }
+
+        /// <summary>Der Menüeintrag, den die Navigation für die Tabelle nennt.</summary>
+        private static ToolStripMenuItem Eintrag(MDI mdi, string tabellenName)
+        {
+            ToolStripItemCollection items = mdi.MainMenuStrip.Items;
+            ToolStripMenuItem eintrag = null;
+            foreach (string ebene in new Navigation().GetNavigation(tabellenName, 1).Split(new[] { " || " }, StringSplitOptions.None))
+            {
+                eintrag = items.OfType<ToolStripMenuItem>().Single(i => i.Text.Replace("&", "") == ebene);
+                items = eintrag.DropDownItems;
+            }
+            return eintrag;
+        }
+
+        private static Form Oeffnen(MDI mdi, string tabellenName, string dialogName)
+        {
+            Eintrag(mdi, tabellenName).PerformClick();
+            Application.DoEvents();
+            return mdi.MdiChildren.Single(f => f.Name == dialogName);
+        }
+
+        private static void Speichern(Form dlg)
+        {
+            using (new Bediener())
+            {
+                Element<Button>(dlg, "btnSpeichern").PerformClick();
+            }
+        }
+
+        private static void Schliessen(Form dlg)
+        {
+            using (new Bediener())
+            {
+                dlg.Close();
+                Application.DoEvents();
+            }
+        }
+
+        private MDI Hauptfenster()
+        {
+            server.MandantAnlegen();
+            InArbeit.RechteSchreibschutz = false;
+            MDI mdi = new MDI();
+            mdi.Show();
+            mdi.MandantAnzeigen();
+            return mdi;
+        }
+
+        private static void Beenden(MDI mdi)
+        {
+            using (new Bediener())
+            {
+                mdi._programmOhneNachfragenBeenden = true;
+                mdi.Close();
+                mdi.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Kontrollrisiken5_3_1_UeberDasMenue_WirdGespeichertWiederGezeigtUndFuehrtZumFehlerrisiko()
+        {
+            MDI mdi = Hauptfenster();
+            Form dlg = Oeffnen(mdi, "Kontrollrisiken5_3_1", "DlgKontrollrisiken5_3_1");
+            List<string> beantwortet = new List<string>();
+            foreach (CheckBox gering in Antworten(dlg, "_gering"))
+            {
+                gering.Checked = true;
+                beantwortet.Add(gering.Name);
+            }
+            Assert.NotEmpty(beantwortet);
+            Element<TextBox>(dlg, "txtInput5_4_aufbaupruefung").Text = "Beteiligungsverträge eingesehen";
+            CheckBox fertig = Element<CheckBox>(dlg, "chkInputFertigBearbeitet");
+            Assert.True(fertig.Enabled);
+            fertig.Checked = true;
+            Speichern(dlg);
+            Schliessen(dlg);
+
+            dlg = Oeffnen(mdi, "Kontrollrisiken5_3_1", "DlgKontrollrisiken5_3_1");
+            Assert.All(beantwortet, name => Assert.True(Element<CheckBox>(dlg, name).Checked));
+            Assert.Equal("Beteiligungsverträge eingesehen", Element<TextBox>(dlg, "txtInput5_4_aufbaupruefung").Text);
+            Assert.True(Element<CheckBox>(dlg, "chkInputFertigBearbeitet").Checked);
+            Assert.True(Eintrag(mdi, "Kontrollrisiken5_3_1").Checked);
+
+            // "Weiter" speichert nach Rückfrage und öffnet das Fehlerrisiko des Prüffeldes.
+            using (new Bediener())
+            {
+                Element<Button>(dlg, "btnWeiter").PerformClick();
+                Application.DoEvents();
+            }
+            Assert.Contains(mdi.MdiChildren, f => f.Name == "DlgFehlerrisiko5_3_1");
+            Beenden(mdi);
+        }
+
+        [Fact]
+        public void Einzelfallpruefung5_5_5_UeberDasMenue_WirdGespeichertUndWiederGezeigt()
+        {
+            MDI mdi = Hauptfenster();
+            Form dlg = Oeffnen(mdi, "Einzelfallpruefung5_5_5", "DlgEinzelfallpruefung5_5_5");
+            List<string> beantwortet = new List<string>();
+            foreach (CheckBox ja in Antworten(dlg, "_Ja"))
+            {
+                ja.Checked = true;
+                beantwortet.Add(ja.Name);
+            }
+            Element<CheckBox>(dlg, "chkInput5_25_KeineFeststellung").Checked = true;
+            CheckBox fertig = Element<CheckBox>(dlg, "chkInputFertigBearbeitet");
+            Assert.True(fertig.Enabled);
+            fertig.Checked = true;
+            Speichern(dlg);
+            Schliessen(dlg);
+
+            dlg = Oeffnen(mdi, "Einzelfallpruefung5_5_5", "DlgEinzelfallpruefung5_5_5");
+            Assert.All(beantwortet, name => Assert.True(Element<CheckBox>(dlg, name).Checked));
+            Assert.True(Element<CheckBox>(dlg, "chkInput5_25_KeineFeststellung").Checked);
+            Assert.True(Element<CheckBox>(dlg, "chkInputFertigBearbeitet").Checked);
+            Assert.True(Eintrag(mdi, "Einzelfallpruefung5_5_5").Checked);
+            Schliessen(dlg);
+            Beenden(mdi);
+        }
+
+        [Fact]
+        public void Einzelfallpruefung5_5_5_FertigBearbeitet_ErstWennJedeFrageBeantwortetIst()
+        {
+            MDI mdi = Hauptfenster();
+            Form dlg = Oeffnen(mdi, "Einzelfallpruefung5_5_5", "DlgEinzelfallpruefung5_5_5");
+            CheckBox fertig = Element<CheckBox>(dlg, "chkInputFertigBearbeitet");
+            List<CheckBox> nein = Antworten(dlg, "_Nein");
+            foreach (CheckBox antwort in nein)
+            {
+                antwort.Checked = true;
+            }
+            // Ohne Feststellung (5.25) bleibt "fertig bearbeitet" gesperrt.
+            Assert.False(fertig.Enabled);
+
+            Element<CheckBox>(dlg, "chkInput5_25_UnwesentlicheFeststellung").Checked = true;
+            Assert.True(fertig.Enabled);
+            fertig.Checked = true;
+
+            // Nimmt man eine Antwort zurück, wird der Haken entfernt und gesperrt.
+            nein.First().Checked = false;
+            Assert.False(fertig.Enabled);
+            Assert.False(fertig.Checked);
+            Schliessen(dlg);
+            Beenden(mdi);
+        }
+    }
+}
