@@ -78,7 +78,7 @@ namespace Lorrilix.WpSoft.Tests
             ToolStripMenuItem eintrag = null;
             foreach (string ebene in new Navigation().GetNavigation(tabellenName, 1).Split(new[] { " || " }, StringSplitOptions.None))
             {
-                eintrag = items.OfType<ToolStripMenuItem>().Single(i => i.Text.Replace("&", "") == ebene);
+                eintrag = items.OfType<ToolStripMenuItem>().Single(i => (i.Text ?? "").Replace("&", "") == ebene);
                 items = eintrag.DropDownItems;
             }
             return eintrag;
@@ -113,6 +113,9 @@ namespace Lorrilix.WpSoft.Tests
             server.MandantAnlegen();
             InArbeit.RechteSchreibschutz = false;
             MDI mdi = new MDI();
+            // Das Hauptfenster liest Einstellungen.txt neben der exe; die Verbindung gilt dem
+            // Datenbankserver der Tests.
+            server.Verbinden();
             mdi.Show();
             mdi.MandantAnzeigen();
             return mdi;
