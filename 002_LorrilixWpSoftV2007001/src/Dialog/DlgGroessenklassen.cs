@@ -1057,8 +1057,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog
         /// </summary>
         private void linkDruckAnpassen_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            WpSoftDruck.Ugabe.Ugabe pUgabe = new WpSoftDruck.Ugabe.Ugabe();
-            WpSoftDruck.Editor.Editor pEditor = new WpSoftDruck.Editor.Editor();
+            Lorrilix.WeldeNix.Ugabe.Ugabe pUgabe = new Lorrilix.WeldeNix.Ugabe.Ugabe();
+            Lorrilix.WeldeNix.Editor.Editor pEditor = new Lorrilix.WeldeNix.Editor.Editor();
             Einstellungen.Rechner rechner = new Einstellungen.Rechner();
             Anwendung.Hilfsklasse.Controls myControls = new Anwendung.Hilfsklasse.Controls();
 
@@ -1077,8 +1077,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog
         /// </summary>
         private void btnDrucken_Click(object sender, System.EventArgs e)
         {
-            WpSoftDruck.Editor.Editor pEditor = new WpSoftDruck.Editor.Editor();
-            WpSoftDruck.Ugabe.Ugabe pUgabe = new WpSoftDruck.Ugabe.Ugabe();
+            Lorrilix.WeldeNix.Editor.Editor pEditor = new Lorrilix.WeldeNix.Editor.Editor();
+            Lorrilix.WeldeNix.Ugabe.Ugabe pUgabe = new Lorrilix.WeldeNix.Ugabe.Ugabe();
             Anwendung.Hilfsklasse.Controls myControls = new Anwendung.Hilfsklasse.Controls();
             Einstellungen.Rechner rechner = new Einstellungen.Rechner();
 

@@ -8,9 +8,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Datei
 	using System.Windows.Forms;
 	using System.ComponentModel;
 
-	// ReSharper disable once RedundantUsingDirective
-	using WpSoftDruck;
-
 	using Hilfsklasse = Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 
 	#endregion

@@ -4,11 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 
-using Lorrilix.WpSoft.V2007001.Konstanten;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 using Lorrilix.WpSoft.V2007001.Datenbank;
-using Lorrilix.WpSoft.V2007001.Modul.Programm;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Extras
 {

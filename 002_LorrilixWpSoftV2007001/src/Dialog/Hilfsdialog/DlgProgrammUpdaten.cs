@@ -1,10 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Lorrilix.Downloadmanager.V2011001;
 using Lorrilix.Datenbankmanager;
 using System.Timers;
-using Lorrilix.WpSoft.V2007001.Dateiverwaltung;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog
 {
