@@ -1,16 +1,107 @@
 using System;
 using System.Windows.Forms;
+using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
+using Lorrilix.WpSoft.V2007001.Dialog;
+using Lorrilix.WpSoft.V2007001.Dialog.Datei;
+using Lorrilix.WpSoft.V2007001.Dialog.Extras;
+using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
+using Lorrilix.WpSoft.V2007001.Datenimport.Dialog;
+using Lorrilix.WpSoft.V2007001.Einstellungen;
 
 namespace Lorrilix.WpSoft
 {
+    /// <summary>
+    /// Menüs Datei und Extras (Mandanten, Einstellungen, Datenbank, Wörterbuch, Import) und die
+    /// Einträge Firma, Größenklasse und Prüfungsteam der Basis-Daten.
+    /// </summary>
     public partial class MDI
     {
         partial void MenueDatei()
         {
+            menuDatei.DropDownItems.Add(new ToolStripMenuItem("&Neuer Mandant ...", null, (s, e) => MandantNeu()));
+            menuDatei.DropDownItems.Add(new ToolStripMenuItem("Mandant ö&ffnen ...", null, (s, e) => MandantOeffnen()));
+            menuDatei.DropDownItems.Add(new ToolStripMenuItem("Mandant &löschen ...", null, (s, e) => DialogModal(new DlgMandantLoeschen())));
+            menuDatei.DropDownItems.Add(new ToolStripSeparator());
+            menuDatei.DropDownItems.Add(new ToolStripMenuItem("Mandant &auschecken ...", null, (s, e) => DialogModal(new DlgMandantAuschecken { _mdi = this })));
+            menuDatei.DropDownItems.Add(new ToolStripMenuItem("Mandant &einchecken ...", null, (s, e) => DialogModal(new DlgMandantEinchecken { _mdi = this })));
+            menuDatei.DropDownItems.Add(new ToolStripSeparator());
+            ToolStripMenuItem uebernahme = new ToolStripMenuItem("Ü&bernahme");
+            uebernahme.DropDownItems.Add(new ToolStripMenuItem("Mandanten aus der Vorgängerversion ...", null, (s, e) => DialogModal(new DlgMandantenUebernahme())));
+            uebernahme.DropDownItems.Add(new ToolStripMenuItem("Daten eines Jahresabschlusses ...", null, (s, e) => DialogModal(new DlgDatenuebernahme())));
+            menuDatei.DropDownItems.Add(uebernahme);
+
+            // Kapitel I: Firma und Größenklasse des geöffneten Mandanten, Prüfungsteam.
+            ChecklisteEintragen("Mandant", () => new DlgFirma());
+            ChecklisteEintragen("Groessenklassen1_1", () => new DlgGroessenklassen());
+            ChecklisteEintragen("PruefungsTeam", () => new DlgPruefungsteam());
         }
 
         partial void MenueExtras()
         {
+            menuExtras.DropDownItems.Add(new ToolStripMenuItem("&Einstellungen ...", null, (s, e) => DialogModal(new DlgEinstellungen { _mdi = this })));
+            menuExtras.DropDownItems.Add(new ToolStripMenuItem("Datenbank &anhängen ...", null, (s, e) => DialogModal(new DlgDatenbankAnhaengen())));
+            menuExtras.DropDownItems.Add(new ToolStripMenuItem("Datenbank&sicherung ...", null, (s, e) => DialogModal(new DatenbankSicherung())));
+            menuExtras.DropDownItems.Add(new ToolStripMenuItem("Datenbank&auswahl ...", null, (s, e) => DatenbankAuswaehlen()));
+            menuExtras.DropDownItems.Add(new ToolStripSeparator());
+            menuExtras.DropDownItems.Add(new ToolStripMenuItem("&Wörterbuch ...", null, (s, e) => DialogModal(new DlgWbBearbeiten())));
+            menuExtras.DropDownItems.Add(new ToolStripMenuItem("&Import aus der Vorgängerversion ...", null, (s, e) => DialogModal(new DlgDatenimport())));
+            menuExtras.DropDownItems.Add(new ToolStripSeparator());
+            menuExtras.DropDownItems.Add(new ToolStripMenuItem("&Programmversion ...", null, (s, e) => DialogModal(new DlgProgrammversion())));
+        }
+
+        /// <summary>Zeigt einen der modalen Dialoge über dem Hauptfenster.</summary>
+        internal DialogResult DialogModal(Form dlg)
+        {
+            using (dlg)
+            {
+                return dlg.ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// Legt einen Mandanten mit seinem ersten Jahresabschluss an; der Dialog setzt ihn in
+        /// Arbeit, die Statusleiste zeigt ihn.
+        /// </summary>
+        internal void MandantNeu()
+        {
+            if (DialogModal(new DlgNeuerMandant()) == DialogResult.OK)
+            {
+                MandantInStatusleiste();
+            }
+        }
+
+        /// <summary>
+        /// Öffnet Mandant und Jahresabschluss; der Dialog setzt InArbeit, die Statusleiste zeigt
+        /// den geöffneten Mandanten.
+        /// </summary>
+        internal void MandantOeffnen()
+        {
+            if (DialogModal(new DlgMandantOeffnen { _mdi = this }) == DialogResult.OK)
+            {
+                MandantInStatusleiste();
+            }
+        }
+
+        /// <summary>Schreibt Name und Stichtag des Mandanten in Arbeit in die Statusleiste.</summary>
+        internal void MandantInStatusleiste()
+        {
+            toolStatusMandant.Text = "Mandant: " + InArbeit.MandantName;
+            toolStatusStichtag.Text = "Stichtag: " + InArbeit.Stichtag;
+        }
+
+        /// <summary>
+        /// Lässt wählen, ob auf der Datenbank des Servers oder des Clients gearbeitet wird, und
+        /// stellt die Verbindung darauf um.
+        /// </summary>
+        internal void DatenbankAuswaehlen()
+        {
+            using (Datenbankauswahl dlg = new Datenbankauswahl())
+            {
+                if (dlg.ShowDialog(this) != DialogResult.OK) return;
+                Rechner.ServerDatenbankInVerwendung = dlg.chkDatenbankServer.Checked;
+                Rechner.ClientDatenbankInVerwendung = dlg.chkDatenbankClient.Checked;
+                Rechner.SqlConnectionString = dlg.chkDatenbankServer.Checked ? Rechner.SqlConnStringServer : Rechner.SqlConnStringClient;
+            }
         }
     }
 }
