@@ -1,0 +1,562 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Lorrilix.WpSoft;
+using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
+using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
+using Lorrilix.WpSoft.V2007001.Einstellungen;
+using Xunit;
+
+namespace Lorrilix.WpSoft.Tests
+{
+    /// <summary>
+    /// Mandanten, Einstellungen, Datenbanksicherung, Firma, Prüfungsteam und Wörterbuch, bedient
+    /// über die Menüs des Hauptfensters gegen den SQL-Server-Ersatz.
+    /// </summary>
+    [Collection("Datenbank")]
+    public class DateiTests
+    {
+        /// <summary>
+        /// Bedient die Fenster, die während einer Aktion modal aufgehen: Meldungen (MessageBox)
+        /// werden mitgeschrieben und mit Ja bzw. OK beantwortet, für einen Dialog wird sein Schritt
+        /// einmal ausgeführt.
+        /// </summary>
+        private sealed class Bediener : IDisposable
+        {
+            private readonly Timer takt = new Timer { Interval = 50 };
+            private readonly Dictionary<string, Action<Form>> schritte = new Dictionary<string, Action<Form>>();
+            private readonly HashSet<Form> erledigt = new HashSet<Form>();
+            public readonly List<string> Meldungen = new List<string>();
+
+            public Bediener()
+            {
+                takt.Tick += Tick;
+                takt.Start();
+            }
+
+            public Bediener Bei(string dialogName, Action<Form> schritt)
+            {
+                schritte[dialogName] = schritt;
+                return this;
+            }
+
+            public bool Gemeldet(string text)
+            {
+                return Meldungen.Any(m => m.Contains(text));
+            }
+
+            private void Tick(object sender, EventArgs e)
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Visible || erledigt.Contains(f)) continue;
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        erledigt.Add(f);
+                        Meldungen.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                        List<Button> knoepfe = f.Controls.OfType<Button>().ToList();
+                        (knoepfe.FirstOrDefault(b => b.DialogResult == DialogResult.Yes) ?? knoepfe.First()).PerformClick();
+                    }
+                    else if (schritte.TryGetValue(f.Name, out Action<Form> schritt))
+                    {
+                        erledigt.Add(f);
+                        schritt(f);
+                    }
+                }
+            }
+
+            public void Dispose()
+            {
+                takt.Dispose();
+            }
+        }
+
+        private static T Element<T>(Control form, string name) where T : class
+        {
+            return form.Controls.Find(name, true).Single() as T;
+        }
+
+        private static void Klick(Control form, string knopf)
+        {
+            Element<Button>(form, knopf).PerformClick();
+        }
+
+        private static void Menue(MDI mdi, params string[] pfad)
+        {
+            ToolStripItemCollection items = mdi.MainMenuStrip.Items;
+            ToolStripMenuItem eintrag = null;
+            foreach (string ebene in pfad)
+            {
+                eintrag = items.OfType<ToolStripMenuItem>().Single(i => i.Text.Replace("&", "") == ebene);
+                items = eintrag.DropDownItems;
+            }
+            eintrag.PerformClick();
+        }
+
+        private static MDI Hauptfenster()
+        {
+            MDI mdi = new MDI();
+            mdi.Show();
+            return mdi;
+        }
+
+        private static void Beenden(MDI mdi)
+        {
+            using (new Bediener())
+            {
+                mdi._programmOhneNachfragenBeenden = true;
+                mdi.Close();
+                mdi.Dispose();
+            }
+        }
+
+        /// <summary>Legt über die Datenschicht einen Mandanten mit einem Jahresabschluss an.</summary>
+        private static V2007001.Anwendung.Jahresabschluss MandantAnlegen(string name)
+        {
+            V2007001.Anwendung.Mandant mand = new V2007001.Anwendung.Mandant();
+            V2007001.Anwendung.Jahresabschluss jab = new V2007001.Anwendung.Jahresabschluss();
+            mand.MandantName = name;
+            jab.JahresabschlussDatum = new DateTime(2025, 12, 31).ToShortDateString();
+            jab = new V2007001.Datenbank.Mandant().SetDb.SetObjektMandantUndNeuerJahresabschluss(mand, jab);
+            Assert.True(jab.Fehler.Frei, jab.Fehler.Meldung + " " + jab.Fehler.Beschreibung);
+            return jab;
+        }
+
+        private static void InArbeitSetzen(V2007001.Anwendung.Jahresabschluss jab, string name)
+        {
+            InArbeit.MandantId = jab.MandantId;
+            InArbeit.JahresabschlussId = jab.JahresabschlussId;
+            InArbeit.MandantName = name;
+            InArbeit.Stichtag = jab.JahresabschlussDatum;
+            InArbeit.RechteSchreibschutz = false;
+        }
+
+        private static bool MandantVorhanden(string name)
+        {
+            V2007001.Anwendung.Mandant alle = new V2007001.Datenbank.Mandant().GetDb.GetDataTableMandantAlle(new V2007001.Anwendung.Mandant());
+            return alle.DbDataTable.Rows.Cast<DataRow>().Any(r => r["MandantName"].ToString() == name);
+        }
+
+        private static void MandantWaehlen(Form dlg, string mandantId, string jahresabschlussId)
+        {
+            Element<ComboBox>(dlg, "cboMandant").SelectedValue = new Guid(mandantId);
+            if (jahresabschlussId != null)
+            {
+                Element<ComboBox>(dlg, "cboJahresAbschluss").SelectedValue = new Guid(jahresabschlussId);
+            }
+        }
+
+        [Fact]
+        public void NeuerMandant_UeberDasMenue_WirdAngelegtGeoeffnetUndAngezeigt()
+        {
+            string name = "Neu " + Guid.NewGuid().ToString("N");
+            MDI mdi = Hauptfenster();
+            using (new Bediener().Bei("DlgNeuerMandant", dlg =>
+            {
+                Element<TextBox>(dlg, "txtMandant").Text = name;
+                Element<Control>(dlg, "txtJahresabschluss").Text = "31.12.2025";
+                Klick(dlg, "btnOk");
+            }))
+            {
+                Menue(mdi, "Datei", "Neuer Mandant ...");
+            }
+
+            Assert.True(MandantVorhanden(name));
+            Assert.Equal(name, InArbeit.MandantName);
+            Assert.Equal("Mandant: " + name, mdi.toolStatusMandant.Text);
+            Assert.Contains("2025", mdi.toolStatusStichtag.Text);
+            Beenden(mdi);
+        }
+
+        [Fact]
+        public void NeuerMandant_OhneNamenOderDatum_BleibtOffenMitMeldung()
+        {
+            MDI mdi = Hauptfenster();
+            Bediener bediener = new Bediener();
+            using (bediener.Bei("DlgNeuerMandant", dlg =>
+            {
+                Element<TextBox>(dlg, "txtMandant").Text = "  ";
+                Element<Control>(dlg, "txtJahresabschluss").Text = "31.12.2025";
+                Klick(dlg, "btnOk");
+                Element<TextBox>(dlg, "txtMandant").Text = "Ohne Datum";
+                Element<Control>(dlg, "txtJahresabschluss").Text = "kein Datum";
+                Klick(dlg, "btnOk");
+                Assert.True(dlg.Visible);
+                Klick(dlg, "btnAbbrechen");
+            }))
+            {
+                Menue(mdi, "Datei", "Neuer Mandant ...");
+            }
+
+            Assert.True(bediener.Gemeldet("Bitte geben Sie den Namen des Mandanten ein"));
+            Assert.True(bediener.Gemeldet("gültiges Datum"));
+            Assert.False(MandantVorhanden("Ohne Datum"));
+            Beenden(mdi);
+        }
+
+        [Fact]
+        public void MandantOeffnen_UeberDasMenue_SetztInArbeitUndStatusleiste()
+        {
+            string name = "Öffnen " + Guid.NewGuid().ToString("N");
+            V2007001.Anwendung.Jahresabschluss jab = MandantAnlegen(name);
+            InArbeit.MandantId = "";
+            MDI mdi = Hauptfenster();
+            using (new Bediener().Bei("DlgMandantOeffnen", dlg =>
+            {
+                MandantWaehlen(dlg, jab.MandantId, jab.JahresabschlussId);
+                Klick(dlg, "btnOeffnen");
+            }))
+            {
+                Menue(mdi, "Datei", "Mandant öffnen ...");
+            }
+
+            Assert.Equal(jab.MandantId, InArbeit.MandantId);
+            Assert.Equal(jab.JahresabschlussId, InArbeit.JahresabschlussId);
+            Assert.Equal("Mandant: " + name, mdi.toolStatusMandant.Text);
+            Beenden(mdi);
+        }
+
+        [Fact]
+        public void MandantLoeschen_UeberDasMenue_EntferntMandantMitJahresabschluessen()
+        {
+            string name = "Löschen " + Guid.NewGuid().ToString("N");
+            V2007001.Anwendung.Jahresabschluss jab = MandantAnlegen(name);
+            MDI mdi = Hauptfenster();
+            Bediener bediener = new Bediener();
+            using (bediener.Bei("DlgMandantLoeschen", dlg =>
+            {
+                MandantWaehlen(dlg, jab.MandantId, null);
+                Element<CheckBox>(dlg, "chkMandantLoeschen").Checked = true;
+                Klick(dlg, "btnLoeschen");
+                Klick(dlg, "btnAbbrechen");
+            }))
+            {
+                Menue(mdi, "Datei", "Mandant löschen ...");
+            }
+
+            Assert.True(bediener.Gemeldet("Der Löschvorgang wurde erfolgreich durchgeführt"));
+            Assert.False(MandantVorhanden(name));
+            Beenden(mdi);
+        }
+
+        [Fact]
+        public void AuscheckenUndEinchecken_UeberDasMenue_KopiertUndFuehrtDenStatus()
+        {
+            string name = "Auschecken " + Guid.NewGuid().ToString("N");
+            string server = Rechner.SqlConnStringServer;
+            string client = Rechner.SqlConnStringClient;
+            string aktuell = Rechner.SqlConnectionString;
+            Assert.False(string.IsNullOrEmpty(server) || string.IsNullOrEmpty(client) || server == client, "Server- und Client-Datenbank nötig");
+            Rechner.SqlConnectionString = server;
+            V2007001.Anwendung.Jahresabschluss jab = MandantAnlegen(name);
+            V2007001.Datenbank.Hilfsklasse.EinAuschecken status = new V2007001.Datenbank.Hilfsklasse.EinAuschecken();
+            MDI mdi = Hauptfenster();
+            try
+            {
+                Bediener bediener = new Bediener();
+                using (bediener.Bei("DlgMandantAuschecken", dlg =>
+                {
+                    MandantWaehlen(dlg, jab.MandantId, jab.JahresabschlussId);
+                    Klick(dlg, "btnAuschecken");
+                    Klick(dlg, "btnAbbrechen");
+                }))
+                {
+                    Menue(mdi, "Datei", "Mandant auschecken ...");
+                }
+                Assert.True(bediener.Gemeldet("Der Auscheckvorgang wurde erfolgreich durchgeführt"));
+                Assert.True(status.GetAuscheckstatusSchreibschutz(jab.MandantId, jab.JahresabschlussId));
+                Rechner.SqlConnectionString = client;
+                Assert.True(MandantVorhanden(name));
+                Assert.False(status.GetAuscheckstatusSchreibschutz(jab.MandantId, jab.JahresabschlussId));
+
+                bediener = new Bediener();
+                using (bediener.Bei("DlgMandantEinchecken", dlg =>
+                {
+                    MandantWaehlen(dlg, jab.MandantId, jab.JahresabschlussId);
+                    Klick(dlg, "btnEinchecken");
+                    Klick(dlg, "btnAbbrechen");
+                }))
+                {
+                    Menue(mdi, "Datei", "Mandant einchecken ...");
+                }
+                Assert.True(bediener.Gemeldet("Der Eincheckvorgang wurde erfolgreich durchgeführt"));
+                Assert.False(status.GetAuscheckstatus(jab.MandantId, jab.JahresabschlussId));
+                Rechner.SqlConnectionString = server;
+                Assert.False(status.GetAuscheckstatus(jab.MandantId, jab.JahresabschlussId));
+            }
+            finally
+            {
+                Rechner.SqlConnectionString = aktuell;
+                Beenden(mdi);
+            }
+        }
+
+        [Fact]
+        public void Auschecken_OhneAuswahl_WirdAbgelehnt()
+        {
+            MDI mdi = Hauptfenster();
+            Bediener bediener = new Bediener();
+            using (bediener.Bei("DlgMandantAuschecken", dlg =>
+            {
+                Klick(dlg, "btnAuschecken");
+                Klick(dlg, "btnAbbrechen");
+            }))
+            {
+                Menue(mdi, "Datei", "Mandant auschecken ...");
+            }
+
+            Assert.True(bediener.Gemeldet("Bitte wählen Sie zum Auschecken einen Mandanten und einen Jahresabschluss aus."));
+            Assert.False(bediener.Gemeldet("erfolgreich"));
+            Beenden(mdi);
+        }
+
+        [Fact]
+        public void Einstellungen_Speichern_WerdenBeimNaechstenOeffnenGelesen()
+        {
+            string verzeichnis = Environment.CurrentDirectory;
+            string temp = Path.Combine(Path.GetTempPath(), "wpsoft-einstellungen-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(temp);
+            string clientName = Rechner.ClientRechnername, clientPort = Rechner.ClientPort;
+            string serverName = Rechner.ServerRechnername, serverPort = Rechner.ServerPort;
+            MDI mdi = Hauptfenster();
+            try
+            {
+                Environment.CurrentDirectory = temp;
+                Bediener bediener = new Bediener();
+                using (bediener.Bei("DlgEinstellungen", dlg =>
+                {
+                    Element<TextBox>(dlg, "txtClientRechnerName").Text = "notebook";
+                    Element<TextBox>(dlg, "txtClientPort").Text = "1501";
+                    Element<TextBox>(dlg, "txtServerRechnername").Text = "notebook";
+                    Element<TextBox>(dlg, "txtServerPort").Text = "1502";
+                    Klick(dlg, "btnSpeichern");
+                    Element<TextBox>(dlg, "txtServerRechnername").Text = "zentrale";
+                    Klick(dlg, "btnSpeichern");
+                    Klick(dlg, "btnSchliessen");
+                }))
+                {
+                    Menue(mdi, "Extras", "Einstellungen ...");
+                }
+                Assert.True(bediener.Gemeldet("da die Eingaben für Client und Server identisch sind."));
+                Assert.True(bediener.Gemeldet("Die Einstellungen wurden erfolgreich gespeichert."));
+
+                Rechner.ServerRechnername = "";
+                string gelesen = null;
+                using (new Bediener().Bei("DlgEinstellungen", dlg =>
+                {
+                    gelesen = Element<TextBox>(dlg, "txtServerRechnername").Text + ":" + Element<TextBox>(dlg, "txtServerPort").Text
+                        + " " + Element<TextBox>(dlg, "txtClientRechnerName").Text + ":" + Element<TextBox>(dlg, "txtClientPort").Text;
+                    Klick(dlg, "btnSchliessen");
+                }))
+                {
+                    Menue(mdi, "Extras", "Einstellungen ...");
+                }
+                Assert.Equal("zentrale:1502 notebook:1501", gelesen);
+            }
+            finally
+            {
+                Environment.CurrentDirectory = verzeichnis;
+                Rechner.ClientRechnername = clientName; Rechner.ClientPort = clientPort;
+                Rechner.ServerRechnername = serverName; Rechner.ServerPort = serverPort;
+                Beenden(mdi);
+            }
+        }
+
+        [Fact]
+        public void Neustart_BeiOffenerCheckliste_WirdAbgelehnt()
+        {
+            string name = "Neustart " + Guid.NewGuid().ToString("N");
+            InArbeitSetzen(MandantAnlegen(name), name);
+            MDI mdi = Hauptfenster();
+            Bediener bediener = new Bediener();
+            using (bediener)
+            {
+                Menue(mdi, "I. Basis-Daten", "Firma");
+                Assert.Single(mdi.MdiChildren);
+                bediener.Bei("DlgEinstellungen", dlg =>
+                {
+                    Klick(dlg, "Neustart");
+                    Klick(dlg, "btnSchliessen");
+                });
+                Menue(mdi, "Extras", "Einstellungen ...");
+            }
+
+            Assert.True(bediener.Gemeldet("Dies ist im Moment nicht möglich"));
+            Assert.False(mdi.IsDisposed);
+            Beenden(mdi);
+        }
+
+        [Fact]
+        public void Firma_Speichern_WirdBeimWiederoeffnenGeladen()
+        {
+            string name = "Firma " + Guid.NewGuid().ToString("N");
+            InArbeitSetzen(MandantAnlegen(name), name);
+            MDI mdi = Hauptfenster();
+            using (new Bediener())
+            {
+                Menue(mdi, "I. Basis-Daten", "Firma");
+                Form firma = mdi.MdiChildren.Single();
+                Element<TextBox>(firma, "txtOrt").Text = "Musterstadt";
+                Element<Control>(firma, "txtAktuellerStichtag").Text = "31.12.2025";
+                Klick(firma, "btnSpeichern");
+                firma.Close();
+                firma.Dispose();
+
+                Menue(mdi, "I. Basis-Daten", "Firma");
+                firma = mdi.MdiChildren.Single();
+                Assert.Equal("Musterstadt", Element<TextBox>(firma, "txtOrt").Text);
+                Assert.Equal(name, Element<TextBox>(firma, "txtMandantName").Text);
+                firma.Close();
+            }
+            Beenden(mdi);
+        }
+
+        [Fact]
+        public void Firma_SchreibgeschuetztOderAusgecheckt_WirdNichtGespeichert()
+        {
+            string name = "Schutz " + Guid.NewGuid().ToString("N");
+            InArbeitSetzen(MandantAnlegen(name), name);
+            MDI mdi = Hauptfenster();
+            Bediener bediener = new Bediener();
+            using (bediener)
+            {
+                Menue(mdi, "I. Basis-Daten", "Firma");
+                Form firma = mdi.MdiChildren.Single();
+                Element<TextBox>(firma, "txtOrt").Text = "Schreibschutz";
+                Element<Control>(firma, "txtAktuellerStichtag").Text = "31.12.2025";
+                InArbeit.RechteSchreibschutz = true;
+                Klick(firma, "btnSpeichern");
+                InArbeit.RechteSchreibschutz = false;
+                firma.Close();
+            }
+            Assert.True(bediener.Gemeldet("mit Schreibschutz geöffnet"));
+
+            V2007001.Anwendung.Firma gelesen = new V2007001.Anwendung.Firma();
+            gelesen.Basis.MandantId = InArbeit.MandantId;
+            gelesen.Basis.JahresabschlussId = InArbeit.JahresabschlussId;
+            gelesen = new V2007001.Datenbank.Firma().Get.GetObjektFirma(gelesen);
+            Assert.NotEqual("Schreibschutz", gelesen.Ort);
+            Beenden(mdi);
+        }
+
+        [Fact]
+        public void Pruefungsteam_Speichern_WirdBeimWiederoeffnenGeladen()
+        {
+            string name = "Team " + Guid.NewGuid().ToString("N");
+            InArbeitSetzen(MandantAnlegen(name), name);
+            MDI mdi = Hauptfenster();
+            using (new Bediener())
+            {
+                Menue(mdi, "I. Basis-Daten", "Prüfungsteam");
+                Form team = mdi.MdiChildren.Single();
+                Element<TextBox>(team, "txtPruefer3Nachname").Text = "Mustermann";
+                Element<TextBox>(team, "txtPruefer3Vorname").Text = "Erika";
+                Klick(team, "btnSpeichern");
+                team.Close();
+                team.Dispose();
+
+                Menue(mdi, "I. Basis-Daten", "Prüfungsteam");
+                team = mdi.MdiChildren.Single();
+                Assert.Equal("Mustermann", Element<TextBox>(team, "txtPruefer3Nachname").Text);
+                Assert.Equal("Erika", Element<TextBox>(team, "txtPruefer3Vorname").Text);
+                team.Close();
+            }
+            Beenden(mdi);
+        }
+
+        [Fact]
+        public void Datenbanksicherung_UeberDasMenue_SchreibtDieSicherungsdatei()
+        {
+            string ziel = Path.Combine(Path.GetTempPath(), "wpsoft-sicherung-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(ziel);
+            SqlConnectionStringBuilderErsatz verbindung = new SqlConnectionStringBuilderErsatz(Rechner.SqlConnectionString);
+            MDI mdi = Hauptfenster();
+            Bediener bediener = new Bediener();
+            using (bediener.Bei("DatenbankSicherung", dlg =>
+            {
+                Element<TextBox>(dlg, "txtPfad").Text = ziel;
+                Element<TextBox>(dlg, "txtRechnerName").Text = verbindung.Rechner;
+                Element<TextBox>(dlg, "txtInstanz").Text = "lorrilix";
+                Element<TextBox>(dlg, "txtBenutzerName").Text = verbindung.Benutzer;
+                Element<TextBox>(dlg, "txtPasswort").Text = verbindung.Passwort;
+                Klick(dlg, "btnErstellen");
+                Klick(dlg, "btnSchliessen");
+            }))
+            {
+                Menue(mdi, "Extras", "Datenbanksicherung ...");
+            }
+
+            Assert.True(bediener.Gemeldet("Die Datensicherung wurde erfolgreich durchgeführt."), string.Join(" | ", bediener.Meldungen));
+            string datei = Directory.GetFiles(Path.GetDirectoryName(ziel)).Concat(Directory.GetFiles(ziel))
+                .Single(d => d.StartsWith(ziel) && d.EndsWith("wp-soft.dat"));
+            Assert.True(new FileInfo(datei).Length > 0);
+            Beenden(mdi);
+        }
+
+        /// <summary>Rechner (ohne Port), Benutzer und Passwort aus der Verbindung des Programms.</summary>
+        private sealed class SqlConnectionStringBuilderErsatz
+        {
+            public readonly string Rechner;
+            public readonly string Benutzer;
+            public readonly string Passwort;
+
+            public SqlConnectionStringBuilderErsatz(string verbindung)
+            {
+                System.Data.SqlClient.SqlConnectionStringBuilder b = new System.Data.SqlClient.SqlConnectionStringBuilder(verbindung);
+                Rechner = b.DataSource.Split(',', '\\')[0];
+                Benutzer = b.UserID;
+                Passwort = b.Password;
+            }
+        }
+
+        [Fact]
+        public void Woerterbuch_HinzugefuegtesWort_FindetDieRechtschreibpruefung()
+        {
+            string wort = "Zq" + Guid.NewGuid().ToString("N").Substring(0, 8).Replace("0", "x").Replace("1", "y");
+            string nichtImWb = null;
+            MDI mdi = Hauptfenster();
+            using (new Bediener().Bei("DlgTexteditor", dlg =>
+            {
+                Klick(dlg, "Rechtschreibung");
+                nichtImWb = Element<TextBox>(dlg, "txtNichtImWb").Text;
+                Klick(dlg, "btnZumWbHinzu");
+                ((ToolStrip)Element<ToolStrip>(dlg, "toolStrip")).Items["saveToolStripButton"].PerformClick();
+            }))
+            using (DlgTexteditor editor = new DlgTexteditor())
+            {
+                editor.txtText1.Text = wort;
+                Assert.Equal(DialogResult.OK, editor.ShowDialog(mdi));
+            }
+            Assert.Equal(wort, nichtImWb);
+
+            List<string> woerter = null;
+            using (new Bediener().Bei("DlgWbBearbeiten", dlg =>
+            {
+                woerter = Element<ListView>(dlg, "lvWoerter").Items.Cast<ListViewItem>().Select(i => i.Text).ToList();
+                Klick(dlg, "btnSchliessen");
+            }))
+            {
+                Menue(mdi, "Extras", "Wörterbuch ...");
+            }
+            Assert.Contains(wort, woerter);
+
+            using (new Bediener().Bei("DlgTexteditor", dlg =>
+            {
+                Klick(dlg, "Rechtschreibung");
+                nichtImWb = Element<TextBox>(dlg, "txtNichtImWb").Text;
+                ((ToolStrip)Element<ToolStrip>(dlg, "toolStrip")).Items["printPreviewToolStripButton"].PerformClick();
+            }))
+            using (DlgTexteditor editor = new DlgTexteditor())
+            {
+                editor.txtText1.Text = wort;
+                editor.ShowDialog(mdi);
+            }
+            Assert.Equal("", nichtImWb);
+            Beenden(mdi);
+        }
+    }
+}
