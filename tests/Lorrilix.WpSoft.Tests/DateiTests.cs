@@ -20,6 +20,12 @@ namespace Lorrilix.WpSoft.Tests
     [Collection("Datenbank")]
     public class DateiTests
     {
+        public DateiTests()
+        {
+            // Das Programm rechnet mit deutschen Datumsangaben (31.12.2025).
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+        }
+
         /// <summary>
         /// Bedient die Fenster, die während einer Aktion modal aufgehen: Meldungen (MessageBox)
         /// werden mitgeschrieben und mit Ja bzw. OK beantwortet, für einen Dialog wird sein Schritt
@@ -29,7 +35,7 @@ namespace Lorrilix.WpSoft.Tests
         {
             private readonly Timer takt = new Timer { Interval = 50 };
             private readonly Dictionary<string, Action<Form>> schritte = new Dictionary<string, Action<Form>>();
-            private readonly HashSet<Form> erledigt = new HashSet<Form>();
+            private readonly Dictionary<Form, DateTime> erledigt = new Dictionary<Form, DateTime>();
             public readonly List<string> Meldungen = new List<string>();
 
             public Bediener()
@@ -44,27 +50,38 @@ namespace Lorrilix.WpSoft.Tests
                 return this;
             }
 
-            public bool Gemeldet(string text)
-            {
-                return Meldungen.Any(m => m.Contains(text));
-            }
-
             private void Tick(object sender, EventArgs e)
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (!f.Visible || erledigt.Contains(f)) continue;
+                    if (!f.Visible) continue;
+                    if (erledigt.ContainsKey(f))
+                    {
+                        // Ein Dialog, den sein Schritt nicht geschlossen hat, hielte den Test an.
+                        if (f.Modal && DateTime.Now - erledigt[f] > TimeSpan.FromSeconds(45))
+                        {
+                            Meldungen.Add("offen geblieben: " + f.Name);
+                            f.Close();
+                        }
+                        continue;
+                    }
                     if (f.GetType().Name == "MessageBoxForm")
                     {
-                        erledigt.Add(f);
+                        erledigt[f] = DateTime.Now;
                         Meldungen.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
                         List<Button> knoepfe = f.Controls.OfType<Button>().ToList();
                         (knoepfe.FirstOrDefault(b => b.DialogResult == DialogResult.Yes) ?? knoepfe.First()).PerformClick();
                     }
                     else if (schritte.TryGetValue(f.Name, out Action<Form> schritt))
                     {
-                        erledigt.Add(f);
-                        schritt(f);
+                        // Nach dem Takt ausführen: Meldungen, die der Schritt zeigt, bedient dann
+                        // der nächste Takt.
+                        erledigt[f] = DateTime.Now;
+                        f.BeginInvoke((Action)(() =>
+                        {
+                            try { schritt(f); }
+                            catch (Exception ex) { Meldungen.Add("Fehler im Schritt: " + ex); f.Close(); }
+                        }));
                     }
                 }
             }
@@ -91,7 +108,7 @@ namespace Lorrilix.WpSoft.Tests
             ToolStripMenuItem eintrag = null;
             foreach (string ebene in pfad)
             {
-                eintrag = items.OfType<ToolStripMenuItem>().Single(i => i.Text.Replace("&", "") == ebene);
+                eintrag = items.OfType<ToolStripMenuItem>().Single(i => (i.Text ?? "").Replace("&", "") == ebene);
                 items = eintrag.DropDownItems;
             }
             eintrag.PerformClick();
@@ -101,6 +118,7 @@ namespace Lorrilix.WpSoft.Tests
         {
             MDI mdi = new MDI();
             mdi.Show();
+            Application.DoEvents();
             return mdi;
         }
 
@@ -192,8 +210,8 @@ namespace Lorrilix.WpSoft.Tests
                 Menue(mdi, "Datei", "Neuer Mandant ...");
             }
 
-            Assert.True(bediener.Gemeldet("Bitte geben Sie den Namen des Mandanten ein"));
-            Assert.True(bediener.Gemeldet("gültiges Datum"));
+            Assert.Contains(bediener.Meldungen, m => m.Contains("Bitte geben Sie den Namen des Mandanten ein"));
+            Assert.Contains(bediener.Meldungen, m => m.Contains("gültiges Datum"));
             Assert.False(MandantVorhanden("Ohne Datum"));
             Beenden(mdi);
         }
@@ -238,7 +256,7 @@ namespace Lorrilix.WpSoft.Tests
                 Menue(mdi, "Datei", "Mandant löschen ...");
             }
 
-            Assert.True(bediener.Gemeldet("Der Löschvorgang wurde erfolgreich durchgeführt"));
+            Assert.Contains(bediener.Meldungen, m => m.Contains("Der Löschvorgang wurde erfolgreich durchgeführt"));
             Assert.False(MandantVorhanden(name));
             Beenden(mdi);
         }
@@ -267,7 +285,7 @@ namespace Lorrilix.WpSoft.Tests
                 {
                     Menue(mdi, "Datei", "Mandant auschecken ...");
                 }
-                Assert.True(bediener.Gemeldet("Der Auscheckvorgang wurde erfolgreich durchgeführt"));
+                Assert.Contains(bediener.Meldungen, m => m.Contains("Der Auscheckvorgang wurde erfolgreich durchgeführt"));
                 Assert.True(status.GetAuscheckstatusSchreibschutz(jab.MandantId, jab.JahresabschlussId));
                 Rechner.SqlConnectionString = client;
                 Assert.True(MandantVorhanden(name));
@@ -283,7 +301,7 @@ namespace Lorrilix.WpSoft.Tests
                 {
                     Menue(mdi, "Datei", "Mandant einchecken ...");
                 }
-                Assert.True(bediener.Gemeldet("Der Eincheckvorgang wurde erfolgreich durchgeführt"));
+                Assert.Contains(bediener.Meldungen, m => m.Contains("Der Eincheckvorgang wurde erfolgreich durchgeführt"));
                 Assert.False(status.GetAuscheckstatus(jab.MandantId, jab.JahresabschlussId));
                 Rechner.SqlConnectionString = server;
                 Assert.False(status.GetAuscheckstatus(jab.MandantId, jab.JahresabschlussId));
@@ -309,8 +327,8 @@ namespace Lorrilix.WpSoft.Tests
                 Menue(mdi, "Datei", "Mandant auschecken ...");
             }
 
-            Assert.True(bediener.Gemeldet("Bitte wählen Sie zum Auschecken einen Mandanten und einen Jahresabschluss aus."));
-            Assert.False(bediener.Gemeldet("erfolgreich"));
+            Assert.Contains(bediener.Meldungen, m => m.Contains("Bitte wählen Sie zum Auschecken einen Mandanten und einen Jahresabschluss aus."));
+            Assert.DoesNotContain(bediener.Meldungen, m => m.Contains("erfolgreich"));
             Beenden(mdi);
         }
 
@@ -341,8 +359,8 @@ namespace Lorrilix.WpSoft.Tests
                 {
                     Menue(mdi, "Extras", "Einstellungen ...");
                 }
-                Assert.True(bediener.Gemeldet("da die Eingaben für Client und Server identisch sind."));
-                Assert.True(bediener.Gemeldet("Die Einstellungen wurden erfolgreich gespeichert."));
+                Assert.Contains(bediener.Meldungen, m => m.Contains("da die Eingaben für Client und Server identisch sind."));
+                Assert.Contains(bediener.Meldungen, m => m.Contains("Die Einstellungen wurden erfolgreich gespeichert."));
 
                 Rechner.ServerRechnername = "";
                 string gelesen = null;
@@ -385,7 +403,7 @@ namespace Lorrilix.WpSoft.Tests
                 Menue(mdi, "Extras", "Einstellungen ...");
             }
 
-            Assert.True(bediener.Gemeldet("Dies ist im Moment nicht möglich"));
+            Assert.Contains(bediener.Meldungen, m => m.Contains("Dies ist im Moment nicht möglich"));
             Assert.False(mdi.IsDisposed);
             Beenden(mdi);
         }
@@ -404,7 +422,7 @@ namespace Lorrilix.WpSoft.Tests
                 Element<Control>(firma, "txtAktuellerStichtag").Text = "31.12.2025";
                 Klick(firma, "btnSpeichern");
                 firma.Close();
-                firma.Dispose();
+                Assert.Empty(mdi.MdiChildren);
 
                 Menue(mdi, "I. Basis-Daten", "Firma");
                 firma = mdi.MdiChildren.Single();
@@ -433,7 +451,7 @@ namespace Lorrilix.WpSoft.Tests
                 InArbeit.RechteSchreibschutz = false;
                 firma.Close();
             }
-            Assert.True(bediener.Gemeldet("mit Schreibschutz geöffnet"));
+            Assert.Contains(bediener.Meldungen, m => m.Contains("mit Schreibschutz geöffnet"));
 
             V2007001.Anwendung.Firma gelesen = new V2007001.Anwendung.Firma();
             gelesen.Basis.MandantId = InArbeit.MandantId;
@@ -453,16 +471,16 @@ namespace Lorrilix.WpSoft.Tests
             {
                 Menue(mdi, "I. Basis-Daten", "Prüfungsteam");
                 Form team = mdi.MdiChildren.Single();
-                Element<TextBox>(team, "txtPruefer3Nachname").Text = "Mustermann";
-                Element<TextBox>(team, "txtPruefer3Vorname").Text = "Erika";
+                Element<TextBox>(team, "txtPruefer1Nachname").Text = "Mustermann";
+                Element<TextBox>(team, "txtPruefer1Vorname").Text = "Erika";
                 Klick(team, "btnSpeichern");
                 team.Close();
-                team.Dispose();
+                Assert.Empty(mdi.MdiChildren);
 
                 Menue(mdi, "I. Basis-Daten", "Prüfungsteam");
                 team = mdi.MdiChildren.Single();
-                Assert.Equal("Mustermann", Element<TextBox>(team, "txtPruefer3Nachname").Text);
-                Assert.Equal("Erika", Element<TextBox>(team, "txtPruefer3Vorname").Text);
+                Assert.Equal("Mustermann", Element<TextBox>(team, "txtPruefer1Nachname").Text);
+                Assert.Equal("Erika", Element<TextBox>(team, "txtPruefer1Vorname").Text);
                 team.Close();
             }
             Beenden(mdi);
@@ -490,7 +508,7 @@ namespace Lorrilix.WpSoft.Tests
                 Menue(mdi, "Extras", "Datenbanksicherung ...");
             }
 
-            Assert.True(bediener.Gemeldet("Die Datensicherung wurde erfolgreich durchgeführt."), string.Join(" | ", bediener.Meldungen));
+            Assert.Contains(bediener.Meldungen, m => m.Contains("Die Datensicherung wurde erfolgreich durchgeführt."));
             string datei = Directory.GetFiles(Path.GetDirectoryName(ziel)).Concat(Directory.GetFiles(ziel))
                 .Single(d => d.StartsWith(ziel) && d.EndsWith("wp-soft.dat"));
             Assert.True(new FileInfo(datei).Length > 0);

@@ -159,7 +159,19 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Hilfsklasse
         /// </summary>
         public Anwendung.Hilfsklasse.EinAuschecken GetDataTableJahresabschlussAusgecheckt(Anwendung.Hilfsklasse.EinAuschecken objEinAuschecken)
         {
-            return Lesen(objEinAuschecken, "SELECT Jahresabschluss.JahresabschlussId, Jahresabschluss.JahresabschlussDatum FROM Jahresabschluss INNER JOIN Auscheckstatus ON Auscheckstatus.JahresabschlussId = Jahresabschluss.JahresabschlussId WHERE Auscheckstatus.MandantId = @MandantId", objEinAuschecken.MandantId);
+            objEinAuschecken = Lesen(objEinAuschecken, "SELECT Jahresabschluss.JahresabschlussId, Jahresabschluss.JahresabschlussDatum FROM Jahresabschluss INNER JOIN Auscheckstatus ON Auscheckstatus.JahresabschlussId = Jahresabschluss.JahresabschlussId WHERE Auscheckstatus.MandantId = @MandantId", objEinAuschecken.MandantId);
+
+            // Der Dialog schreibt "Bitte wählen" und das kurze Datum in die Datumsspalte, daher
+            // kommt sie als Text.
+            DataTable dt = new DataTable();
+            dt.Columns.Add("JahresabschlussId", typeof(Guid));
+            dt.Columns.Add("JahresabschlussDatum", typeof(string));
+            foreach (DataRow row in objEinAuschecken.Basis.DbDataTable.Rows)
+            {
+                dt.Rows.Add(row["JahresabschlussId"], Convert.ToString(row["JahresabschlussDatum"]));
+            }
+            objEinAuschecken.Basis.DbDataTable = dt;
+            return objEinAuschecken;
         }
 
         private Anwendung.Hilfsklasse.EinAuschecken Lesen(Anwendung.Hilfsklasse.EinAuschecken objEinAuschecken, string sql, string mandantId)
