@@ -437,28 +437,48 @@ namespace Lorrilix.WpSoft.Tests
         public void Firma_SchreibgeschuetztOderAusgecheckt_WirdNichtGespeichert()
         {
             string name = "Schutz " + Guid.NewGuid().ToString("N");
+            string aktuell = Rechner.SqlConnectionString;
+            Rechner.SqlConnectionString = Rechner.SqlConnStringServer;
             InArbeitSetzen(MandantAnlegen(name), name);
             MDI mdi = Hauptfenster();
             Bediener bediener = new Bediener();
-            using (bediener)
+            try
             {
-                Menue(mdi, "I. Basis-Daten", "Firma");
-                Form firma = mdi.MdiChildren.Single();
-                Element<TextBox>(firma, "txtOrt").Text = "Schreibschutz";
-                Element<Control>(firma, "txtAktuellerStichtag").Text = "31.12.2025";
-                InArbeit.RechteSchreibschutz = true;
-                Klick(firma, "btnSpeichern");
-                InArbeit.RechteSchreibschutz = false;
-                firma.Close();
-            }
-            Assert.Contains(bediener.Meldungen, m => m.Contains("mit Schreibschutz geöffnet"));
+                using (bediener)
+                {
+                    Menue(mdi, "I. Basis-Daten", "Firma");
+                    Form firma = mdi.MdiChildren.Single();
+                    Element<TextBox>(firma, "txtOrt").Text = "Gesperrt";
+                    Element<Control>(firma, "txtAktuellerStichtag").Text = "31.12.2025";
+                    InArbeit.RechteSchreibschutz = true;
+                    Klick(firma, "btnSpeichern");
+                    InArbeit.RechteSchreibschutz = false;
 
-            V2007001.Anwendung.Firma gelesen = new V2007001.Anwendung.Firma();
-            gelesen.Basis.MandantId = InArbeit.MandantId;
-            gelesen.Basis.JahresabschlussId = InArbeit.JahresabschlussId;
-            gelesen = new V2007001.Datenbank.Firma().Get.GetObjektFirma(gelesen);
-            Assert.NotEqual("Schreibschutz", gelesen.Ort);
-            Beenden(mdi);
+                    // Ausgecheckt: auf dem Server steht der Jahresabschluss unter Schreibschutz.
+                    V2007001.Anwendung.Hilfsklasse.EinAuschecken auschecken = new V2007001.Anwendung.Hilfsklasse.EinAuschecken();
+                    auschecken.MandantId = InArbeit.MandantId;
+                    auschecken.JahresabschlussId = InArbeit.JahresabschlussId;
+                    auschecken.VorgangAuschecken = true;
+                    auschecken = new V2007001.Datenbank.Hilfsklasse.EinAuschecken().GetAuscheckenEinchecken(auschecken);
+                    Assert.True(auschecken.Basis.Fehler.Frei, auschecken.Basis.Fehler.Beschreibung);
+                    Klick(firma, "btnSpeichern");
+                    firma.Close();
+                }
+                Assert.Contains(bediener.Meldungen, m => m.Contains("mit Schreibschutz geöffnet"));
+                Assert.Contains(bediener.Meldungen, m => m.Contains("da dieser ausgecheckt wurde"));
+
+                V2007001.Anwendung.Firma gelesen = new V2007001.Anwendung.Firma();
+                gelesen.Basis.MandantId = InArbeit.MandantId;
+                gelesen.Basis.JahresabschlussId = InArbeit.JahresabschlussId;
+                gelesen = new V2007001.Datenbank.Firma().Get.GetObjektFirma(gelesen);
+                Assert.NotEqual("Gesperrt", gelesen.Ort);
+            }
+            finally
+            {
+                InArbeit.RechteSchreibschutz = false;
+                Rechner.SqlConnectionString = aktuell;
+                Beenden(mdi);
+            }
         }
 
         [Fact]
