@@ -28,20 +28,21 @@ dotnet build "$projekt"
 exe=$(dotnet msbuild "$projekt" -getProperty:TargetPath)
 ordner=$(dirname "$exe")
 
-if [ -n "$stub" ] && [ -x stubs/SqlServer/start.sh ]; then
+if [ -x stubs/SqlServer/start.sh ]; then
     # Einstellungen.txt (layout of DlgEinstellungen): line 3 client port, line 5 server port.
+    # start.sh waits until the stand-in answers; the one started here is stopped at the end.
     daten=${WPSOFT_DATADIR:-${XDG_DATA_HOME:-$HOME/.local/share}/wpsoft}
-    mkdir -p "$daten"
-    pids=()
-    for port in $(sed -n '3p;5p' "$ordner/Einstellungen.txt" | tr -d '\r' | sort -u); do
-        stubs/SqlServer/start.sh "$daten" "$port" &
-        pids+=($!)
-        for _ in $(seq 60); do
-            (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null && break
-            sleep 0.5
-        done
+    server_port=$(sed -n '5p' "$ordner/Einstellungen.txt" | tr -d '\r')
+    client_port=$(sed -n '3p' "$ordner/Einstellungen.txt" | tr -d '\r')
+    gestartet=()
+    for port in $server_port $client_port; do
+        ordner_daten=$daten
+        [ "$port" = "$server_port" ] || ordner_daten=$daten/client
+        (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null && continue
+        stubs/SqlServer/start.sh "$ordner_daten" "$port"
+        gestartet+=("$ordner_daten/standin.pid")
     done
-    trap 'kill "${pids[@]}" 2>/dev/null || true' EXIT
+    trap 'for p in "${gestartet[@]}"; do kill "$(cat "$p")" 2>/dev/null || true; done' EXIT
 fi
 
 # DlgEinstellungen reads and writes Einstellungen.txt in the current directory.
