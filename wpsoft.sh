@@ -40,9 +40,14 @@ if [ -x stubs/SqlServer/start.sh ]; then
         [ "$port" = "$server_port" ] || ordner_daten=$daten/client
         (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null && continue
         stubs/SqlServer/start.sh "$ordner_daten" "$port"
-        gestartet+=("$ordner_daten/standin.pid")
+        # start.sh notes the stand-in's process id in standin-PORT.pid (older: standin.pid).
+        if [ -f "$ordner_daten/standin-$port.pid" ]; then
+            gestartet+=("$(cat "$ordner_daten/standin-$port.pid")")
+        else
+            gestartet+=("$(cat "$ordner_daten/standin.pid")")
+        fi
     done
-    trap 'for p in "${gestartet[@]}"; do kill "$(cat "$p")" 2>/dev/null || true; done' EXIT
+    trap 'for p in "${gestartet[@]}"; do kill "$p" 2>/dev/null || true; done' EXIT
 fi
 
 # DlgEinstellungen reads and writes Einstellungen.txt in the current directory.
