@@ -22,6 +22,7 @@ namespace Lorrilix.WpSoft.Tests
         [Fact]
         public void HauptfensterStartetMitMenuesUndStatusleiste()
         {
+            object[] vorher = RechnerSichern();
             using (MDI mdi = new MDI())
             {
                 mdi._programmOhneNachfragenBeenden = true;
@@ -37,8 +38,11 @@ namespace Lorrilix.WpSoft.Tests
                 Assert.StartsWith("Stichtag", mdi.toolStatusStichtag.Text);
                 // Druckvorlagen liegen im Ordner neben der exe.
                 Assert.Equal(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Druckvorlagen"), new Rechner().PfadDruckVorlage);
+                // Die Verbindung kommt aus dem mitgelieferten Einstellungen.txt neben der exe.
+                Assert.Equal("Data Source=127.0.0.1,14330;Initial Catalog=WpSoft3-Server;User ID=lorrilix;Password=LOGIN_PASSWORT_PLATZHALTER;", Rechner.SqlConnectionString);
                 mdi.Close();
             }
+            RechnerWiederherstellen(vorher);
         }
 
         [Fact]
@@ -97,6 +101,7 @@ namespace Lorrilix.WpSoft.Tests
         [Fact]
         public void NeustartNurWennAlleChecklistenGeschlossen()
         {
+            object[] vorher = RechnerSichern();
             using (MDI mdi = new MDI())
             {
                 mdi._programmOhneNachfragenBeenden = true;
@@ -114,6 +119,7 @@ namespace Lorrilix.WpSoft.Tests
                 Assert.False(mdi.CheckAlleChecklistenGeschlossen());
                 mdi.Close();
             }
+            RechnerWiederherstellen(vorher);
         }
 
         private static PropertyInfo[] RechnerEigenschaften()
