@@ -17,7 +17,7 @@ if [ "${1:-}" = "test" ]; then
     if [ -n "$stub" ]; then dotnet build "$stub"; fi
     log=$(mktemp)
     status=0
-    xvfb-run -a dotnet test tests/Lorrilix.WpSoft.Tests 2>&1 | tee "$log" || status=$?
+    xvfb-run -a dotnet test tests/Lorrilix.WpSoft.Tests --blame-hang-timeout 10m --blame-hang-dump-type none 2>&1 | tee "$log" || status=$?
     # One closing line 'N passed, N failed' for whoever reads the run.
     sed -nE 's/.*Failed: +([0-9]+), Passed: +([0-9]+), Skipped: +([0-9]+).*/tests: \2 passed, \1 failed, \3 skipped/p' "$log" | tail -n1
     rm -f "$log"

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Lorrilix.WpSoft;
+using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 using Xunit;
 
@@ -57,7 +58,7 @@ namespace Lorrilix.WpSoft.Tests
                 File.WriteAllText(pfad, "1\r\nclient-rechner\r\n1444\r\n127.0.0.1\r\n14330\r\n2\r\n");
                 Assert.True(MDI.EinstellungenLesen(pfad).Frei);
 
-                Assert.True(V2007001.Anwendung.Statisch.InArbeit.DruckAnpassen);
+                Assert.True(InArbeit.DruckAnpassen);
                 Assert.Equal("client-rechner", Rechner.ClientRechnername);
                 Assert.Equal("1444", Rechner.ClientPort);
                 Assert.Equal("127.0.0.1", Rechner.ServerRechnername);
@@ -122,6 +123,64 @@ namespace Lorrilix.WpSoft.Tests
             RechnerWiederherstellen(vorher);
         }
 
+        [Fact]
+        public void ChecklistenNurBeiGeoeffnetemMandanten()
+        {
+            object[] vorher = RechnerSichern();
+            string mandantId = InArbeit.MandantId;
+            using (MDI mdi = new MDI())
+            {
+                mdi._programmOhneNachfragenBeenden = true;
+                ToolStripMenuItem checkliste = new ToolStripMenuItem("Arbeitspapiere") { Tag = "Arbeitspapiere" };
+                ToolStripMenuItem sonstiges = new ToolStripMenuItem("Sonstiges");
+                ((ToolStripMenuItem)mdi.MainMenuStrip.Items[0]).DropDownItems.AddRange(new ToolStripItem[] { checkliste, sonstiges });
+
+                InArbeit.MandantId = "";
+                mdi.MenuesAnpassenAufEingabe();
+                Assert.False(checkliste.Enabled);
+                Assert.True(sonstiges.Enabled);
+
+                InArbeit.MandantId = Guid.NewGuid().ToString();
+                mdi.MenuesAnpassenAufEingabe();
+                Assert.True(checkliste.Enabled);
+            }
+            InArbeit.MandantId = mandantId;
+            RechnerWiederherstellen(vorher);
+        }
+
+        [Fact]
+        public void BeendenFragtNach()
+        {
+            object[] vorher = RechnerSichern();
+            using (MDI mdi = new MDI())
+            using (Timer takt = new Timer { Interval = 50 })
+            {
+                mdi.Show();
+                string frage = null;
+                // Beantwortet die Rückfrage (MessageBox) mit Nein.
+                takt.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
+                    if (box == null) return;
+                    frage = box.Text;
+                    // Monos MessageBox-Knöpfe tragen kein DialogResult, nur ihre Aufschrift.
+                    box.Controls.OfType<Button>().First(b => b.DialogResult == DialogResult.No || b.Text.Replace("&", "") == "No").PerformClick();
+                };
+                takt.Start();
+                mdi.Close();
+                Assert.Equal("wp-soft beenden", frage);
+                Assert.False(mdi.IsDisposed);
+
+                // Ein Dialog, der das Programm selbst beendet, setzt _programmOhneNachfragenBeenden.
+                frage = null;
+                mdi._programmOhneNachfragenBeenden = true;
+                mdi.Close();
+                Assert.Null(frage);
+                Assert.True(mdi.IsDisposed);
+            }
+            RechnerWiederherstellen(vorher);
+        }
+
         private static PropertyInfo[] RechnerEigenschaften()
         {
             return typeof(Rechner).GetProperties(BindingFlags.Public | BindingFlags.Static);
@@ -129,14 +188,14 @@ namespace Lorrilix.WpSoft.Tests
 
         private static object[] RechnerSichern()
         {
-            return RechnerEigenschaften().Select(p => p.GetValue(null)).Concat(new object[] { V2007001.Anwendung.Statisch.InArbeit.DruckAnpassen }).ToArray();
+            return RechnerEigenschaften().Select(p => p.GetValue(null)).Concat(new object[] { InArbeit.DruckAnpassen }).ToArray();
         }
 
         private static void RechnerWiederherstellen(object[] werte)
         {
             PropertyInfo[] eigenschaften = RechnerEigenschaften();
             for (int i = 0; i < eigenschaften.Length; i++) eigenschaften[i].SetValue(null, werte[i]);
-            V2007001.Anwendung.Statisch.InArbeit.DruckAnpassen = (bool)werte[eigenschaften.Length];
+            InArbeit.DruckAnpassen = (bool)werte[eigenschaften.Length];
         }
     }
 }
