@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Lorrilix.WpSoft;
+using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 using Xunit;
@@ -186,16 +187,103 @@ namespace Lorrilix.WpSoft.Tests
             return typeof(Rechner).GetProperties(BindingFlags.Public | BindingFlags.Static);
         }
 
-        private static object[] RechnerSichern()
+        internal static object[] RechnerSichern()
         {
             return RechnerEigenschaften().Select(p => p.GetValue(null)).Concat(new object[] { InArbeit.DruckAnpassen }).ToArray();
         }
 
-        private static void RechnerWiederherstellen(object[] werte)
+        internal static void RechnerWiederherstellen(object[] werte)
         {
             PropertyInfo[] eigenschaften = RechnerEigenschaften();
             for (int i = 0; i < eigenschaften.Length; i++) eigenschaften[i].SetValue(null, werte[i]);
             InArbeit.DruckAnpassen = (bool)werte[eigenschaften.Length];
+        }
+    }
+    /// <summary>
+    /// Kern gegen den SQL-Server-Stand-in: eine Checkliste speichert und lädt ihre Controls über
+    /// Datenbank.Controls, das Hauptfenster zeigt den geöffneten Mandanten und hakt die fertige
+    /// Checkliste im Menü ab.
+    /// </summary>
+    [Collection("Datenbank")]
+    public class KernDatenbankTests
+    {
+        private readonly Datenbankserver _server;
+
+        public KernDatenbankTests(Datenbankserver server)
+        {
+            _server = server;
+        }
+
+        private static Form Checkliste(out CheckBox fertig, out TextBox bemerkung)
+        {
+            // Aufbau wie in den Checklisten: Panel auf dem Formular, darin Panels mit den Eingaben.
+            Form form = new Form();
+            Panel aussen = new Panel();
+            Panel innen = new Panel();
+            fertig = new CheckBox { Name = "chkInputFertigBearbeitet" };
+            bemerkung = new TextBox { Name = "txtInputBemerkung" };
+            innen.Controls.Add(fertig);
+            innen.Controls.Add(bemerkung);
+            aussen.Controls.Add(innen);
+            form.Controls.Add(aussen);
+            return form;
+        }
+
+        private static Basis BasisInArbeit()
+        {
+            Basis basis = new Basis();
+            basis.MandantId = InArbeit.MandantId;
+            basis.JahresabschlussId = InArbeit.JahresabschlussId;
+            return basis;
+        }
+
+        [Fact]
+        public void ChecklisteSpeichernLadenUndImMenueAbhaken()
+        {
+            _server.MandantAnlegen();
+            CheckBox fertig;
+            TextBox bemerkung;
+
+            // Speichern(): Controls des Formulars in die Tabelle der Checkliste.
+            using (Form form = Checkliste(out fertig, out bemerkung))
+            {
+                fertig.Checked = true;
+                bemerkung.Text = "geprüft";
+                Controls controls = new Controls { TabellenName = "Wesentlichkeit3_1" };
+                controls.AddControlsToTblControls(form);
+                controls = new V2007001.Datenbank.Controls().Set.SetDataTableControls(controls, BasisInArbeit());
+                Assert.True(controls.Basis.Fehler.Frei, controls.Basis.Fehler.Beschreibung);
+            }
+
+            // Anzeigen(): gespeicherte Werte zurück in ein neues Formular.
+            using (Form form = Checkliste(out fertig, out bemerkung))
+            {
+                Controls controls = new Controls { TabellenName = "Wesentlichkeit3_1" };
+                controls = new V2007001.Datenbank.Controls().Get.GetDataTableControls(controls, BasisInArbeit());
+                Assert.True(controls.Basis.Fehler.Frei, controls.Basis.Fehler.Beschreibung);
+                Assert.NotEqual(0, controls.Basis.Version);
+                controls.SetControlsValues(form);
+                Assert.True(fertig.Checked);
+                Assert.Equal("geprüft", bemerkung.Text);
+            }
+
+            object[] vorher = KernTests.RechnerSichern();
+            using (MDI mdi = new MDI())
+            {
+                mdi._programmOhneNachfragenBeenden = true;
+                _server.Verbinden();
+                ToolStripMenuItem wesentlichkeit = new ToolStripMenuItem("Wesentlichkeit") { Tag = "Wesentlichkeit3_1" };
+                ToolStripMenuItem beziehungen = new ToolStripMenuItem("Beziehungen") { Tag = "Beziehungen3_1" };
+                ((ToolStripMenuItem)mdi.MainMenuStrip.Items[0]).DropDownItems.AddRange(new ToolStripItem[] { wesentlichkeit, beziehungen });
+
+                mdi.MandantAnzeigen();
+
+                Assert.Equal("Mandant: " + InArbeit.MandantName, mdi.toolStatusMandant.Text);
+                Assert.True(wesentlichkeit.Enabled);
+                Assert.True(wesentlichkeit.Checked);
+                Assert.False(beziehungen.Checked);
+            }
+            KernTests.RechnerWiederherstellen(vorher);
         }
     }
 }
