@@ -60,12 +60,13 @@ namespace Lorrilix.WpSoft
             MenuePrueffeld5_6bis5_16();
             MenueBeenden();
 
-            // Kapitel ohne Einträge (Teil nicht im Build) bleiben unsichtbar.
+            // Kapitel ohne Einträge (Teil nicht im Build) bleiben unsichtbar; was ein Teil selbst
+            // ausblendet (etwa nach Rechten), bleibt ausgeblendet.
             foreach (ToolStripItem item in menuHaupt.Items)
             {
-                if (item is ToolStripMenuItem mi && mi != menuDatei && mi != menuExtras)
+                if (item is ToolStripMenuItem mi && mi != menuDatei && mi != menuExtras && mi.DropDownItems.Count == 0)
                 {
-                    mi.Visible = mi.DropDownItems.Count > 0;
+                    mi.Visible = false;
                 }
             }
             MenuesAnpassenAufEingabe();
