@@ -67,40 +67,23 @@ namespace DevExpress.XtraPrinting
         void CreateMarginalFooter(BrickGraphics graph);
     }
 
-    /// <summary>Texts for the top and bottom margin of every page (left, centre, right).</summary>
+    /// <summary>The page header and footer of a link; the stand-in's one is empty.</summary>
     public class PageHeaderFooter : IPageHeaderFooter
     {
-        public string[] Header { get; } = new string[] { "", "", "" };
-        public string[] Footer { get; } = new string[] { "", "", "" };
         public DevExpress.Utils.ImageCollection Images { get; set; }
 
         // The stand-in has no editor for header and footer.
         public Form EditorForm { get { return null; } }
 
-        public bool ShouldSerialize()
-        {
-            return string.Join("", Header) != "" || string.Join("", Footer) != "";
-        }
+        public bool ShouldSerialize() { return false; }
 
-        public void CreateMarginalHeader(BrickGraphics graph) { Zeichnen(graph, Header); }
-        public void CreateMarginalFooter(BrickGraphics graph) { Zeichnen(graph, Footer); }
-
-        private static void Zeichnen(BrickGraphics graph, string[] texte)
-        {
-            TextAlignment[] ausrichtung = { TextAlignment.TopLeft, TextAlignment.TopCenter, TextAlignment.TopRight };
-            for (int i = 0; i < 3; i++)
-            {
-                if (string.IsNullOrEmpty(texte[i])) continue;
-                TextBrick brick = graph.DrawString(texte[i], graph.ForeColor, new RectangleF(0, 0, LinkBase.Breite, 20), BorderSide.None);
-                brick.Alignment = ausrichtung[i];
-            }
-        }
+        public void CreateMarginalHeader(BrickGraphics graph) { }
+        public void CreateMarginalFooter(BrickGraphics graph) { }
     }
 
     public abstract class LinkBase : Component, ILink
     {
         internal const int SeitenBreite = 827, SeitenHoehe = 1169, Rand = 100;
-        internal const int Breite = SeitenBreite - 2 * Rand;
 
         protected PrintingSystem ps;
         protected BrickModifier skipModifier = BrickModifier.None;

@@ -103,11 +103,6 @@ namespace DevExpress.XtraReports.UI
             item.Parent = owner;
             base.InsertItem(index, item);
         }
-
-        public void AddRange(XRControl[] items)
-        {
-            foreach (XRControl item in items) Add(item);
-        }
     }
 
     public class XRLabel : XRControl

@@ -50,8 +50,6 @@ namespace DevExpress.XtraReports.UserDesigner
             Auffrischen();
         }
 
-        public XtraReport Report { get { return report; } }
-
         private void Auffrischen()
         {
             baum.BeginUpdate();
