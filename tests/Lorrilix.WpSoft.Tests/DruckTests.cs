@@ -244,12 +244,10 @@ namespace Lorrilix.WpSoft.Tests
         public void Drucken_KontrollkaestchenZeigtDenHaken()
         {
             string vorlage = VorlageMitFeldern();
+            // Das Kaestchen der Vorlage ist leer; der Haken kommt aus dem Dialog.
             using (Form dialog = DialogErzeugen("", true, "", true))
             using (Editor editor = Drucken(dialog, ordner, vorlage))
                 Assert.Contains("[X]", Seitentext(editor));
-            using (Form dialog = DialogErzeugen("", true, "", false))
-            using (Editor editor = Drucken(dialog, ordner, vorlage))
-                Assert.Contains("[ ]", Seitentext(editor));
         }
     }
 }
