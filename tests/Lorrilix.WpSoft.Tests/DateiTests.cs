@@ -15,13 +15,18 @@ namespace Lorrilix.WpSoft.Tests
 {
     /// <summary>
     /// Mandanten, Einstellungen, Datenbanksicherung, Firma, Prüfungsteam und Wörterbuch, bedient
-    /// über die Menüs des Hauptfensters gegen den SQL-Server-Ersatz.
+    /// über die Menüs des Hauptfensters gegen den SQL-Server-Stand-in.
     /// </summary>
     [Collection("Datenbank")]
     public class DateiTests
     {
-        public DateiTests()
+        private readonly Datenbankserver db;
+
+        public DateiTests(Datenbankserver db)
         {
+            this.db = db;
+            db.Verbinden();
+            InArbeit.RechteSchreibschutz = false;
             // Das Programm rechnet mit deutschen Datumsangaben (31.12.2025).
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
         }
@@ -70,7 +75,7 @@ namespace Lorrilix.WpSoft.Tests
                         erledigt[f] = DateTime.Now;
                         Meldungen.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
                         List<Button> knoepfe = f.Controls.OfType<Button>().ToList();
-                        (knoepfe.FirstOrDefault(b => b.DialogResult == DialogResult.Yes) ?? knoepfe.First()).PerformClick();
+                        (knoepfe.FirstOrDefault(b => b.DialogResult == DialogResult.Yes || b.Text.Replace("&", "") == "Yes") ?? knoepfe.First()).PerformClick();
                     }
                     else if (schritte.TryGetValue(f.Name, out Action<Form> schritt))
                     {
@@ -114,9 +119,11 @@ namespace Lorrilix.WpSoft.Tests
             eintrag.PerformClick();
         }
 
-        private static MDI Hauptfenster()
+        private MDI Hauptfenster()
         {
             MDI mdi = new MDI();
+            // Der Konstruktor liest Einstellungen.txt; die Tests arbeiten gegen den Stand-in.
+            db.Verbinden();
             mdi.Show();
             Application.DoEvents();
             return mdi;
@@ -130,27 +137,6 @@ namespace Lorrilix.WpSoft.Tests
                 mdi.Close();
                 mdi.Dispose();
             }
-        }
-
-        /// <summary>Legt über die Datenschicht einen Mandanten mit einem Jahresabschluss an.</summary>
-        private static V2007001.Anwendung.Jahresabschluss MandantAnlegen(string name)
-        {
-            V2007001.Anwendung.Mandant mand = new V2007001.Anwendung.Mandant();
-            V2007001.Anwendung.Jahresabschluss jab = new V2007001.Anwendung.Jahresabschluss();
-            mand.MandantName = name;
-            jab.JahresabschlussDatum = new DateTime(2025, 12, 31).ToShortDateString();
-            jab = new V2007001.Datenbank.Mandant().SetDb.SetObjektMandantUndNeuerJahresabschluss(mand, jab);
-            Assert.True(jab.Fehler.Frei, jab.Fehler.Meldung + " " + jab.Fehler.Beschreibung);
-            return jab;
-        }
-
-        private static void InArbeitSetzen(V2007001.Anwendung.Jahresabschluss jab, string name)
-        {
-            InArbeit.MandantId = jab.MandantId;
-            InArbeit.JahresabschlussId = jab.JahresabschlussId;
-            InArbeit.MandantName = name;
-            InArbeit.Stichtag = jab.JahresabschlussDatum;
-            InArbeit.RechteSchreibschutz = false;
         }
 
         private static bool MandantVorhanden(string name)
@@ -220,7 +206,7 @@ namespace Lorrilix.WpSoft.Tests
         public void MandantOeffnen_UeberDasMenue_SetztInArbeitUndStatusleiste()
         {
             string name = "Öffnen " + Guid.NewGuid().ToString("N");
-            V2007001.Anwendung.Jahresabschluss jab = MandantAnlegen(name);
+            V2007001.Anwendung.Jahresabschluss jab = db.MandantAnlegen(name);
             InArbeit.MandantId = "";
             MDI mdi = Hauptfenster();
             using (new Bediener().Bei("DlgMandantOeffnen", dlg =>
@@ -242,7 +228,7 @@ namespace Lorrilix.WpSoft.Tests
         public void MandantLoeschen_UeberDasMenue_EntferntMandantMitJahresabschluessen()
         {
             string name = "Löschen " + Guid.NewGuid().ToString("N");
-            V2007001.Anwendung.Jahresabschluss jab = MandantAnlegen(name);
+            V2007001.Anwendung.Jahresabschluss jab = db.MandantAnlegen(name);
             MDI mdi = Hauptfenster();
             Bediener bediener = new Bediener();
             using (bediener.Bei("DlgMandantLoeschen", dlg =>
@@ -267,10 +253,7 @@ namespace Lorrilix.WpSoft.Tests
             string name = "Auschecken " + Guid.NewGuid().ToString("N");
             string server = Rechner.SqlConnStringServer;
             string client = Rechner.SqlConnStringClient;
-            string aktuell = Rechner.SqlConnectionString;
-            Assert.False(string.IsNullOrEmpty(server) || string.IsNullOrEmpty(client) || server == client, "Server- und Client-Datenbank nötig");
-            Rechner.SqlConnectionString = server;
-            V2007001.Anwendung.Jahresabschluss jab = MandantAnlegen(name);
+            V2007001.Anwendung.Jahresabschluss jab = db.MandantAnlegen(name);
             V2007001.Datenbank.Hilfsklasse.EinAuschecken status = new V2007001.Datenbank.Hilfsklasse.EinAuschecken();
             MDI mdi = Hauptfenster();
             try
@@ -308,7 +291,6 @@ namespace Lorrilix.WpSoft.Tests
             }
             finally
             {
-                Rechner.SqlConnectionString = aktuell;
                 Beenden(mdi);
             }
         }
@@ -388,7 +370,7 @@ namespace Lorrilix.WpSoft.Tests
         public void Neustart_BeiOffenerCheckliste_WirdAbgelehnt()
         {
             string name = "Neustart " + Guid.NewGuid().ToString("N");
-            InArbeitSetzen(MandantAnlegen(name), name);
+            db.MandantAnlegen(name);
             MDI mdi = Hauptfenster();
             Bediener bediener = new Bediener();
             using (bediener)
@@ -412,7 +394,7 @@ namespace Lorrilix.WpSoft.Tests
         public void Firma_Speichern_WirdBeimWiederoeffnenGeladen()
         {
             string name = "Firma " + Guid.NewGuid().ToString("N");
-            InArbeitSetzen(MandantAnlegen(name), name);
+            db.MandantAnlegen(name);
             MDI mdi = Hauptfenster();
             using (new Bediener())
             {
@@ -437,9 +419,7 @@ namespace Lorrilix.WpSoft.Tests
         public void Firma_SchreibgeschuetztOderAusgecheckt_WirdNichtGespeichert()
         {
             string name = "Schutz " + Guid.NewGuid().ToString("N");
-            string aktuell = Rechner.SqlConnectionString;
-            Rechner.SqlConnectionString = Rechner.SqlConnStringServer;
-            InArbeitSetzen(MandantAnlegen(name), name);
+            db.MandantAnlegen(name);
             MDI mdi = Hauptfenster();
             Bediener bediener = new Bediener();
             try
@@ -476,7 +456,6 @@ namespace Lorrilix.WpSoft.Tests
             finally
             {
                 InArbeit.RechteSchreibschutz = false;
-                Rechner.SqlConnectionString = aktuell;
                 Beenden(mdi);
             }
         }
@@ -485,7 +464,7 @@ namespace Lorrilix.WpSoft.Tests
         public void Pruefungsteam_Speichern_WirdBeimWiederoeffnenGeladen()
         {
             string name = "Team " + Guid.NewGuid().ToString("N");
-            InArbeitSetzen(MandantAnlegen(name), name);
+            db.MandantAnlegen(name);
             MDI mdi = Hauptfenster();
             using (new Bediener())
             {
@@ -511,16 +490,13 @@ namespace Lorrilix.WpSoft.Tests
         {
             string ziel = Path.Combine(Path.GetTempPath(), "wpsoft-sicherung-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(ziel);
-            SqlConnectionStringBuilderErsatz verbindung = new SqlConnectionStringBuilderErsatz(Rechner.SqlConnectionString);
             MDI mdi = Hauptfenster();
             Bediener bediener = new Bediener();
             using (bediener.Bei("DatenbankSicherung", dlg =>
             {
                 Element<TextBox>(dlg, "txtPfad").Text = ziel;
-                Element<TextBox>(dlg, "txtRechnerName").Text = verbindung.Rechner;
+                Element<TextBox>(dlg, "txtRechnerName").Text = Rechner.ServerRechnername;
                 Element<TextBox>(dlg, "txtInstanz").Text = "lorrilix";
-                Element<TextBox>(dlg, "txtBenutzerName").Text = verbindung.Benutzer;
-                Element<TextBox>(dlg, "txtPasswort").Text = verbindung.Passwort;
                 Klick(dlg, "btnErstellen");
                 Klick(dlg, "btnSchliessen");
             }))
@@ -533,22 +509,6 @@ namespace Lorrilix.WpSoft.Tests
                 .Single(d => d.StartsWith(ziel) && d.EndsWith("wp-soft.dat"));
             Assert.True(new FileInfo(datei).Length > 0);
             Beenden(mdi);
-        }
-
-        /// <summary>Rechner (ohne Port), Benutzer und Passwort aus der Verbindung des Programms.</summary>
-        private sealed class SqlConnectionStringBuilderErsatz
-        {
-            public readonly string Rechner;
-            public readonly string Benutzer;
-            public readonly string Passwort;
-
-            public SqlConnectionStringBuilderErsatz(string verbindung)
-            {
-                System.Data.SqlClient.SqlConnectionStringBuilder b = new System.Data.SqlClient.SqlConnectionStringBuilder(verbindung);
-                Rechner = b.DataSource.Split(',', '\\')[0];
-                Benutzer = b.UserID;
-                Passwort = b.Password;
-            }
         }
 
         [Fact]

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 using Lorrilix.WpSoft.V2007001.Dialog;
 using Lorrilix.WpSoft.V2007001.Dialog.Datei;
 using Lorrilix.WpSoft.V2007001.Dialog.Extras;
@@ -60,33 +59,26 @@ namespace Lorrilix.WpSoft
 
         /// <summary>
         /// Legt einen Mandanten mit seinem ersten Jahresabschluss an; der Dialog setzt ihn in
-        /// Arbeit, die Statusleiste zeigt ihn.
+        /// Arbeit, Statusleiste und Menüs zeigen ihn.
         /// </summary>
         internal void MandantNeu()
         {
             if (DialogModal(new DlgNeuerMandant()) == DialogResult.OK)
             {
-                MandantInStatusleiste();
+                MandantAnzeigen();
             }
         }
 
         /// <summary>
-        /// Öffnet Mandant und Jahresabschluss; der Dialog setzt InArbeit, die Statusleiste zeigt
-        /// den geöffneten Mandanten.
+        /// Öffnet Mandant und Jahresabschluss; der Dialog setzt InArbeit, Statusleiste und Menüs
+        /// zeigen den geöffneten Mandanten.
         /// </summary>
         internal void MandantOeffnen()
         {
             if (DialogModal(new DlgMandantOeffnen { _mdi = this }) == DialogResult.OK)
             {
-                MandantInStatusleiste();
+                MandantAnzeigen();
             }
-        }
-
-        /// <summary>Schreibt Name und Stichtag des Mandanten in Arbeit in die Statusleiste.</summary>
-        internal void MandantInStatusleiste()
-        {
-            toolStatusMandant.Text = "Mandant: " + InArbeit.MandantName;
-            toolStatusStichtag.Text = "Stichtag: " + InArbeit.Stichtag;
         }
 
         /// <summary>
