@@ -18,9 +18,10 @@ namespace Lorrilix.WpSoft.Tests
     /// über die Menüs des Hauptfensters gegen den SQL-Server-Stand-in.
     /// </summary>
     [Collection("Datenbank")]
-    public class DateiTests
+    public class DateiTests : IDisposable
     {
         private readonly Datenbankserver db;
+        private readonly System.Globalization.CultureInfo kultur = System.Threading.Thread.CurrentThread.CurrentCulture;
 
         public DateiTests(Datenbankserver db)
         {
@@ -29,6 +30,11 @@ namespace Lorrilix.WpSoft.Tests
             InArbeit.RechteSchreibschutz = false;
             // Das Programm rechnet mit deutschen Datumsangaben (31.12.2025).
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+        }
+
+        public void Dispose()
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = kultur;
         }
 
         /// <summary>
