@@ -302,6 +302,36 @@ namespace Lorrilix.WpSoft.Tests
         }
 
         [Fact]
+        public void MandantenUebernahme_UeberDasMenue_HoltDenMandantenAusDerVorgaengerversion()
+        {
+            string name = "Vorgänger " + Guid.NewGuid().ToString("N");
+            db.DatenbankAnlegen("WpSoft2-Server");
+            string version2 = db.Verbindung("WpSoft2-Server");
+            Rechner.SqlConnectionString = version2;
+            V2007001.Anwendung.Mandant mand = new V2007001.Anwendung.Mandant();
+            V2007001.Anwendung.Jahresabschluss jab = new V2007001.Anwendung.Jahresabschluss();
+            mand.MandantName = name;
+            jab.JahresabschlussDatum = "31.12.2006";
+            Assert.True(new V2007001.Datenbank.Mandant().SetDb.SetObjektMandantUndNeuerJahresabschluss(mand, jab).Fehler.Frei);
+            MDI mdi = Hauptfenster();
+            Rechner.SqlConnStringServerVersion2 = version2;
+            Bediener bediener = new Bediener();
+            using (bediener.Bei("DlgMandantenUebernahme", dlg =>
+            {
+                Element<ListView>(dlg, "lvMandanten").Items.Cast<ListViewItem>().Single(i => i.Text == name).Checked = true;
+                Klick(dlg, "btnUebernehmen");
+                Klick(dlg, "btnAbbrechen");
+            }))
+            {
+                Menue(mdi, "Datei", "Übernahme", "Mandanten aus der Vorgängerversion ...");
+            }
+
+            Assert.Contains(bediener.Meldungen, m => m.Contains("Die Mandanten-Namen wurden erfolgreich übertragen."));
+            Assert.True(MandantVorhanden(name));
+            Beenden(mdi);
+        }
+
+        [Fact]
         public void Auschecken_OhneAuswahl_WirdAbgelehnt()
         {
             MDI mdi = Hauptfenster();
