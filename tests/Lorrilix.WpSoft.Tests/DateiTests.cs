@@ -48,6 +48,7 @@ namespace Lorrilix.WpSoft.Tests
             private readonly Dictionary<string, Action<Form>> schritte = new Dictionary<string, Action<Form>>();
             private readonly Dictionary<Form, DateTime> erledigt = new Dictionary<Form, DateTime>();
             public readonly List<string> Meldungen = new List<string>();
+            private Exception schrittFehler;
 
             public Bediener()
             {
@@ -91,15 +92,17 @@ namespace Lorrilix.WpSoft.Tests
                         f.BeginInvoke((Action)(() =>
                         {
                             try { schritt(f); }
-                            catch (Exception ex) { Meldungen.Add("Fehler im Schritt: " + ex); f.Close(); }
+                            catch (Exception ex) { schrittFehler = ex; f.Close(); }
                         }));
                     }
                 }
             }
 
+            /// <summary>Ein Fehler (auch ein Assert) in einem Schritt schlägt im Test fehl.</summary>
             public void Dispose()
             {
                 takt.Dispose();
+                if (schrittFehler != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(schrittFehler).Throw();
             }
         }
 
@@ -183,8 +186,10 @@ namespace Lorrilix.WpSoft.Tests
         }
 
         [Fact]
-        public void NeuerMandant_OhneNamenOderDatum_BleibtOffenMitMeldung()
+        public void NeuerMandant_OhneNamenOhneDatumOderDoppelt_BleibtOffenMitMeldung()
         {
+            string vorhanden = "Doppelt " + Guid.NewGuid().ToString("N");
+            db.MandantAnlegen(vorhanden);
             MDI mdi = Hauptfenster();
             Bediener bediener = new Bediener();
             using (bediener.Bei("DlgNeuerMandant", dlg =>
@@ -195,6 +200,9 @@ namespace Lorrilix.WpSoft.Tests
                 Element<TextBox>(dlg, "txtMandant").Text = "Ohne Datum";
                 Element<Control>(dlg, "txtJahresabschluss").Text = "kein Datum";
                 Klick(dlg, "btnOk");
+                Element<TextBox>(dlg, "txtMandant").Text = vorhanden;
+                Element<Control>(dlg, "txtJahresabschluss").Text = "31.12.2025";
+                Klick(dlg, "btnOk");
                 Assert.True(dlg.Visible);
                 Klick(dlg, "btnAbbrechen");
             }))
@@ -204,6 +212,7 @@ namespace Lorrilix.WpSoft.Tests
 
             Assert.Contains(bediener.Meldungen, m => m.Contains("Bitte geben Sie den Namen des Mandanten ein"));
             Assert.Contains(bediener.Meldungen, m => m.Contains("gültiges Datum"));
+            Assert.Contains(bediener.Meldungen, m => m.Contains("mit diesem Namen vorhanden ist"));
             Assert.False(MandantVorhanden("Ohne Datum"));
             Beenden(mdi);
         }
