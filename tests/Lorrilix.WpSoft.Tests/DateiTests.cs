@@ -35,6 +35,8 @@ namespace Lorrilix.WpSoft.Tests
         public void Dispose()
         {
             System.Threading.Thread.CurrentThread.CurrentCulture = kultur;
+            // Datenbankauswahl und Aus-/Einchecken stellen die Verbindung um.
+            db.Verbinden();
         }
 
         /// <summary>
@@ -409,6 +411,31 @@ namespace Lorrilix.WpSoft.Tests
                 Rechner.ServerRechnername = serverName; Rechner.ServerPort = serverPort;
                 Beenden(mdi);
             }
+        }
+
+        [Fact]
+        public void Datenbankauswahl_UeberDasMenue_StelltAufDieClientDatenbankUm()
+        {
+            MDI mdi = Hauptfenster();
+            Bediener bediener = new Bediener();
+            using (bediener.Bei("Datenbankauswahl", dlg =>
+            {
+                Klick(dlg, "btnStart");
+                Assert.True(dlg.Visible);
+                Element<CheckBox>(dlg, "chkDatenbankServer").Checked = true;
+                Element<CheckBox>(dlg, "chkDatenbankClient").Checked = true;
+                Assert.False(Element<CheckBox>(dlg, "chkDatenbankServer").Checked);
+                Klick(dlg, "btnStart");
+            }))
+            {
+                Menue(mdi, "Extras", "Datenbankauswahl ...");
+            }
+
+            Assert.Contains(bediener.Meldungen, m => m.Contains("ob Sie auf dem Server oder auf dem Client arbeiten möchten"));
+            Assert.Equal(Rechner.SqlConnStringClient, Rechner.SqlConnectionString);
+            Assert.True(Rechner.ClientDatenbankInVerwendung);
+            Assert.False(Rechner.ServerDatenbankInVerwendung);
+            Beenden(mdi);
         }
 
         [Fact]
