@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Dialog;
 using Lorrilix.WpSoft.V2007001.Dialog.Datei;
