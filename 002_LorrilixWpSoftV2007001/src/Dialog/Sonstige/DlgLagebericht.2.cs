@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 using ICSharpCode.SharpZipLib.Zip;
 
-using Lorrilix.WpSoft.V2007001.Forms;
-using Lorrilix.WpSoft.V2007001.Misc;
-using Lorrilix.WpSoft.V2007001.Reports;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige

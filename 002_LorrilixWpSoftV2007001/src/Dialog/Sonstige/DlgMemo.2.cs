@@ -3,7 +3,6 @@
 using System;
 using System.Windows.Forms;
 
-using Lorrilix.Datenbankmanager.Einstellungen;
 using WPA = Lorrilix.WpSoft.V2007001.Anwendung;
 using WPD = Lorrilix.WpSoft.V2007001.Datenbank;
 using WPH = Lorrilix.WpSoft.V2007001.Dialog;

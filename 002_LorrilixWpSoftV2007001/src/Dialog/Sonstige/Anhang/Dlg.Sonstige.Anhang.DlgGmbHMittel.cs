@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Net.Mail;
 using System.Data.SqlClient;
-using Lorrilix.WpSoft.V2007001.Druckmanager;
 using Lorrilix.WpSoft.V2007001.Datenbank;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang

@@ -1,21 +1,9 @@
-using ADODB;
-using CassHelp;
-using Lorrilix.Dbm;
-using Lorrilix.Dbm.TabellenTypen.Datenbank;
-using DlgExcHandling;
-using Download;
-using ExitUtilities;
 using System;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.XPath;
-using WpSoftBetaHelp;
-using WpSoftClasses;
-using WpSoftDruck;
-using _App;
-using _WerteFelder;
 #pragma warning disable CS0436 // Typ stimmt mit eingeschlossenem Typ in Konflikt
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang

@@ -1,12 +1,6 @@
 using Lorrilix.Datenbankmanager;
-using Lorrilix.WpSoft.Drucken;
 using System;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.Rechnungswesen;
-using Lorrilix.WpSoft.V2007001.Helfer;
-using Lorrilix.WpSoft.V2007001.Daten;
-using Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Fehler;
-using Lorrilix.WpSoft.V2007001.Daten.Clients;
 
 
 

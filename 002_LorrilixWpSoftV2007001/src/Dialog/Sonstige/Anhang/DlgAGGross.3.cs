@@ -2,9 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.Business.AG;
-using Lorrilix.WpSoft.V2007001.Interface;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 {

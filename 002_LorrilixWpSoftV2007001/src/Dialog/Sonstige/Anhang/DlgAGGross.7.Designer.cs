@@ -5,28 +5,8 @@ using System.Data.Odbc;
 using System.Drawing;
 using Lorrilix.Datenbankmanager;
 using Lorrilix.WpSoft.V2007001.Dialog;
-using Lorrilix.WpSoft.V2007001.Dialog.Hilfsroutinen;
-using Lorrilix.WpSoft.V2007001.Dialog.Besonderheiten;
-using Lorrilix.WpSoft.V2007001.Dialog.Suchen;
 using Lorrilix.WpSoft.V2007001.Dialog.Sonstige;
 using Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang;
-using Lorrilix.WpSoft.V2007001.Dialog.Fibu;
-using Lorrilix.WpSoft.V2007001.Dialog.Fibu.Kontenblatt;
-using Lorrilix.WpSoft.V2007001.Dialog.Fibu.OP_Liste;
-using Lorrilix.WpSoft.V2007001.Dialog.Personalien;
-using Lorrilix.WpSoft.V2007001.Dialog.Personalien.Allgemein;
-using Lorrilix.WpSoft.V2007001.Dialog.Personalien.Steuerdaten;
-using Lorrilix.WpSoft.V2007001.Dialog.Personalien.Mandanteninfo;
-using Lorrilix.WpSoft.V2007001.Dialog.Personalien.Mandantenbilder;
-using Lorrilix.WpSoft.V2007001.Dialog.Personalien.Schnittstelle;
-using Lorrilix.WpSoft.V2007001.Dialog.Buchfuehrung;
-using Lorrilix.WpSoft.V2007001.Dialog.Buchfuehrung.Auswertung.Buchungsliste;
-using Lorrilix.WpSoft.V2007001.Dialog.Buchfuehrung.Auswertung.Kontenuebersicht;
-using Lorrilix.WpSoft.V2007001.Dialog.Buchfuehrung.Auswertung.OPListe;
-using Lorrilix.WpSoft.V2007001.Dialog.Buchfuehrung.Auswertung.Textauswertung;
-using Lorrilix.WpSoft.V2007001.Dialog.Buchfuehrung.Auswertung.Kontendatei;
-using Lorrilix.WpSoft.V2007001.Dialog.Buchfuehrung.Auswertung.Kontengruppen;
-using Lorrilix.WpSoft.V2007001.Dialog.Buchfuehrung.Auswertung.Suchstichwort;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 {

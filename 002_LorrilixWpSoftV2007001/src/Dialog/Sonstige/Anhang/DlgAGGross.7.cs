@@ -5,11 +5,7 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Downloadmanager;
-using Lorrilix.Dtvkonverter;
-using Lorrilix.Exceptions;
 using ICSharpCode.SharpZipLib.Zip;
-using Lorrilix.NumTextBox;
 using System.Data.SqlClient;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang

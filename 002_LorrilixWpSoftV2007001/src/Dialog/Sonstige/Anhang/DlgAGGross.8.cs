@@ -5,18 +5,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Wp.Buffer;
-using Lorrilix.Wp.Dialog.Form_WP;
-using Lorrilix.Wp.Dialog.MyDbDialog;
-using Lorrilix.Wp.Dialog.Sozialversicherung;
-using Lorrilix.Wp.Logic;
-using Lorrilix.Wp.Logic.MyDbDialog;
-using Lorrilix.Wp.MyDb;
 using Lorrilix.WpSoft;
-using Lorrilix.WpSoft.Dialog.Form_WP.WP11_WP32;
-using Lorrilix.Wp.Logic.Dlh.Form_WP;
-using WpSoftDruck;
-using Nullable = Lorrilix.WpSoft.Global.Nullable;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 {

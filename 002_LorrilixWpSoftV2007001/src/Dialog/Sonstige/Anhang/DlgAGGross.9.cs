@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Data;
 using Lorrilix.Datenbankmanager;
 using Lorrilix.WeldeNix;
-using Lorrilix.Downloadmanager;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 {

@@ -1,6 +1,5 @@
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
-using Lorrilix.WpSoft.V2007001.Controls;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 using System;
 using System.ComponentModel;

@@ -3,30 +3,9 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Lorrilix.WpSoft;
-using Lorrilix.WpSoft.V2007001.AuswertungsListen;
-using Lorrilix.WpSoft.V2007001.AuswertungsListen.Class;
-using Lorrilix.WpSoft.V2007001.AuswertungsListen.Class.Base;
-using Lorrilix.WpSoft.V2007001.AuswertungsListen.Class.Helper;
-using Lorrilix.WpSoft.V2007001.AuswertungsListen.Controls;
-using Lorrilix.WpSoft.V2007001.Benutzer;
-using Lorrilix.WpSoft.V2007001.Berichtsgestaltung.Kapitalgesellschaft;
 using Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang;
-using Lorrilix.WpSoft.V2007001.Eingabe;
-using Lorrilix.WpSoft.V2007001.Eingabe.RTF;
-using Lorrilix.WpSoft.V2007001.OutlookCalendarService;
-using Lorrilix.WpSoft.V2007001.Stammdaten;
-using Lorrilix.WpSoft.V2007001.SKR;
-using Lorrilix.WpSoft.V2007001.System;
-using Lorrilix.WpSoft.V2007001.Terminplanung;
-using Lorrilix.WpSoft.V2007001.Verwaltung;
-using DBMGR;
-using WpSoftDruck;
-using Lorrilix.WpSoft.V2007001.Klassen;
 using Lorrilix.WpSoft.V2007001.Dialog;
-using Lorrilix.WpSoft.V2007001.Dialog.Berichtsgestaltung;
-using Lorrilix.WpSoft.V2007001.Dialog.Detailaufrufe;
 using Lorrilix.WpSoft.V2007001.Dialog.Sonstige;
-using Lorrilix.WpSoft.V2007001.Dialog.Terminplanung;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 {

@@ -3,7 +3,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Lorrilix.Datenbankmanager;
-using DokuNS = Lorrilix.WpSoft.V2007001.Druck.Dokumentation;
 
 
 // Dialog für die Dokumentation

@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.Allgemein;
 using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Datenbank;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
-using Datenbankkomponenten;
-using WpSoftDruck;
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 {

@@ -3,8 +3,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Lorrilix.WpSoft.V2007001;
-using Lorrilix.WpSoft.V2007001.Control.eAssessment;
-using Lorrilix.WpSoft.V2007001.Action.eAssessment;
 
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang

@@ -2,17 +2,10 @@
 
 using System;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.Library;
-using Lorrilix.WpSoft.Library.OfficeIntegration.Word;
-using Lorrilix.WpSoft.Library.OfficeIntegration;
-using Lorrilix.WpSoft.Pruefungsmanagement.Controls;
-using Lorrilix.WpSoft.V2007001.Controls.AGTexteditor;
 
 
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
 using Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang;
-using Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang.Hilfsklassen;
-using Lorrilix.WpSoft.V2007001.Druckschablonen;
 #endregion
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang

@@ -5,20 +5,8 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Downloadmanager;
 using ICSharpCode.SharpZipLib.Core;
 using ICSharpCode.SharpZipLib.Zip;
-using Lorrilix.WpSoft.V2007001.Function;
-using Lorrilix.WpSoft.V2007001.Database;
-using Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang.AnhangMethode;
-using Lorrilix.WpSoft.V2007001.Document.Sonstige.Anhang;
-using Lorrilix.WpSoft.V2007001.Dialog.Berichtsarten.MethodenAktienrecht;
-using Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang.AnhangMethode.Anhang;
-using Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang.AnhangMethode.Lagebericht;
-using Lorrilix.WpSoft.V2007001.Dialog.Berichtsarten.MethodenAktienrecht.Dynamisch;
-using Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang.AnhangMethode.AnhangGes;
-using Lorrilix.WpSoft.V2007001.Dialog.Konzernrichtlinien;
-using Lorrilix.WpSoft.V2007001.V4007.Druck;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang {
     public partial class DlgAGMittel : Form {

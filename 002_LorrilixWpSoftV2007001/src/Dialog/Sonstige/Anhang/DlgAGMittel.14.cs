@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Data.OleDb;
 using System.Text;
-using Lorrilix.WpSoft.V2007001.Visitor;
-using Lorrilix.WpSoft.V2007001.Classes.Interfaces;
-using Lorrilix.WpSoft.V2007001.Classes.Textools;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 {

@@ -1,11 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.Common;
-using Lorrilix.WpSoft.V2007001.Common.Download;
-using Lorrilix.WpSoft.V2007001.Kommunikation;
 
-using Lorrilix.Datenbankmanager.V2007001;
-using Lorrilix.Downloadmanager.V2007001;
 
 using ICSharpCode.SharpZipLib.Zip;
 

@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
-using WpSoftDruck;
 using System.Data.OleDb;
 using ICSharpCode.SharpZipLib.Zip;
-using Lorrilix.Datenbankmanager.Oledb;
-using Lorrilix.Downloadmanager;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 {

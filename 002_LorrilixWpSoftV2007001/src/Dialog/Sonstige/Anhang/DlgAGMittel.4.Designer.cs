@@ -4,17 +4,10 @@ using System.Drawing;
 
 using System.Windows.Forms;
 
-using Lorrilix.WpSoft.V2007001.Basis.Objekte.Pruefung;
-using Lorrilix.WpSoft.V2007001.Dialog.Bilanz;
-using Lorrilix.WpSoft.V2007001.Basis;
-using WpSoft.V2007001.Dialog.Bilanz;
 
 
-using Lorrilix.WpSoft.V2007001.Basis.Objekte.Mandant;
-using Lorrilix.WpSoft.V2007001.Basis.Objekte.Functions;
 using Lorrilix.WpSoft.V2007001.Dialog.Sonstige;
 
-using Lorrilix.WpSoft.V2011001.Basis.CommonDialog;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 {

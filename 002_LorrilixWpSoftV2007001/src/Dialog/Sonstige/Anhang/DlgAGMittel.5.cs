@@ -1,18 +1,7 @@
 using System;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.Auswertungen.A.Einzelauswertung;
-using Lorrilix.WpSoft.V2007001.Auswertungen.Aktivierung;
-using Lorrilix.WpSoft.V2007001.AuswertungenWpSoft.A.Einzelauswertung;
-using Lorrilix.WpSoft.V2007001.Daten;
 using Lorrilix.WpSoft.V2007001.Dialog;
-using Lorrilix.WpSoft.V2007001.Dialog.Auswertung.E.PDF;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
-using Lorrilix.WpSoft.V2007001.DiverseForms;
-using Lorrilix.WpSoft.V2007001.UserControls.Auswertung.A;
-using Lorrilix.WpSoft.V2007001.UserControls.Auswertung.B;
-using Lorrilix.WpSoft.V2007001.UserControls.Auswertung.C;
-using Lorrilix.WpSoft.V2007001.UserControls.Auswertung.D;
-using Lorrilix.WpSoft.V2007001.UserControls.Auswertung.E;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 {

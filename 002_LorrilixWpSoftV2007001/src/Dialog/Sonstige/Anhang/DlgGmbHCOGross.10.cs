@@ -3,23 +3,8 @@
 using System;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using C = Lorrilix.CrossTab;
-using AM = Lorrilix.Action.Manager;
-using P = Lorrilix.Parameter;
-using Lorrilix.WpSoft.V2007001.Dialog.StandardAktionFunktionen;
-using W = Lorrilix.WpSoft.V2007001;
-using Lorrilix.WpSoft.V2007001.Allgemein.Kapitel;
-using Lorrilix.WpSoft.V2007001.Allgemein.Kapitel.Buchhaltung;
-using Lorrilix.WpSoft.V2007001.Alphaladmin.Manager;
-using Lorrilix.Designer;
-using Lorrilix.Designer.WpSoft.V2007001;
-using Lorrilix.WpSoft.V2007001.Dialog.StandardAktionFunktionen.Manager;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
-using Action = Lorrilix.Action.Manager;
-using WpZools;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.WpSoft.V2007001.Dialog.StandardAktionFunktionen.Fensterdialog.Handler.Webhandler;
-using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.Handler.Webhandler;
 
 #endregion
 

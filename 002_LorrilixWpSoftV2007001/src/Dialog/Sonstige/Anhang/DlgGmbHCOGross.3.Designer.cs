@@ -1,4 +1,3 @@
-using Lorrilix.WpSoft.V2007001.Control.Sonstige;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 {

@@ -6,30 +6,9 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using System.Resources;
-using Lorrilix.WpSoft.V2007001.Datenspeicher.Anhang;
 using Lorrilix.WpSoft.V2007001.Datenbank;
-using Lorrilix.WpSoft.V2007001.Datenbank.Anhang;
-using Lorrilix.WpSoft.V2007001.Dialog.Downloadmanager;
 using Lorrilix.WpSoft.V2007001.Dialog.Sonstige;
-using Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang.Recherche;
-using Lorrilix.WpSoft.V2007001.Firmendaten;
-using Lorrilix.WpSoft.V2007001.Global;
-using Lorrilix.WpSoft.V2007001.Global.Prüfung;
-using Lorrilix.WpSoft.V2007001.Initialisierung;
-using Lorrilix.WpSoft.V2007001.Prüfung;
-using Lorrilix.WpSoft.V2007001.WP.Dialog.Aktualisierung;
-using Lorrilix.WpSoft.V2007001.WP.Dialog.Update;
-using Lorrilix.WpSoft.V2007001.WP.Global;
-using Lorrilix.WpSoft.V2007001.WP.Global.Sonstige;
-using Lorrilix.WpSoft.V2007001.WP.Initialisierung;
-using Lorrilix.WpSoft.V2007001.WP.Punkt;
-using Lorrilix.WpSoft.V2007001.WP.Symbole;
 using ICSharpCode.SharpZipLib.Zip;
-using WpSoftDruck;
-using WpSoftDruck.Datenbank;
-using Lorrilix.WpSoft.V2007001.Datenbank.RIM;
-using Lorrilix.WpSoft.V2007001.Dialog.RIM;
-using Timer=System.Windows.Forms.Timer;
 
 #endregion
 

@@ -5,10 +5,8 @@ using System.Data;
 using System.Windows.Forms;
 using System.Net.Mail;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Downloadmanager;
 using System.Security.Cryptography;
 using System.Text;
-using WPSoftDruck;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 {

@@ -3,19 +3,9 @@ using System.Drawing;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
-using Wpsoft.Spezial.Steuern.Controls;
 
 using Lorrilix.Datenbankmanager;
-using Lorrilix.WpSoft.V2007001.Funktionsklassen;
-using Lorrilix.WpSoft.V2007001.Funktionsklassen.EVD;
-using Lorrilix.WpSoft.V2007001.Komponenten.Dialog;
-using Lorrilix.WpSoft.V2007001.Komponenten.Bibliothek;
-using Lorrilix.WpSoft.V2007001.Komponenten.Controls;
 
-using WpSoft.Mandantenverwaltung;
-using Lorrilix.WpSoft.V2007001.Komponenten.Dialog.Bibliothek;
-using Wpsoft.Controls.WpSoftGlobal;
-using WpSoftDruck;
 
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang

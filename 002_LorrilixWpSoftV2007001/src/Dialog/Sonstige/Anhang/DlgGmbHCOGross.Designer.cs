@@ -1,10 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Datenbankmanager.Enums;
-using Lorrilix.Datenbankmanager.Systemdatensatz;
-using Lorrilix.WpSoft.V2007001.Listen.Bestandsliste;
-using Lorrilix.WpSoft.V2007001.Programmabhaengigkeit;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.Mod.Table;
 using System.Drawing.Drawing2D;
 using Lorrilix.WpSoft.V2007001;
 

@@ -301,8 +301,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 
 		void linkDruckAnpassen_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			WpSoftDruck.Ugabe.Ugabe ugabe = new WpSoftDruck.Ugabe.Ugabe();
-			WpSoftDruck.Editor.Editor editor = new WpSoftDruck.Editor.Editor();
+			Lorrilix.WeldeNix.Ugabe.Ugabe ugabe = new Lorrilix.WeldeNix.Ugabe.Ugabe();
+			Lorrilix.WeldeNix.Editor.Editor editor = new Lorrilix.WeldeNix.Editor.Editor();
 			Einstellungen.Rechner rechner = new Lorrilix.WpSoft.V2007001.Einstellungen.Rechner();
 			
 			Anwendung.Hilfsklasse.Controls c = new Anwendung.Hilfsklasse.Controls();
@@ -321,8 +321,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 
 		void btnDrucken_Click(object sender, EventArgs e)
 		{
-			WpSoftDruck.Editor.Editor editor = new WpSoftDruck.Editor.Editor();
-			WpSoftDruck.Ugabe.Ugabe ugabe = new WpSoftDruck.Ugabe.Ugabe();
+			Lorrilix.WeldeNix.Editor.Editor editor = new Lorrilix.WeldeNix.Editor.Editor();
+			Lorrilix.WeldeNix.Ugabe.Ugabe ugabe = new Lorrilix.WeldeNix.Ugabe.Ugabe();
 			Anwendung.Hilfsklasse.Controls c = new Anwendung.Hilfsklasse.Controls();
 			Einstellungen.Rechner rechner = new Lorrilix.WpSoft.V2007001.Einstellungen.Rechner();
 			

@@ -2,15 +2,9 @@
 
 using System;
 using System.Data;
-using Lorrilix.WpSoft.V2007001.Common.Clients;
-using Lorrilix.WpSoft.V2007001.Common.Tools;
-using Lorrilix.WpSoft.V2007001.Common.Content;
-using Lorrilix.WpSoft.V2007001.Parameters;
-using Lorrilix.WpSoft.V2007001.Common.Controls;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using WpSoftDruck;
 #endregion
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang

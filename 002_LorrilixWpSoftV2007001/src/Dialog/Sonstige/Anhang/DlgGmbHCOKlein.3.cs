@@ -1,20 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using WpSoftDruck;
 
-using V2007001.Allgemein;
-using Lorrilix.Data;
-using Lorrilix.Data.Transaction;
-using Lorrilix.Data.Managers;
-using Lorrilix.Converter;
-using Lorrilix.Collections;
-using Lorrilix.Exceptions;
-using Lorrilix.GUI.Debug;
-using Lorrilix.GUI.Dialog;
-using Lorrilix.Drawing;
-using Lorrilix.WpSoft.V2007001.Dialog.Ueberwachung.Beleg;
-using V2007001.DB.Statics;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 {

@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using WpSoftDruck;
-using Lorrilix.Drucke;
-using Lorrilix.Datenbank.Manager;
-using Lorrilix.Daten.Utils;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 {

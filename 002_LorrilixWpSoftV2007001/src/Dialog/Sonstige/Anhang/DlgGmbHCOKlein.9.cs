@@ -2,13 +2,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 {
     using System;
     using System.Windows.Forms;
-    using Lorrilix.WpSoft.V2007001.Objekt.Mandant;
-    using Lorrilix.WpSoft.V2007001.Objekt;
-    using Lorrilix.WpSoft.V2007001.Objekt.Zeitraum;
     using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
-    using Lorrilix.WpSoft.V2007001.Objekt.Person;
-    using WpSoftDruck.V2015020.ObDatenfeldLib;
-    using Lorrilix.Downloadmanager.V2012001.Objekt;
 
     public partial class DlgGmbHCOKlein : Form
     {

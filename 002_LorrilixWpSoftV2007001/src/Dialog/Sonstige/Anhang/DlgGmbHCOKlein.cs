@@ -3,17 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Eigenschaften;
-using Lorrilix.Kalenderverwaltung;
-using Lorrilix.WpSoft.V2007001.Eigenschaften.EigenschaftenWpSoft;
-using Lorrilix.Grundprozesse.V2007001.Dialog.Sonstige;
-using Lorrilix.Grundprozesse.V2007001.Tools;
-using Lorrilix.Prozesse.V2007001.ProzessDatenbankmanager;
-using Lorrilix.Prozesse.V2007001.Tools.ToolsUserVerwaltung;
-using Lorrilix.WpSoft.V2007001.ntpFremdModule;
-using WpSoftDruck.NTP;
-using Lorrilix.Drucken;
-using Lorrilix.Prozessverwaltung;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 {

@@ -1,11 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Lorrilix.Datenbankmanager.V2007001.HilfsfunktionenDatenbank;
-using Lorrilix.Datenbankmanager.V2007001.SuchfunktionenDatenbank;
-using Lorrilix.WpSoft.V2007001.Logik.Allgemeine_Funktionen;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
-using Lorrilix.WpSoft.V2007001.Datenbanktabellensätze;
-using Lorrilix.WpsDsfa.V2007001;
 
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang

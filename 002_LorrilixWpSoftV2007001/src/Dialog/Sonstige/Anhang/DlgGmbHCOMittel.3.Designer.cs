@@ -1,11 +1,3 @@
-using Lorrilix.WpSoft.V2007001.ControlAdapter;
-using Lorrilix.WpSoft.V2007001.DataAdapter;
-using Lorrilix.WpSoft.V2007001.Dialog.AbschlussBuchungen.Dialog;
-using Lorrilix.WpSoft.V2007001.Dialog.Auftragsverwaltung.Mandantenverwaltung.Dialog;
-using Lorrilix.WpSoft.V2007001.Dialog.Jahresabschluss.Controls;
-using Lorrilix.WpSoft.V2007001.Enums;
-using Lorrilix.WpSoft.V2007001.EventArguments;
-using Lorrilix.WpSoft.V2007001.Types;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

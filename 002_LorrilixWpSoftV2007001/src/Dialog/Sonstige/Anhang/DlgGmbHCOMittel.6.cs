@@ -5,10 +5,8 @@ using Lorrilix.WpSoft.V2007001.Datenbank;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Dialog.Sonstige;
-using Lorrilix.WpSoft.V2007001.Berechtigungsklasse;
-using Lorrilix.WpSoft.V2007001.Anwendung.Berichte;
-using Lorrilix.WpSoft.V2007001.Druckklasse.Hilfe;
 using Lorrilix.WpSoft.V2007001.Anwendung.Sonstige6;
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 {

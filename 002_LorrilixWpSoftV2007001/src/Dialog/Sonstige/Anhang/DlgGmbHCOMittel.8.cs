@@ -1,12 +1,8 @@
 using System;
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.WpSoft.V2007001.Dialog.Administrator.Skriptverwaltung;
 using System.Data.SqlClient;
-using Lorrilix.Datenbankmanager.SQLServer;
-using Lorrilix.Downloadmanager;
 using System.Drawing.Imaging;
-using Lorrilix.WpSoft.V2007001.eEventargs;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 {

@@ -5,12 +5,7 @@ using System.Data.SqlClient;
 using System.Security.Permissions;
 using System.Data.SqlTypes;
 
-using cCommon.Interfaces;
-using cCommon;
 
-using StatGlobal;
-using StatVar;
-using WpSoftDruck;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang {
     public partial class DlgGmbHCOMittel : System.Windows.Forms.Form {

@@ -7,11 +7,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang;
-using Csv=Lorrilix.WpSoft.V2007001.Print.WpSoftDruck.Class.Csv;
-using WpSoftDruck=Lorrilix.WpSoft.V2007001.Print.WpSoftDruck;
-using Globals=Lorrilix.WpSoft.V2007001.Class.Globals;
 using System.Text;
-using Lorrilix.WpSoft.V2007001.Class.Multimedia;
 
 #endregion
 

@@ -2,15 +2,9 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
-using DalvaRen;
 using Lorrilix.WpSoft.V2007001;
-using Akteneinsicht_Modul.Downloader;
 using Lorrilix.WpSoft.V2007001.Dialog;
-using Lorrilix.WpSoft.V2007001.Dialog.Archiv;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Datenbankmanager.SqlParameterArray;
-using Akteneinsicht_Modul;
-using Lorrilix.WpSoft.dType;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 {

@@ -7,9 +7,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
     using System.ComponentModel;
     using System.Windows.Forms;
 
-    using WpSoftDruck;
     using Lorrilix.Datenbankmanager;
-    using Lorrilix.Downloadmanager;
     using ICSharpCode.SharpZipLib.Zip;
 
     public partial class DlgGmbHGross : Form

@@ -2,12 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Datenbankmanager7;
-using Datenbankmanager7.Query_Builder.TypeEnum;
-using Downloadmanager7;
 
-using Lorrilix.WpSoft.V2007001.Data;
-using Lorrilix.WpSoft.V2007001.Data.Steuer.Bilanz;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 {

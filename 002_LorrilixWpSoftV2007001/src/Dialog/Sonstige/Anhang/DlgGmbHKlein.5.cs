@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing.Printing;
-using WpSoftDruck.V2007001.Common.Dialog;
-using WpSoft.V2007001.Common;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Datenbankmanager.V2007001;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 {

@@ -1,10 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using WPSDruck;
-using Lorrilix.Datenbankmanager.V2007001;
-using Lorrilix.Downloadmanager.V2007001;
-using Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang.ZahlenAufbringung;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 {

@@ -4,15 +4,6 @@ using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 
-using Lorrilix.Data;
-using Lorrilix.Ftp;
-using Lorrilix.Log;
-using Lorrilix.Config;
-using Lorrilix.Util;
-using Lorrilix.Print;
-using Lorrilix.Exceptions;
-using Lorrilix.Sql;
-using Lorrilix.WpSoft.V2007001.Print.Report.Stammdaten;
 
 #endregion
 

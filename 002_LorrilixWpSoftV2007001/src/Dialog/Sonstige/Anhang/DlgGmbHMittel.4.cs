@@ -3,16 +3,9 @@ using System.Data.SqlClient;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001;
-using Lorrilix.WpSoft.V2007001.ButtonKlassen;
 using Lorrilix.WpSoft.V2007001.Dialog.Datei;
-using Lorrilix.WpSoft.V2007001.Dialog.Druck;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
-using Lorrilix.WpSoft.V2007001.Dialog.Speicherung;
-using Lorrilix.WpSoft.V2007001.Dialog.Steuerdateneingabe;
-using Lorrilix.WpSoft.V2007001.Dialog.Stundensatzeingabe;
-using Lorrilix.WpSoft.V2007001.Text;
 using ICSharpCode.SharpZipLib.BZip2;
-using ICSharpCode.SharpZipLib.Checksums;
 using ICSharpCode.SharpZipLib.Tar;
 using ICSharpCode.SharpZipLib.Zip;
 

@@ -3,7 +3,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Dialog;
-using WpSoftDruck;
 
 #endregion
 

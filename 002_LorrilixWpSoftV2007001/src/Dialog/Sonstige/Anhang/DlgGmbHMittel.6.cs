@@ -1,10 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Lorrilix.Datenbankmanager.Tabellenklassen;
-using Lorrilix.Datenbankmanager.Datenbankklassen;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
-using Lorrilix.WpSoft.V2007001.Exportmanager;
 using Lorrilix.WeldeNix.Ugabe;
 using Lorrilix.WeldeNix.Editor;
 #pragma warning disable 1591

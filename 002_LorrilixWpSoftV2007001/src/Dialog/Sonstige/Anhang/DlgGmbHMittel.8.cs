@@ -3,11 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Lorrilix.WpSoft.V2007001.Data;
-using Lorrilix.Drucken;
-using Lorrilix.Drucken.Data;
-using Lorrilix.WpSoft.V2007001.Common;
-using Lorrilix.WpSoft.V2007001.Common.Input;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang{
 	/// <summary>

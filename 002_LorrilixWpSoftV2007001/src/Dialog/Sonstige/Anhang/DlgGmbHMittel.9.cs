@@ -4,8 +4,6 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 using Microsoft.VisualBasic;
-using WPSC = Lorrilix.WpSoft.V2007001.Common.WpAppSettings;
-using Lorrilix.WpSoft.V2007001.Class.Basic;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.DBTable.Sonstige;
-using Lorrilix.WpSoft.V2007001.Druck;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 {

@@ -1,4 +1,4 @@
-namespace Lorrilix.GarlaLio.V2007001.Dialog.Sonstige.Anhang
+namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 {
     #region Using-Direktiven
 
@@ -7,9 +7,7 @@ namespace Lorrilix.GarlaLio.V2007001.Dialog.Sonstige.Anhang
     using System.Windows.Forms;
 
     using Lorrilix.Datenbankmanager;
-    using Lorrilix.GarlaLio.V2007001.Datenbank;
-    using Lorrilix.GarlaLio.V2007001.Dialog;
-    using Lorrilix.GarlaLio.V2007001.Druck;
+    using Lorrilix.WpSoft.V2007001.Dialog;
 
     #endregion
 

@@ -1,0 +1,6 @@
+namespace Lorrilix.WpSoft
+{
+    public partial class MDI
+    {
+    }
+}
