@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 using WPA = Lorrilix.WpSoft.V2007001.Anwendung;
 using WPD = Lorrilix.WpSoft.V2007001.Datenbank;
-using WPH = Lorrilix.WpSoft.V2007001.Dialog;
+using WPH = Lorrilix.WpSoft;
 using WPE = Lorrilix.WpSoft.V2007001.Einstellungen;
 
 #endregion

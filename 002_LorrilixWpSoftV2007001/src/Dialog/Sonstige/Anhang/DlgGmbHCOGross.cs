@@ -1382,6 +1382,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang {
             // The designer-built controls are created here. Until this returns, every control
             // field above is null.
             InitializeComponent();
+            _tabellenName = "GmbhCoGross6_1";
+            _druckVorlage = "rpt_6GmbHCoGross.repx";
         }
 
         /// <summary>

@@ -1,0 +1,4609 @@
+using System;
+using System.Windows.Forms;
+using Lorrilix.WpSoft.V2007001.Anwendung;
+using Lorrilix.WpSoft.V2007001.Einstellungen;
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
+
+namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
+{
+    /// <summary>
+    /// Teile von DlgGmbHGross, die in keiner der übrigen Dateien stehen, nach dem Muster der anderen
+    /// Anhang-Checklisten: Laden, Speichern, Auswertung und die Ereignisroutinen, die
+    /// InitializeComponent anmeldet.
+    /// </summary>
+    public partial class DlgGmbHGross : Form
+    {
+        /// <summary>
+        /// Die Tabelle und die Druckvorlage binden den Dialog an seine gespeicherten Daten und
+        /// seinen Bericht.
+        /// </summary>
+        public DlgGmbHGross()
+        {
+            InitializeComponent();
+            _tabellenName = "GmbhGross6_1";
+            _dialogGeladen = false;
+            _druckVorlage = "rpt_6GmbHGross.repx";
+            DesignAnpassen();
+        }
+
+        /// <summary>
+        /// Setzt die gemeinsamen Farben für Überschrift, Panels und Dialog.
+        /// </summary>
+        private void DesignAnpassen()
+        {
+            Darstellung darstellung = new Darstellung();
+
+            this.lblUschrift1.BackColor = darstellung.FarbeHintergrundLabelDunkel;
+            this.panUschrift.BackColor = darstellung.FarbeHintergrundLabelDunkel;
+            darstellung.SetPanelsAnpassen(this);
+            this.BackColor = darstellung.FarbeHintergrundDialog;
+        }
+
+        /// <summary>
+        /// Bindet das Kombinationsfeld "BearbeitetVon" an das Prüfungsteam des Mandanten und Jahresabschlusses.
+        /// </summary>
+        private void CboInputBearbeitetVonDataBind()
+        {
+            Datenbank.PruefungsTeam pruefungsTeam = new Datenbank.PruefungsTeam();
+
+            Anwendung.PruefungsTeam pruefungs = new Anwendung.PruefungsTeam();
+            pruefungs.JahresabschlussId = Statisch.InArbeit.JahresabschlussId;
+            pruefungs.MandantId = Statisch.InArbeit.MandantId;
+            pruefungs = pruefungsTeam.DbGet.GetDataTablePruefungsById(pruefungs);
+
+            pruefungs.AddDbDataTableEintragStandard();
+            this.cboInputBearbeitetVon.DataSource = pruefungs.DbDataTable.DefaultView;
+            this.cboInputBearbeitetVon.DisplayMember = "Nachname";
+            this.cboInputBearbeitetVon.ValueMember = "PruefungsTeamMitgliedId";
+            pruefungs.Fehler.Show();
+        }
+
+        /// <summary>
+        /// Bindet das Kombinationsfeld "GenehmigtVon" an das Prüfungsteam des Mandanten und Jahresabschlusses.
+        /// </summary>
+        private void CboInputGenehmigtVonDataBind()
+        {
+            Datenbank.PruefungsTeam pruefungsTeam = new Datenbank.PruefungsTeam();
+
+            Anwendung.PruefungsTeam pruefungs = new Anwendung.PruefungsTeam();
+            pruefungs.JahresabschlussId = Statisch.InArbeit.JahresabschlussId;
+            pruefungs.MandantId = Statisch.InArbeit.MandantId;
+            pruefungs = pruefungsTeam.DbGet.GetDataTablePruefungsById(pruefungs);
+
+            pruefungs.AddDbDataTableEintragStandard();
+            this.cboInputGenehmigtVon.DataSource = pruefungs.DbDataTable.DefaultView;
+            this.cboInputGenehmigtVon.DisplayMember = "Nachname";
+            this.cboInputGenehmigtVon.ValueMember = "PruefungsTeamMitgliedId";
+            pruefungs.Fehler.Show();
+        }
+
+        /// <summary>
+        /// Schreibt alle Steuerelemente in die Tabelle _tabellenName für Mandant und
+        /// Jahresabschluss und zeigt danach im Menü an, ob der Dialog fertig bearbeitet ist.
+        /// </summary>
+        private void Speichern()
+        {
+            Anwendung.Sonstige6.GmbhGross dateninhalt = new Anwendung.Sonstige6.GmbhGross();
+            Datenbank.Controls dbControls = new Datenbank.Controls();
+            MDI mdi = null;
+
+            dateninhalt.Basis.MandantId = Statisch.InArbeit.MandantId;
+            dateninhalt.Basis.JahresabschlussId = Statisch.InArbeit.JahresabschlussId;
+            dateninhalt.Basis.Version = this._version;
+
+            //hier werden alle Controls(Checkboxen, TextBox, Radio... die auf dem Screen vorhanden sind in die Tabelle geschrieben)
+            dateninhalt.Controls.TabellenName = this._tabellenName;
+            dateninhalt.Controls.AddControlsToTblControls(this);
+            dateninhalt.Controls = dbControls.Set.SetDataTableControls(dateninhalt.Controls, dateninhalt.Basis);
+            dateninhalt.Basis = dateninhalt.Controls.Basis;
+
+            //aktuelle Version wieder einlesen, da in den Transaction bereits eine neue Version genommen wurde
+            this._version = dateninhalt.Basis.Version;
+
+            mdi = (MDI)this.MdiParent;
+            mdi.FertigBearbeitetImMenueAnzeigen();
+            dateninhalt.Basis.Fehler.Show();
+
+            _dialogSchliessen = true;
+            Auswertung();
+        }
+
+        /// <summary>
+        /// Liest die gespeicherten Antworten für Mandant und Jahresabschluss aus der Tabelle
+        /// _tabellenName in die Steuerelemente und wertet sie danach aus.
+        /// </summary>
+        public void Anzeigen()
+        {
+            Anwendung.Sonstige6.GmbhGross dateninhalt = new Anwendung.Sonstige6.GmbhGross();
+            Datenbank.Controls dbControls = new Datenbank.Controls();
+
+            dateninhalt.Basis.MandantId = Statisch.InArbeit.MandantId;
+            dateninhalt.Basis.JahresabschlussId = Statisch.InArbeit.JahresabschlussId;
+
+            //hier werden die gespeicherten Daten aus der Tabelle in die Controls zurückgeschrieben
+            dateninhalt.Controls.TabellenName = this._tabellenName;
+            dateninhalt.Controls = dbControls.Get.GetDataTableControls(dateninhalt.Controls, dateninhalt.Basis);
+            dateninhalt.Basis = dateninhalt.Controls.Basis;
+
+            this._version = dateninhalt.Basis.Version;
+
+            dateninhalt.Controls.SetControlsValues(this);
+            dateninhalt.Basis.Fehler.Show();
+            Auswertung();
+        }
+
+        /// <summary>
+        /// Zählt eine Frage als beantwortet, wenn eines ihrer drei Kästchen angekreuzt ist. Die
+        /// Gesamtbeurteilung und "fertig bearbeitet" werden erst frei, wenn alle 93 Fragen
+        /// beantwortet sind.
+        /// </summary>
+        private void Auswertung()
+        {
+            Anwendung.Hilfsklasse.Risiko risikoklasse = new Anwendung.Hilfsklasse.Risiko();
+
+            //automatische Auswertungen
+            int AnzahlNachFragen = 93;
+            bool FertigBearbeitet = true;
+
+            if (chkInput6_1_3_1_Ja.Checked || chkInput6_1_3_1_Nein.Checked || chkInput6_1_3_1_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_2_Ja.Checked || chkInput6_1_3_2_Nein.Checked || chkInput6_1_3_2_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_3_Ja.Checked || chkInput6_1_3_3_Nein.Checked || chkInput6_1_3_3_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_4_Ja.Checked || chkInput6_1_3_4_Nein.Checked || chkInput6_1_3_4_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_5_Ja.Checked || chkInput6_1_3_5_Nein.Checked || chkInput6_1_3_5_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_6_Ja.Checked || chkInput6_1_3_6_Nein.Checked || chkInput6_1_3_6_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_7_Ja.Checked || chkInput6_1_3_7_Nein.Checked || chkInput6_1_3_7_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_8_Ja.Checked || chkInput6_1_3_8_Nein.Checked || chkInput6_1_3_8_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_9_Ja.Checked || chkInput6_1_3_9_Nein.Checked || chkInput6_1_3_9_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_10_Ja.Checked || chkInput6_1_3_10_Nein.Checked || chkInput6_1_3_10_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_11_Ja.Checked || chkInput6_1_3_11_Nein.Checked || chkInput6_1_3_11_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_12_Ja.Checked || chkInput6_1_3_12_Nein.Checked || chkInput6_1_3_12_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_13_Ja.Checked || chkInput6_1_3_13_Nein.Checked || chkInput6_1_3_13_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_14_Ja.Checked || chkInput6_1_3_14_Nein.Checked || chkInput6_1_3_14_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_15_Ja.Checked || chkInput6_1_3_15_Nein.Checked || chkInput6_1_3_15_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_16_Ja.Checked || chkInput6_1_3_16_Nein.Checked || chkInput6_1_3_16_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_17_Ja.Checked || chkInput6_1_3_17_Nein.Checked || chkInput6_1_3_17_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_18_Ja.Checked || chkInput6_1_3_18_Nein.Checked || chkInput6_1_3_18_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_19_Ja.Checked || chkInput6_1_3_19_Nein.Checked || chkInput6_1_3_19_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_20_Ja.Checked || chkInput6_1_3_20_Nein.Checked || chkInput6_1_3_20_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_21_Ja.Checked || chkInput6_1_3_21_Nein.Checked || chkInput6_1_3_21_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_22_Ja.Checked || chkInput6_1_3_22_Nein.Checked || chkInput6_1_3_22_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_23_Ja.Checked || chkInput6_1_3_23_Nein.Checked || chkInput6_1_3_23_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_24_Ja.Checked || chkInput6_1_3_24_Nein.Checked || chkInput6_1_3_24_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_25_Ja.Checked || chkInput6_1_3_25_Nein.Checked || chkInput6_1_3_25_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_26_Ja.Checked || chkInput6_1_3_26_Nein.Checked || chkInput6_1_3_26_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_27_Ja.Checked || chkInput6_1_3_27_Nein.Checked || chkInput6_1_3_27_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_28_Ja.Checked || chkInput6_1_3_28_Nein.Checked || chkInput6_1_3_28_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_29_Ja.Checked || chkInput6_1_3_29_Nein.Checked || chkInput6_1_3_29_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_30_Ja.Checked || chkInput6_1_3_30_Nein.Checked || chkInput6_1_3_30_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_31_Ja.Checked || chkInput6_1_3_31_Nein.Checked || chkInput6_1_3_31_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_32_Ja.Checked || chkInput6_1_3_32_Nein.Checked || chkInput6_1_3_32_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_33_Ja.Checked || chkInput6_1_3_33_Nein.Checked || chkInput6_1_3_33_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_34_Ja.Checked || chkInput6_1_3_34_Nein.Checked || chkInput6_1_3_34_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_35_Ja.Checked || chkInput6_1_3_35_Nein.Checked || chkInput6_1_3_35_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_36_Ja.Checked || chkInput6_1_3_36_Nein.Checked || chkInput6_1_3_36_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_37_Ja.Checked || chkInput6_1_3_37_Nein.Checked || chkInput6_1_3_37_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_38_Ja.Checked || chkInput6_1_3_38_Nein.Checked || chkInput6_1_3_38_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_38a_Ja.Checked || chkInput6_1_3_38a_Nein.Checked || chkInput6_1_3_38a_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_39_Ja.Checked || chkInput6_1_3_39_Nein.Checked || chkInput6_1_3_39_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_41_Ja.Checked || chkInput6_1_3_41_Nein.Checked || chkInput6_1_3_41_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_42_Ja.Checked || chkInput6_1_3_42_Nein.Checked || chkInput6_1_3_42_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_50_Ja.Checked || chkInput6_1_3_50_Nein.Checked || chkInput6_1_3_50_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_51_Ja.Checked || chkInput6_1_3_51_Nein.Checked || chkInput6_1_3_51_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_52_Ja.Checked || chkInput6_1_3_52_Nein.Checked || chkInput6_1_3_52_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_55_Ja.Checked || chkInput6_1_3_55_Nein.Checked || chkInput6_1_3_55_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_56_Ja.Checked || chkInput6_1_3_56_Nein.Checked || chkInput6_1_3_56_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_57_Ja.Checked || chkInput6_1_3_57_Nein.Checked || chkInput6_1_3_57_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_58_Ja.Checked || chkInput6_1_3_58_Nein.Checked || chkInput6_1_3_58_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_59_Ja.Checked || chkInput6_1_3_59_Nein.Checked || chkInput6_1_3_59_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_60_Ja.Checked || chkInput6_1_3_60_Nein.Checked || chkInput6_1_3_60_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_61_Ja.Checked || chkInput6_1_3_61_Nein.Checked || chkInput6_1_3_61_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_62_Ja.Checked || chkInput6_1_3_62_Nein.Checked || chkInput6_1_3_62_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_63_Ja.Checked || chkInput6_1_3_63_Nein.Checked || chkInput6_1_3_63_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_64_Ja.Checked || chkInput6_1_3_64_Nein.Checked || chkInput6_1_3_64_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_65_Ja.Checked || chkInput6_1_3_65_Nein.Checked || chkInput6_1_3_65_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_65a_Ja.Checked || chkInput6_1_3_65a_Nein.Checked || chkInput6_1_3_65a_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_67_Ja.Checked || chkInput6_1_3_67_Nein.Checked || chkInput6_1_3_67_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_68_Ja.Checked || chkInput6_1_3_68_Nein.Checked || chkInput6_1_3_68_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_69_Ja.Checked || chkInput6_1_3_69_Nein.Checked || chkInput6_1_3_69_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_70_Ja.Checked || chkInput6_1_3_70_Nein.Checked || chkInput6_1_3_70_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_71_Ja.Checked || chkInput6_1_3_71_Nein.Checked || chkInput6_1_3_71_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_72_Ja.Checked || chkInput6_1_3_72_Nein.Checked || chkInput6_1_3_72_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_73_Ja.Checked || chkInput6_1_3_73_Nein.Checked || chkInput6_1_3_73_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_74_Ja.Checked || chkInput6_1_3_74_Nein.Checked || chkInput6_1_3_74_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_75_Ja.Checked || chkInput6_1_3_75_Nein.Checked || chkInput6_1_3_75_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_76_Ja.Checked || chkInput6_1_3_76_Nein.Checked || chkInput6_1_3_76_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_77_Ja.Checked || chkInput6_1_3_77_Nein.Checked || chkInput6_1_3_77_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_78_Ja.Checked || chkInput6_1_3_78_Nein.Checked || chkInput6_1_3_78_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_80_Ja.Checked || chkInput6_1_3_80_Nein.Checked || chkInput6_1_3_80_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_81_Ja.Checked || chkInput6_1_3_81_Nein.Checked || chkInput6_1_3_81_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_82_Ja.Checked || chkInput6_1_3_82_Nein.Checked || chkInput6_1_3_82_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_83_Ja.Checked || chkInput6_1_3_83_Nein.Checked || chkInput6_1_3_83_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_84_Ja.Checked || chkInput6_1_3_84_Nein.Checked || chkInput6_1_3_84_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_85_Ja.Checked || chkInput6_1_3_85_Nein.Checked || chkInput6_1_3_85_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_86_Ja.Checked || chkInput6_1_3_86_Nein.Checked || chkInput6_1_3_86_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_87_Ja.Checked || chkInput6_1_3_87_Nein.Checked || chkInput6_1_3_87_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_88_Ja.Checked || chkInput6_1_3_88_Nein.Checked || chkInput6_1_3_88_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_89_Ja.Checked || chkInput6_1_3_89_Nein.Checked || chkInput6_1_3_89_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_90_Ja.Checked || chkInput6_1_3_90_Nein.Checked || chkInput6_1_3_90_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_91_Ja.Checked || chkInput6_1_3_91_Nein.Checked || chkInput6_1_3_91_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_92_Ja.Checked || chkInput6_1_3_92_Nein.Checked || chkInput6_1_3_92_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_93_Ja.Checked || chkInput6_1_3_93_Nein.Checked || chkInput6_1_3_93_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_94_Ja.Checked || chkInput6_1_3_94_Nein.Checked || chkInput6_1_3_94_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_95_Ja.Checked || chkInput6_1_3_95_Nein.Checked || chkInput6_1_3_95_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_96_Ja.Checked || chkInput6_1_3_96_Nein.Checked || chkInput6_1_3_96_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_97_Ja.Checked || chkInput6_1_3_97_Nein.Checked || chkInput6_1_3_97_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_98_Ja.Checked || chkInput6_1_3_98_Nein.Checked || chkInput6_1_3_98_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_99_Ja.Checked || chkInput6_1_3_99_Nein.Checked || chkInput6_1_3_99_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_100_Ja.Checked || chkInput6_1_3_100_Nein.Checked || chkInput6_1_3_100_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_100a_Ja.Checked || chkInput6_1_3_100a_Nein.Checked || chkInput6_1_3_100a_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_101_Ja.Checked || chkInput6_1_3_101_Nein.Checked || chkInput6_1_3_101_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (chkInput6_1_3_102_Ja.Checked || chkInput6_1_3_102_Nein.Checked || chkInput6_1_3_102_entfaellt.Checked)
+            {
+                risikoklasse.AnzahlFragen += 1;
+            }
+
+            if (risikoklasse.AnzahlFragen != AnzahlNachFragen)
+            {
+                FertigBearbeitet = false;
+                chkInput6_1_3_109_Keine.Enabled = false;
+                chkInput6_1_3_109_Unwesentliche.Enabled = false;
+                chkInput6_1_3_109_Wesentliche.Enabled = false;
+                chkInput6_1_3_109_Keine.Checked = false;
+                chkInput6_1_3_109_Unwesentliche.Checked = false;
+                chkInput6_1_3_109_Wesentliche.Checked = false;
+            }
+            else
+            {
+                chkInput6_1_3_109_Keine.Enabled = true;
+                chkInput6_1_3_109_Unwesentliche.Enabled = true;
+                chkInput6_1_3_109_Wesentliche.Enabled = true;
+            }
+            //wenn das nicht zählt ist etwas nicht in Ordnung
+            if (!chkInput6_1_3_109_Keine.Checked && !chkInput6_1_3_109_Unwesentliche.Checked && !chkInput6_1_3_109_Wesentliche.Checked)
+            {
+                FertigBearbeitet = false;
+            }
+            //Abschließend
+            if (FertigBearbeitet)
+            {
+                chkInputFertigBearbeitet.Enabled = true;
+            }
+            else
+            {
+                chkInputFertigBearbeitet.Enabled = false;
+                chkInputFertigBearbeitet.Checked = false;
+            }
+        }
+
+        private void chkInput6_1_3_101_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_101_Ja.Checked)
+            {
+                chkInput6_1_3_101_Nein.Checked = false;
+                chkInput6_1_3_101_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_101_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_101_Nein.Checked)
+            {
+                chkInput6_1_3_101_Ja.Checked = false;
+                chkInput6_1_3_101_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_101_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_101_entfaellt.Checked)
+            {
+                chkInput6_1_3_101_Nein.Checked = false;
+                chkInput6_1_3_101_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_102_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_102_Ja.Checked)
+            {
+                chkInput6_1_3_102_Nein.Checked = false;
+                chkInput6_1_3_102_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_102_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_102_Nein.Checked)
+            {
+                chkInput6_1_3_102_Ja.Checked = false;
+                chkInput6_1_3_102_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_102_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_102_entfaellt.Checked)
+            {
+                chkInput6_1_3_102_Nein.Checked = false;
+                chkInput6_1_3_102_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_109_Keine_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_109_Keine.Checked)
+            {
+                chkInput6_1_3_109_Unwesentliche.Checked = false;
+                chkInput6_1_3_109_Wesentliche.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_109_Unwesentliche_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_109_Unwesentliche.Checked)
+            {
+                chkInput6_1_3_109_Keine.Checked = false;
+                chkInput6_1_3_109_Wesentliche.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_109_Wesentliche_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_109_Wesentliche.Checked)
+            {
+                chkInput6_1_3_109_Keine.Checked = false;
+                chkInput6_1_3_109_Unwesentliche.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_10_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_10_Ja.Checked)
+            {
+                chkInput6_1_3_10_Nein.Checked = false;
+                chkInput6_1_3_10_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_10_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_10_Nein.Checked)
+            {
+                chkInput6_1_3_10_Ja.Checked = false;
+                chkInput6_1_3_10_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_10_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_10_entfaellt.Checked)
+            {
+                chkInput6_1_3_10_Nein.Checked = false;
+                chkInput6_1_3_10_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_11_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_11_Ja.Checked)
+            {
+                chkInput6_1_3_11_Nein.Checked = false;
+                chkInput6_1_3_11_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_11_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_11_Nein.Checked)
+            {
+                chkInput6_1_3_11_Ja.Checked = false;
+                chkInput6_1_3_11_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_11_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_11_entfaellt.Checked)
+            {
+                chkInput6_1_3_11_Nein.Checked = false;
+                chkInput6_1_3_11_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_12_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_12_Ja.Checked)
+            {
+                chkInput6_1_3_12_Nein.Checked = false;
+                chkInput6_1_3_12_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_12_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_12_Nein.Checked)
+            {
+                chkInput6_1_3_12_Ja.Checked = false;
+                chkInput6_1_3_12_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_12_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_12_entfaellt.Checked)
+            {
+                chkInput6_1_3_12_Nein.Checked = false;
+                chkInput6_1_3_12_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_13_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_13_Ja.Checked)
+            {
+                chkInput6_1_3_13_Nein.Checked = false;
+                chkInput6_1_3_13_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_13_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_13_Nein.Checked)
+            {
+                chkInput6_1_3_13_Ja.Checked = false;
+                chkInput6_1_3_13_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_13_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_13_entfaellt.Checked)
+            {
+                chkInput6_1_3_13_Nein.Checked = false;
+                chkInput6_1_3_13_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_14_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_14_Ja.Checked)
+            {
+                chkInput6_1_3_14_Nein.Checked = false;
+                chkInput6_1_3_14_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_14_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_14_Nein.Checked)
+            {
+                chkInput6_1_3_14_Ja.Checked = false;
+                chkInput6_1_3_14_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_14_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_14_entfaellt.Checked)
+            {
+                chkInput6_1_3_14_Nein.Checked = false;
+                chkInput6_1_3_14_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_15_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_15_Ja.Checked)
+            {
+                chkInput6_1_3_15_Nein.Checked = false;
+                chkInput6_1_3_15_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_15_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_15_Nein.Checked)
+            {
+                chkInput6_1_3_15_Ja.Checked = false;
+                chkInput6_1_3_15_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_15_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_15_entfaellt.Checked)
+            {
+                chkInput6_1_3_15_Nein.Checked = false;
+                chkInput6_1_3_15_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_16_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_16_Ja.Checked)
+            {
+                chkInput6_1_3_16_Nein.Checked = false;
+                chkInput6_1_3_16_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_16_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_16_Nein.Checked)
+            {
+                chkInput6_1_3_16_Ja.Checked = false;
+                chkInput6_1_3_16_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_16_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_16_entfaellt.Checked)
+            {
+                chkInput6_1_3_16_Nein.Checked = false;
+                chkInput6_1_3_16_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_17_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_17_Ja.Checked)
+            {
+                chkInput6_1_3_17_Nein.Checked = false;
+                chkInput6_1_3_17_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_17_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_17_Nein.Checked)
+            {
+                chkInput6_1_3_17_Ja.Checked = false;
+                chkInput6_1_3_17_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_17_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_17_entfaellt.Checked)
+            {
+                chkInput6_1_3_17_Nein.Checked = false;
+                chkInput6_1_3_17_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_18_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_18_Ja.Checked)
+            {
+                chkInput6_1_3_18_Nein.Checked = false;
+                chkInput6_1_3_18_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_18_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_18_Nein.Checked)
+            {
+                chkInput6_1_3_18_Ja.Checked = false;
+                chkInput6_1_3_18_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_18_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_18_entfaellt.Checked)
+            {
+                chkInput6_1_3_18_Nein.Checked = false;
+                chkInput6_1_3_18_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_19_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_19_Ja.Checked)
+            {
+                chkInput6_1_3_19_Nein.Checked = false;
+                chkInput6_1_3_19_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_19_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_19_Nein.Checked)
+            {
+                chkInput6_1_3_19_Ja.Checked = false;
+                chkInput6_1_3_19_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_19_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_19_entfaellt.Checked)
+            {
+                chkInput6_1_3_19_Nein.Checked = false;
+                chkInput6_1_3_19_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_1_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_1_Ja.Checked)
+            {
+                chkInput6_1_3_1_Nein.Checked = false;
+                chkInput6_1_3_1_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_1_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_1_Nein.Checked)
+            {
+                chkInput6_1_3_1_Ja.Checked = false;
+                chkInput6_1_3_1_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_1_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_1_entfaellt.Checked)
+            {
+                chkInput6_1_3_1_Nein.Checked = false;
+                chkInput6_1_3_1_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_20_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_20_Ja.Checked)
+            {
+                chkInput6_1_3_20_Nein.Checked = false;
+                chkInput6_1_3_20_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_20_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_20_Nein.Checked)
+            {
+                chkInput6_1_3_20_Ja.Checked = false;
+                chkInput6_1_3_20_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_20_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_20_entfaellt.Checked)
+            {
+                chkInput6_1_3_20_Nein.Checked = false;
+                chkInput6_1_3_20_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_21_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_21_Ja.Checked)
+            {
+                chkInput6_1_3_21_Nein.Checked = false;
+                chkInput6_1_3_21_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_21_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_21_Nein.Checked)
+            {
+                chkInput6_1_3_21_Ja.Checked = false;
+                chkInput6_1_3_21_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_21_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_21_entfaellt.Checked)
+            {
+                chkInput6_1_3_21_Nein.Checked = false;
+                chkInput6_1_3_21_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_22_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_22_Ja.Checked)
+            {
+                chkInput6_1_3_22_Nein.Checked = false;
+                chkInput6_1_3_22_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_22_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_22_Nein.Checked)
+            {
+                chkInput6_1_3_22_Ja.Checked = false;
+                chkInput6_1_3_22_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_22_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_22_entfaellt.Checked)
+            {
+                chkInput6_1_3_22_Nein.Checked = false;
+                chkInput6_1_3_22_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_23_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_23_Ja.Checked)
+            {
+                chkInput6_1_3_23_Nein.Checked = false;
+                chkInput6_1_3_23_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_23_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_23_Nein.Checked)
+            {
+                chkInput6_1_3_23_Ja.Checked = false;
+                chkInput6_1_3_23_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_23_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_23_entfaellt.Checked)
+            {
+                chkInput6_1_3_23_Nein.Checked = false;
+                chkInput6_1_3_23_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_24_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_24_Ja.Checked)
+            {
+                chkInput6_1_3_24_Nein.Checked = false;
+                chkInput6_1_3_24_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_24_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_24_Nein.Checked)
+            {
+                chkInput6_1_3_24_Ja.Checked = false;
+                chkInput6_1_3_24_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_24_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_24_entfaellt.Checked)
+            {
+                chkInput6_1_3_24_Nein.Checked = false;
+                chkInput6_1_3_24_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_25_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_25_Ja.Checked)
+            {
+                chkInput6_1_3_25_Nein.Checked = false;
+                chkInput6_1_3_25_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_25_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_25_Nein.Checked)
+            {
+                chkInput6_1_3_25_Ja.Checked = false;
+                chkInput6_1_3_25_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_25_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_25_entfaellt.Checked)
+            {
+                chkInput6_1_3_25_Nein.Checked = false;
+                chkInput6_1_3_25_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_26_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_26_Ja.Checked)
+            {
+                chkInput6_1_3_26_Nein.Checked = false;
+                chkInput6_1_3_26_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_26_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_26_Nein.Checked)
+            {
+                chkInput6_1_3_26_Ja.Checked = false;
+                chkInput6_1_3_26_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_26_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_26_entfaellt.Checked)
+            {
+                chkInput6_1_3_26_Nein.Checked = false;
+                chkInput6_1_3_26_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_27_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_27_Ja.Checked)
+            {
+                chkInput6_1_3_27_Nein.Checked = false;
+                chkInput6_1_3_27_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_27_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_27_Nein.Checked)
+            {
+                chkInput6_1_3_27_Ja.Checked = false;
+                chkInput6_1_3_27_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_27_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_27_entfaellt.Checked)
+            {
+                chkInput6_1_3_27_Nein.Checked = false;
+                chkInput6_1_3_27_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_28_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_28_Ja.Checked)
+            {
+                chkInput6_1_3_28_Nein.Checked = false;
+                chkInput6_1_3_28_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_28_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_28_Nein.Checked)
+            {
+                chkInput6_1_3_28_Ja.Checked = false;
+                chkInput6_1_3_28_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_28_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_28_entfaellt.Checked)
+            {
+                chkInput6_1_3_28_Nein.Checked = false;
+                chkInput6_1_3_28_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_29_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_29_Ja.Checked)
+            {
+                chkInput6_1_3_29_Nein.Checked = false;
+                chkInput6_1_3_29_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_29_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_29_Nein.Checked)
+            {
+                chkInput6_1_3_29_Ja.Checked = false;
+                chkInput6_1_3_29_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_29_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_29_entfaellt.Checked)
+            {
+                chkInput6_1_3_29_Nein.Checked = false;
+                chkInput6_1_3_29_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_2_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_2_Ja.Checked)
+            {
+                chkInput6_1_3_2_Nein.Checked = false;
+                chkInput6_1_3_2_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_2_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_2_Nein.Checked)
+            {
+                chkInput6_1_3_2_Ja.Checked = false;
+                chkInput6_1_3_2_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_2_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_2_entfaellt.Checked)
+            {
+                chkInput6_1_3_2_Nein.Checked = false;
+                chkInput6_1_3_2_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_30_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_30_Ja.Checked)
+            {
+                chkInput6_1_3_30_Nein.Checked = false;
+                chkInput6_1_3_30_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_30_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_30_Nein.Checked)
+            {
+                chkInput6_1_3_30_Ja.Checked = false;
+                chkInput6_1_3_30_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_30_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_30_entfaellt.Checked)
+            {
+                chkInput6_1_3_30_Nein.Checked = false;
+                chkInput6_1_3_30_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_31_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_31_Ja.Checked)
+            {
+                chkInput6_1_3_31_Nein.Checked = false;
+                chkInput6_1_3_31_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_31_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_31_Nein.Checked)
+            {
+                chkInput6_1_3_31_Ja.Checked = false;
+                chkInput6_1_3_31_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_31_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_31_entfaellt.Checked)
+            {
+                chkInput6_1_3_31_Nein.Checked = false;
+                chkInput6_1_3_31_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_32_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_32_Ja.Checked)
+            {
+                chkInput6_1_3_32_Nein.Checked = false;
+                chkInput6_1_3_32_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_32_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_32_Nein.Checked)
+            {
+                chkInput6_1_3_32_Ja.Checked = false;
+                chkInput6_1_3_32_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_32_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_32_entfaellt.Checked)
+            {
+                chkInput6_1_3_32_Nein.Checked = false;
+                chkInput6_1_3_32_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_33_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_33_Ja.Checked)
+            {
+                chkInput6_1_3_33_Nein.Checked = false;
+                chkInput6_1_3_33_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_33_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_33_Nein.Checked)
+            {
+                chkInput6_1_3_33_Ja.Checked = false;
+                chkInput6_1_3_33_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_33_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_33_entfaellt.Checked)
+            {
+                chkInput6_1_3_33_Nein.Checked = false;
+                chkInput6_1_3_33_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_34_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_34_Ja.Checked)
+            {
+                chkInput6_1_3_34_Nein.Checked = false;
+                chkInput6_1_3_34_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_34_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_34_Nein.Checked)
+            {
+                chkInput6_1_3_34_Ja.Checked = false;
+                chkInput6_1_3_34_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_34_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_34_entfaellt.Checked)
+            {
+                chkInput6_1_3_34_Nein.Checked = false;
+                chkInput6_1_3_34_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_35_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_35_Ja.Checked)
+            {
+                chkInput6_1_3_35_Nein.Checked = false;
+                chkInput6_1_3_35_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_35_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_35_Nein.Checked)
+            {
+                chkInput6_1_3_35_Ja.Checked = false;
+                chkInput6_1_3_35_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_35_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_35_entfaellt.Checked)
+            {
+                chkInput6_1_3_35_Nein.Checked = false;
+                chkInput6_1_3_35_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_36_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_36_Ja.Checked)
+            {
+                chkInput6_1_3_36_Nein.Checked = false;
+                chkInput6_1_3_36_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_36_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_36_Nein.Checked)
+            {
+                chkInput6_1_3_36_Ja.Checked = false;
+                chkInput6_1_3_36_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_36_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_36_entfaellt.Checked)
+            {
+                chkInput6_1_3_36_Nein.Checked = false;
+                chkInput6_1_3_36_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_37_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_37_Ja.Checked)
+            {
+                chkInput6_1_3_37_Nein.Checked = false;
+                chkInput6_1_3_37_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_37_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_37_Nein.Checked)
+            {
+                chkInput6_1_3_37_Ja.Checked = false;
+                chkInput6_1_3_37_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_37_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_37_entfaellt.Checked)
+            {
+                chkInput6_1_3_37_Nein.Checked = false;
+                chkInput6_1_3_37_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_38_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_38_Ja.Checked)
+            {
+                chkInput6_1_3_38_Nein.Checked = false;
+                chkInput6_1_3_38_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_38_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_38_Nein.Checked)
+            {
+                chkInput6_1_3_38_Ja.Checked = false;
+                chkInput6_1_3_38_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_38_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_38_entfaellt.Checked)
+            {
+                chkInput6_1_3_38_Nein.Checked = false;
+                chkInput6_1_3_38_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_38a_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_38a_Ja.Checked)
+            {
+                chkInput6_1_3_38a_Nein.Checked = false;
+                chkInput6_1_3_38a_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_38a_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_38a_Nein.Checked)
+            {
+                chkInput6_1_3_38a_Ja.Checked = false;
+                chkInput6_1_3_38a_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_38a_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_38a_entfaellt.Checked)
+            {
+                chkInput6_1_3_38a_Nein.Checked = false;
+                chkInput6_1_3_38a_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_39_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_39_Ja.Checked)
+            {
+                chkInput6_1_3_39_Nein.Checked = false;
+                chkInput6_1_3_39_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_39_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_39_Nein.Checked)
+            {
+                chkInput6_1_3_39_Ja.Checked = false;
+                chkInput6_1_3_39_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_39_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_39_entfaellt.Checked)
+            {
+                chkInput6_1_3_39_Nein.Checked = false;
+                chkInput6_1_3_39_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_3_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_3_Ja.Checked)
+            {
+                chkInput6_1_3_3_Nein.Checked = false;
+                chkInput6_1_3_3_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_3_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_3_Nein.Checked)
+            {
+                chkInput6_1_3_3_Ja.Checked = false;
+                chkInput6_1_3_3_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_3_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_3_entfaellt.Checked)
+            {
+                chkInput6_1_3_3_Nein.Checked = false;
+                chkInput6_1_3_3_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_41_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_41_Ja.Checked)
+            {
+                chkInput6_1_3_41_Nein.Checked = false;
+                chkInput6_1_3_41_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_41_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_41_Nein.Checked)
+            {
+                chkInput6_1_3_41_Ja.Checked = false;
+                chkInput6_1_3_41_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_41_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_41_entfaellt.Checked)
+            {
+                chkInput6_1_3_41_Nein.Checked = false;
+                chkInput6_1_3_41_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_42_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_42_Ja.Checked)
+            {
+                chkInput6_1_3_42_Nein.Checked = false;
+                chkInput6_1_3_42_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_42_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_42_Nein.Checked)
+            {
+                chkInput6_1_3_42_Ja.Checked = false;
+                chkInput6_1_3_42_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_42_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_42_entfaellt.Checked)
+            {
+                chkInput6_1_3_42_Nein.Checked = false;
+                chkInput6_1_3_42_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_4_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_4_Ja.Checked)
+            {
+                chkInput6_1_3_4_Nein.Checked = false;
+                chkInput6_1_3_4_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_4_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_4_Nein.Checked)
+            {
+                chkInput6_1_3_4_Ja.Checked = false;
+                chkInput6_1_3_4_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_4_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_4_entfaellt.Checked)
+            {
+                chkInput6_1_3_4_Nein.Checked = false;
+                chkInput6_1_3_4_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_50_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_50_Ja.Checked)
+            {
+                chkInput6_1_3_50_Nein.Checked = false;
+                chkInput6_1_3_50_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_50_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_50_Nein.Checked)
+            {
+                chkInput6_1_3_50_Ja.Checked = false;
+                chkInput6_1_3_50_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_50_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_50_entfaellt.Checked)
+            {
+                chkInput6_1_3_50_Nein.Checked = false;
+                chkInput6_1_3_50_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_51_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_51_Ja.Checked)
+            {
+                chkInput6_1_3_51_Nein.Checked = false;
+                chkInput6_1_3_51_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_51_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_51_Nein.Checked)
+            {
+                chkInput6_1_3_51_Ja.Checked = false;
+                chkInput6_1_3_51_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_51_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_51_entfaellt.Checked)
+            {
+                chkInput6_1_3_51_Nein.Checked = false;
+                chkInput6_1_3_51_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_52_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_52_Ja.Checked)
+            {
+                chkInput6_1_3_52_Nein.Checked = false;
+                chkInput6_1_3_52_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_52_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_52_Nein.Checked)
+            {
+                chkInput6_1_3_52_Ja.Checked = false;
+                chkInput6_1_3_52_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_52_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_52_entfaellt.Checked)
+            {
+                chkInput6_1_3_52_Nein.Checked = false;
+                chkInput6_1_3_52_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_55_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_55_Ja.Checked)
+            {
+                chkInput6_1_3_55_Nein.Checked = false;
+                chkInput6_1_3_55_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_55_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_55_Nein.Checked)
+            {
+                chkInput6_1_3_55_Ja.Checked = false;
+                chkInput6_1_3_55_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_55_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_55_entfaellt.Checked)
+            {
+                chkInput6_1_3_55_Nein.Checked = false;
+                chkInput6_1_3_55_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_56_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_56_Ja.Checked)
+            {
+                chkInput6_1_3_56_Nein.Checked = false;
+                chkInput6_1_3_56_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_56_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_56_Nein.Checked)
+            {
+                chkInput6_1_3_56_Ja.Checked = false;
+                chkInput6_1_3_56_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_56_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_56_entfaellt.Checked)
+            {
+                chkInput6_1_3_56_Nein.Checked = false;
+                chkInput6_1_3_56_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_57_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_57_Ja.Checked)
+            {
+                chkInput6_1_3_57_Nein.Checked = false;
+                chkInput6_1_3_57_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_57_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_57_Nein.Checked)
+            {
+                chkInput6_1_3_57_Ja.Checked = false;
+                chkInput6_1_3_57_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_57_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_57_entfaellt.Checked)
+            {
+                chkInput6_1_3_57_Nein.Checked = false;
+                chkInput6_1_3_57_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_58_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_58_Ja.Checked)
+            {
+                chkInput6_1_3_58_Nein.Checked = false;
+                chkInput6_1_3_58_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_58_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_58_Nein.Checked)
+            {
+                chkInput6_1_3_58_Ja.Checked = false;
+                chkInput6_1_3_58_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_58_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_58_entfaellt.Checked)
+            {
+                chkInput6_1_3_58_Nein.Checked = false;
+                chkInput6_1_3_58_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_59_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_59_Ja.Checked)
+            {
+                chkInput6_1_3_59_Nein.Checked = false;
+                chkInput6_1_3_59_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_59_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_59_Nein.Checked)
+            {
+                chkInput6_1_3_59_Ja.Checked = false;
+                chkInput6_1_3_59_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_59_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_59_entfaellt.Checked)
+            {
+                chkInput6_1_3_59_Nein.Checked = false;
+                chkInput6_1_3_59_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_5_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_5_Ja.Checked)
+            {
+                chkInput6_1_3_5_Nein.Checked = false;
+                chkInput6_1_3_5_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_5_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_5_Nein.Checked)
+            {
+                chkInput6_1_3_5_Ja.Checked = false;
+                chkInput6_1_3_5_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_5_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_5_entfaellt.Checked)
+            {
+                chkInput6_1_3_5_Nein.Checked = false;
+                chkInput6_1_3_5_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_60_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_60_Ja.Checked)
+            {
+                chkInput6_1_3_60_Nein.Checked = false;
+                chkInput6_1_3_60_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_60_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_60_Nein.Checked)
+            {
+                chkInput6_1_3_60_Ja.Checked = false;
+                chkInput6_1_3_60_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_60_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_60_entfaellt.Checked)
+            {
+                chkInput6_1_3_60_Nein.Checked = false;
+                chkInput6_1_3_60_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_61_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_61_Ja.Checked)
+            {
+                chkInput6_1_3_61_Nein.Checked = false;
+                chkInput6_1_3_61_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_61_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_61_Nein.Checked)
+            {
+                chkInput6_1_3_61_Ja.Checked = false;
+                chkInput6_1_3_61_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_61_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_61_entfaellt.Checked)
+            {
+                chkInput6_1_3_61_Nein.Checked = false;
+                chkInput6_1_3_61_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_62_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_62_Ja.Checked)
+            {
+                chkInput6_1_3_62_Nein.Checked = false;
+                chkInput6_1_3_62_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_62_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_62_Nein.Checked)
+            {
+                chkInput6_1_3_62_Ja.Checked = false;
+                chkInput6_1_3_62_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_62_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_62_entfaellt.Checked)
+            {
+                chkInput6_1_3_62_Nein.Checked = false;
+                chkInput6_1_3_62_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_63_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_63_Ja.Checked)
+            {
+                chkInput6_1_3_63_Nein.Checked = false;
+                chkInput6_1_3_63_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_63_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_63_Nein.Checked)
+            {
+                chkInput6_1_3_63_Ja.Checked = false;
+                chkInput6_1_3_63_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_63_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_63_entfaellt.Checked)
+            {
+                chkInput6_1_3_63_Nein.Checked = false;
+                chkInput6_1_3_63_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_64_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_64_Ja.Checked)
+            {
+                chkInput6_1_3_64_Nein.Checked = false;
+                chkInput6_1_3_64_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_64_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_64_Nein.Checked)
+            {
+                chkInput6_1_3_64_Ja.Checked = false;
+                chkInput6_1_3_64_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_64_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_64_entfaellt.Checked)
+            {
+                chkInput6_1_3_64_Nein.Checked = false;
+                chkInput6_1_3_64_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_65_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_65_Ja.Checked)
+            {
+                chkInput6_1_3_65_Nein.Checked = false;
+                chkInput6_1_3_65_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_65_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_65_Nein.Checked)
+            {
+                chkInput6_1_3_65_Ja.Checked = false;
+                chkInput6_1_3_65_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_65_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_65_entfaellt.Checked)
+            {
+                chkInput6_1_3_65_Nein.Checked = false;
+                chkInput6_1_3_65_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_65a_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_65a_Ja.Checked)
+            {
+                chkInput6_1_3_65a_Nein.Checked = false;
+                chkInput6_1_3_65a_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_65a_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_65a_Nein.Checked)
+            {
+                chkInput6_1_3_65a_Ja.Checked = false;
+                chkInput6_1_3_65a_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_65a_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_65a_entfaellt.Checked)
+            {
+                chkInput6_1_3_65a_Nein.Checked = false;
+                chkInput6_1_3_65a_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_67_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_67_Ja.Checked)
+            {
+                chkInput6_1_3_67_Nein.Checked = false;
+                chkInput6_1_3_67_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_67_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_67_Nein.Checked)
+            {
+                chkInput6_1_3_67_Ja.Checked = false;
+                chkInput6_1_3_67_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_67_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_67_entfaellt.Checked)
+            {
+                chkInput6_1_3_67_Nein.Checked = false;
+                chkInput6_1_3_67_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_68_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_68_Ja.Checked)
+            {
+                chkInput6_1_3_68_Nein.Checked = false;
+                chkInput6_1_3_68_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_68_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_68_Nein.Checked)
+            {
+                chkInput6_1_3_68_Ja.Checked = false;
+                chkInput6_1_3_68_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_68_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_68_entfaellt.Checked)
+            {
+                chkInput6_1_3_68_Nein.Checked = false;
+                chkInput6_1_3_68_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_69_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_69_Ja.Checked)
+            {
+                chkInput6_1_3_69_Nein.Checked = false;
+                chkInput6_1_3_69_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_69_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_69_Nein.Checked)
+            {
+                chkInput6_1_3_69_Ja.Checked = false;
+                chkInput6_1_3_69_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_69_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_69_entfaellt.Checked)
+            {
+                chkInput6_1_3_69_Nein.Checked = false;
+                chkInput6_1_3_69_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_6_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_6_Ja.Checked)
+            {
+                chkInput6_1_3_6_Nein.Checked = false;
+                chkInput6_1_3_6_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_6_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_6_Nein.Checked)
+            {
+                chkInput6_1_3_6_Ja.Checked = false;
+                chkInput6_1_3_6_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_6_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_6_entfaellt.Checked)
+            {
+                chkInput6_1_3_6_Nein.Checked = false;
+                chkInput6_1_3_6_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_70_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_70_Ja.Checked)
+            {
+                chkInput6_1_3_70_Nein.Checked = false;
+                chkInput6_1_3_70_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_70_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_70_Nein.Checked)
+            {
+                chkInput6_1_3_70_Ja.Checked = false;
+                chkInput6_1_3_70_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_70_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_70_entfaellt.Checked)
+            {
+                chkInput6_1_3_70_Nein.Checked = false;
+                chkInput6_1_3_70_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_71_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_71_Ja.Checked)
+            {
+                chkInput6_1_3_71_Nein.Checked = false;
+                chkInput6_1_3_71_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_71_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_71_Nein.Checked)
+            {
+                chkInput6_1_3_71_Ja.Checked = false;
+                chkInput6_1_3_71_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_71_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_71_entfaellt.Checked)
+            {
+                chkInput6_1_3_71_Nein.Checked = false;
+                chkInput6_1_3_71_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_72_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_72_Ja.Checked)
+            {
+                chkInput6_1_3_72_Nein.Checked = false;
+                chkInput6_1_3_72_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_7_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_7_Ja.Checked)
+            {
+                chkInput6_1_3_7_Nein.Checked = false;
+                chkInput6_1_3_7_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_7_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_7_Nein.Checked)
+            {
+                chkInput6_1_3_7_Ja.Checked = false;
+                chkInput6_1_3_7_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_7_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_7_entfaellt.Checked)
+            {
+                chkInput6_1_3_7_Nein.Checked = false;
+                chkInput6_1_3_7_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_8_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_8_Ja.Checked)
+            {
+                chkInput6_1_3_8_Nein.Checked = false;
+                chkInput6_1_3_8_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_8_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_8_Nein.Checked)
+            {
+                chkInput6_1_3_8_Ja.Checked = false;
+                chkInput6_1_3_8_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_8_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_8_entfaellt.Checked)
+            {
+                chkInput6_1_3_8_Nein.Checked = false;
+                chkInput6_1_3_8_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_9_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_9_Ja.Checked)
+            {
+                chkInput6_1_3_9_Nein.Checked = false;
+                chkInput6_1_3_9_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_9_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_9_Nein.Checked)
+            {
+                chkInput6_1_3_9_Ja.Checked = false;
+                chkInput6_1_3_9_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput6_1_3_9_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_9_entfaellt.Checked)
+            {
+                chkInput6_1_3_9_Nein.Checked = false;
+                chkInput6_1_3_9_Ja.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void txtInput6_1_3_100_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_100_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_100_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_100a_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_100a_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_100a_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_101_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_101_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_101_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_102_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_102_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_102_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_10_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_10_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_10_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_11_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_11_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_11_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_12_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_12_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_12_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_13_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_13_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_13_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_14_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_14_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_14_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_15_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_15_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_15_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_16_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_16_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_16_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_17_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_17_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_17_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_18_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_18_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_18_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_19_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_19_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_19_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_1_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_1_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_1_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_20_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_20_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_20_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_21_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_21_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_21_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_22_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_22_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_22_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_23_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_23_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_23_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_24_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_24_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_24_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_25_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_25_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_25_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_26_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_26_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_26_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_27_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_27_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_27_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_28_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_28_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_28_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_29_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_29_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_29_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_2_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_2_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_2_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_30_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_30_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_30_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_31_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_31_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_31_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_32_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_32_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_32_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_33_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_33_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_33_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_34_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_34_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_34_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_35_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_35_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_35_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_36_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_36_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_36_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_37_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_37_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_37_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_38_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_38_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_38_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_38a_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_38a_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_38a_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_39_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_39_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_39_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_3_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_3_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_3_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_41_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_41_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_41_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_42_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_42_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_42_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_4_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_4_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_4_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_50_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_50_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_50_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_51_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_51_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_51_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_52_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_52_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_52_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_55_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_55_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_55_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_56_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_56_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_56_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_57_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_57_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_57_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_58_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_58_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_58_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_59_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_59_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_59_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_5_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_5_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_5_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_60_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_60_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_60_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_61_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_61_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_61_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_62_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_62_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_62_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_63_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_63_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_63_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_64_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_64_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_64_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_65_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_65_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_65_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_65a_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_65a_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_65a_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_67_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_67_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_67_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_68_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_68_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_68_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_69_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_69_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_69_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_6_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_6_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_6_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_70_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_70_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_70_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_71_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_71_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_71_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_72_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_72_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_72_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_73_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_73_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_73_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_74_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_74_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_74_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_75_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_75_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_75_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_76_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_76_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_76_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_77_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_77_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_77_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_78_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_78_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_78_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_7_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_7_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_7_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_80_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_80_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_80_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_81_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_81_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_81_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_82_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_82_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_82_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_83_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_83_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_83_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_84_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_84_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_84_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_85_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_85_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_85_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_86_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_86_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_86_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_87_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_87_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_87_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_88_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_88_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_88_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_89_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_89_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_89_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_8_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_8_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_8_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_90_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_90_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_90_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_91_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_91_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_91_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_92_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_92_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_92_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_93_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_93_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_93_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_94_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_94_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_94_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_95_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_95_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_95_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_96_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_96_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_96_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_97_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_97_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_97_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_98_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_98_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_98_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_99_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_99_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_99_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+
+        private void txtInput6_1_3_9_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = txtInput6_1_3_9_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == DialogResult.OK)
+            {
+                txtInput6_1_3_9_Stellungnahme.Text = d.txtText1.Text;
+            }
+        }
+    }
+}
