@@ -14,6 +14,39 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
         public string _druckVorlage = "";
 
         private System.Windows.Forms.TableLayoutPanel tblLayout1;
+        private System.Windows.Forms.Panel panStellungnahme6_2_1;
+        private System.Windows.Forms.Panel panStellungnahme6_2_2;
+        private System.Windows.Forms.Panel panStellungnahme6_2_3;
+        private System.Windows.Forms.Panel panStellungnahme6_2_4;
+        private System.Windows.Forms.Panel panStellungnahme6_2_5;
+        private System.Windows.Forms.Panel panStellungnahme6_2_6;
+        private System.Windows.Forms.Panel panStellungnahme6_2_7;
+        private System.Windows.Forms.Panel panStellungnahme6_2_8;
+        private System.Windows.Forms.Panel panStellungnahme6_2_9;
+        private System.Windows.Forms.Panel panStellungnahme6_2_10;
+        private System.Windows.Forms.Panel panStellungnahme6_2_11;
+        private System.Windows.Forms.Panel panStellungnahme6_2_12;
+        private System.Windows.Forms.Panel panStellungnahme6_2_13;
+        private System.Windows.Forms.Panel panStellungnahme6_2_14;
+        private System.Windows.Forms.Panel panStellungnahme6_2_15;
+        private System.Windows.Forms.Panel panStellungnahme6_2_16;
+        private System.Windows.Forms.Panel panStellungnahme6_2_17;
+        private System.Windows.Forms.Panel panStellungnahme6_2_18;
+        private System.Windows.Forms.Panel panStellungnahme6_2_19;
+        private System.Windows.Forms.Panel panStellungnahme6_2_20;
+        private System.Windows.Forms.Panel panStellungnahme6_2_21;
+        private System.Windows.Forms.Panel panStellungnahme6_2_22;
+        private System.Windows.Forms.Panel panStellungnahme6_2_23;
+        private System.Windows.Forms.Panel panStellungnahme6_2_24;
+        private System.Windows.Forms.Panel panStellungnahme6_2_25;
+        private System.Windows.Forms.Panel panStellungnahme6_2_26;
+        private System.Windows.Forms.Panel panStellungnahme6_2_27;
+        private System.Windows.Forms.Panel panStellungnahme6_2_28;
+        private System.Windows.Forms.Panel panStellungnahme6_2_29;
+        private System.Windows.Forms.Panel panStellungnahme6_2_30;
+        private System.Windows.Forms.Panel panStellungnahme6_2_31;
+        private System.Windows.Forms.Panel panStellungnahme6_2_32;
+        private System.Windows.Forms.Panel panStellungnahme6_2_33;
         private System.Windows.Forms.Panel panUschrift;
         private System.Windows.Forms.Label lblUschrift1;
         private System.Windows.Forms.Label lbl6_2_1;
@@ -240,6 +273,39 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
         private void InitializeComponent()
         {
             this.tblLayout1 = new System.Windows.Forms.TableLayoutPanel();
+            this.panStellungnahme6_2_1 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_2 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_3 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_4 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_5 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_6 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_7 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_8 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_9 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_10 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_11 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_12 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_13 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_14 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_15 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_16 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_17 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_18 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_19 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_20 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_21 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_22 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_23 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_24 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_25 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_26 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_27 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_28 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_29 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_30 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_31 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_32 = new System.Windows.Forms.Panel();
+            this.panStellungnahme6_2_33 = new System.Windows.Forms.Panel();
             this.panUschrift = new System.Windows.Forms.Panel();
             this.lblUschrift1 = new System.Windows.Forms.Label();
             this.lbl6_2_1 = new System.Windows.Forms.Label();
@@ -507,7 +573,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_1_Stellungnahme.Name = "txtInput6_2_1_Stellungnahme";
             this.txtInput6_2_1_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_1_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_1_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_1_Stellungnahme, 2, 1);
+            this.panStellungnahme6_2_1.Controls.Add(this.txtInput6_2_1_Stellungnahme);
+            this.panStellungnahme6_2_1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_1.Name = "panStellungnahme6_2_1";
+            this.panStellungnahme6_2_1.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_1, 2, 1);
             // 6.2.2
             this.lbl6_2_2.AutoSize = true;
             this.lbl6_2_2.Name = "lbl6_2_2";
@@ -542,7 +612,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_2_Stellungnahme.Name = "txtInput6_2_2_Stellungnahme";
             this.txtInput6_2_2_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_2_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_2_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_2_Stellungnahme, 2, 2);
+            this.panStellungnahme6_2_2.Controls.Add(this.txtInput6_2_2_Stellungnahme);
+            this.panStellungnahme6_2_2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_2.Name = "panStellungnahme6_2_2";
+            this.panStellungnahme6_2_2.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_2, 2, 2);
             // 6.2.3
             this.lbl6_2_3.AutoSize = true;
             this.lbl6_2_3.Name = "lbl6_2_3";
@@ -577,7 +651,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_3_Stellungnahme.Name = "txtInput6_2_3_Stellungnahme";
             this.txtInput6_2_3_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_3_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_3_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_3_Stellungnahme, 2, 3);
+            this.panStellungnahme6_2_3.Controls.Add(this.txtInput6_2_3_Stellungnahme);
+            this.panStellungnahme6_2_3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_3.Name = "panStellungnahme6_2_3";
+            this.panStellungnahme6_2_3.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_3, 2, 3);
             // 6.2.4
             this.lbl6_2_4.AutoSize = true;
             this.lbl6_2_4.Name = "lbl6_2_4";
@@ -612,7 +690,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_4_Stellungnahme.Name = "txtInput6_2_4_Stellungnahme";
             this.txtInput6_2_4_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_4_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_4_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_4_Stellungnahme, 2, 4);
+            this.panStellungnahme6_2_4.Controls.Add(this.txtInput6_2_4_Stellungnahme);
+            this.panStellungnahme6_2_4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_4.Name = "panStellungnahme6_2_4";
+            this.panStellungnahme6_2_4.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_4, 2, 4);
             // 6.2.5
             this.lbl6_2_5.AutoSize = true;
             this.lbl6_2_5.Name = "lbl6_2_5";
@@ -647,7 +729,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_5_Stellungnahme.Name = "txtInput6_2_5_Stellungnahme";
             this.txtInput6_2_5_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_5_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_5_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_5_Stellungnahme, 2, 5);
+            this.panStellungnahme6_2_5.Controls.Add(this.txtInput6_2_5_Stellungnahme);
+            this.panStellungnahme6_2_5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_5.Name = "panStellungnahme6_2_5";
+            this.panStellungnahme6_2_5.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_5, 2, 5);
             // 6.2.6
             this.lbl6_2_6.AutoSize = true;
             this.lbl6_2_6.Name = "lbl6_2_6";
@@ -682,7 +768,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_6_Stellungnahme.Name = "txtInput6_2_6_Stellungnahme";
             this.txtInput6_2_6_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_6_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_6_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_6_Stellungnahme, 2, 6);
+            this.panStellungnahme6_2_6.Controls.Add(this.txtInput6_2_6_Stellungnahme);
+            this.panStellungnahme6_2_6.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_6.Name = "panStellungnahme6_2_6";
+            this.panStellungnahme6_2_6.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_6, 2, 6);
             // 6.2.7
             this.lbl6_2_7.AutoSize = true;
             this.lbl6_2_7.Name = "lbl6_2_7";
@@ -717,7 +807,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_7_Stellungnahme.Name = "txtInput6_2_7_Stellungnahme";
             this.txtInput6_2_7_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_7_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_7_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_7_Stellungnahme, 2, 7);
+            this.panStellungnahme6_2_7.Controls.Add(this.txtInput6_2_7_Stellungnahme);
+            this.panStellungnahme6_2_7.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_7.Name = "panStellungnahme6_2_7";
+            this.panStellungnahme6_2_7.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_7, 2, 7);
             // 6.2.8
             this.lbl6_2_8.AutoSize = true;
             this.lbl6_2_8.Name = "lbl6_2_8";
@@ -752,7 +846,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_8_Stellungnahme.Name = "txtInput6_2_8_Stellungnahme";
             this.txtInput6_2_8_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_8_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_8_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_8_Stellungnahme, 2, 8);
+            this.panStellungnahme6_2_8.Controls.Add(this.txtInput6_2_8_Stellungnahme);
+            this.panStellungnahme6_2_8.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_8.Name = "panStellungnahme6_2_8";
+            this.panStellungnahme6_2_8.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_8, 2, 8);
             // 6.2.9
             this.lbl6_2_9.AutoSize = true;
             this.lbl6_2_9.Name = "lbl6_2_9";
@@ -787,7 +885,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_9_Stellungnahme.Name = "txtInput6_2_9_Stellungnahme";
             this.txtInput6_2_9_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_9_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_9_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_9_Stellungnahme, 2, 9);
+            this.panStellungnahme6_2_9.Controls.Add(this.txtInput6_2_9_Stellungnahme);
+            this.panStellungnahme6_2_9.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_9.Name = "panStellungnahme6_2_9";
+            this.panStellungnahme6_2_9.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_9, 2, 9);
             // 6.2.10
             this.lbl6_2_10.AutoSize = true;
             this.lbl6_2_10.Name = "lbl6_2_10";
@@ -822,7 +924,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_10_Stellungnahme.Name = "txtInput6_2_10_Stellungnahme";
             this.txtInput6_2_10_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_10_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_10_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_10_Stellungnahme, 2, 10);
+            this.panStellungnahme6_2_10.Controls.Add(this.txtInput6_2_10_Stellungnahme);
+            this.panStellungnahme6_2_10.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_10.Name = "panStellungnahme6_2_10";
+            this.panStellungnahme6_2_10.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_10, 2, 10);
             // 6.2.11
             this.lbl6_2_11.AutoSize = true;
             this.lbl6_2_11.Name = "lbl6_2_11";
@@ -857,7 +963,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_11_Stellungnahme.Name = "txtInput6_2_11_Stellungnahme";
             this.txtInput6_2_11_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_11_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_11_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_11_Stellungnahme, 2, 11);
+            this.panStellungnahme6_2_11.Controls.Add(this.txtInput6_2_11_Stellungnahme);
+            this.panStellungnahme6_2_11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_11.Name = "panStellungnahme6_2_11";
+            this.panStellungnahme6_2_11.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_11, 2, 11);
             // 6.2.12
             this.lbl6_2_12.AutoSize = true;
             this.lbl6_2_12.Name = "lbl6_2_12";
@@ -892,7 +1002,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_12_Stellungnahme.Name = "txtInput6_2_12_Stellungnahme";
             this.txtInput6_2_12_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_12_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_12_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_12_Stellungnahme, 2, 12);
+            this.panStellungnahme6_2_12.Controls.Add(this.txtInput6_2_12_Stellungnahme);
+            this.panStellungnahme6_2_12.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_12.Name = "panStellungnahme6_2_12";
+            this.panStellungnahme6_2_12.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_12, 2, 12);
             // 6.2.13
             this.lbl6_2_13.AutoSize = true;
             this.lbl6_2_13.Name = "lbl6_2_13";
@@ -927,7 +1041,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_13_Stellungnahme.Name = "txtInput6_2_13_Stellungnahme";
             this.txtInput6_2_13_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_13_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_13_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_13_Stellungnahme, 2, 13);
+            this.panStellungnahme6_2_13.Controls.Add(this.txtInput6_2_13_Stellungnahme);
+            this.panStellungnahme6_2_13.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_13.Name = "panStellungnahme6_2_13";
+            this.panStellungnahme6_2_13.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_13, 2, 13);
             // 6.2.14
             this.lbl6_2_14.AutoSize = true;
             this.lbl6_2_14.Name = "lbl6_2_14";
@@ -962,7 +1080,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_14_Stellungnahme.Name = "txtInput6_2_14_Stellungnahme";
             this.txtInput6_2_14_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_14_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_14_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_14_Stellungnahme, 2, 14);
+            this.panStellungnahme6_2_14.Controls.Add(this.txtInput6_2_14_Stellungnahme);
+            this.panStellungnahme6_2_14.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_14.Name = "panStellungnahme6_2_14";
+            this.panStellungnahme6_2_14.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_14, 2, 14);
             // 6.2.15
             this.lbl6_2_15.AutoSize = true;
             this.lbl6_2_15.Name = "lbl6_2_15";
@@ -997,7 +1119,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_15_Stellungnahme.Name = "txtInput6_2_15_Stellungnahme";
             this.txtInput6_2_15_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_15_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_15_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_15_Stellungnahme, 2, 15);
+            this.panStellungnahme6_2_15.Controls.Add(this.txtInput6_2_15_Stellungnahme);
+            this.panStellungnahme6_2_15.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_15.Name = "panStellungnahme6_2_15";
+            this.panStellungnahme6_2_15.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_15, 2, 15);
             // 6.2.16
             this.lbl6_2_16.AutoSize = true;
             this.lbl6_2_16.Name = "lbl6_2_16";
@@ -1032,7 +1158,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_16_Stellungnahme.Name = "txtInput6_2_16_Stellungnahme";
             this.txtInput6_2_16_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_16_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_16_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_16_Stellungnahme, 2, 16);
+            this.panStellungnahme6_2_16.Controls.Add(this.txtInput6_2_16_Stellungnahme);
+            this.panStellungnahme6_2_16.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_16.Name = "panStellungnahme6_2_16";
+            this.panStellungnahme6_2_16.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_16, 2, 16);
             // 6.2.17
             this.lbl6_2_17.AutoSize = true;
             this.lbl6_2_17.Name = "lbl6_2_17";
@@ -1067,7 +1197,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_17_Stellungnahme.Name = "txtInput6_2_17_Stellungnahme";
             this.txtInput6_2_17_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_17_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_17_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_17_Stellungnahme, 2, 17);
+            this.panStellungnahme6_2_17.Controls.Add(this.txtInput6_2_17_Stellungnahme);
+            this.panStellungnahme6_2_17.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_17.Name = "panStellungnahme6_2_17";
+            this.panStellungnahme6_2_17.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_17, 2, 17);
             // 6.2.18
             this.lbl6_2_18.AutoSize = true;
             this.lbl6_2_18.Name = "lbl6_2_18";
@@ -1102,7 +1236,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_18_Stellungnahme.Name = "txtInput6_2_18_Stellungnahme";
             this.txtInput6_2_18_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_18_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_18_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_18_Stellungnahme, 2, 18);
+            this.panStellungnahme6_2_18.Controls.Add(this.txtInput6_2_18_Stellungnahme);
+            this.panStellungnahme6_2_18.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_18.Name = "panStellungnahme6_2_18";
+            this.panStellungnahme6_2_18.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_18, 2, 18);
             // 6.2.19
             this.lbl6_2_19.AutoSize = true;
             this.lbl6_2_19.Name = "lbl6_2_19";
@@ -1137,7 +1275,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_19_Stellungnahme.Name = "txtInput6_2_19_Stellungnahme";
             this.txtInput6_2_19_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_19_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_19_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_19_Stellungnahme, 2, 19);
+            this.panStellungnahme6_2_19.Controls.Add(this.txtInput6_2_19_Stellungnahme);
+            this.panStellungnahme6_2_19.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_19.Name = "panStellungnahme6_2_19";
+            this.panStellungnahme6_2_19.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_19, 2, 19);
             // 6.2.20
             this.lbl6_2_20.AutoSize = true;
             this.lbl6_2_20.Name = "lbl6_2_20";
@@ -1172,7 +1314,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_20_Stellungnahme.Name = "txtInput6_2_20_Stellungnahme";
             this.txtInput6_2_20_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_20_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_20_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_20_Stellungnahme, 2, 20);
+            this.panStellungnahme6_2_20.Controls.Add(this.txtInput6_2_20_Stellungnahme);
+            this.panStellungnahme6_2_20.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_20.Name = "panStellungnahme6_2_20";
+            this.panStellungnahme6_2_20.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_20, 2, 20);
             // 6.2.21
             this.lbl6_2_21.AutoSize = true;
             this.lbl6_2_21.Name = "lbl6_2_21";
@@ -1207,7 +1353,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_21_Stellungnahme.Name = "txtInput6_2_21_Stellungnahme";
             this.txtInput6_2_21_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_21_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_21_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_21_Stellungnahme, 2, 21);
+            this.panStellungnahme6_2_21.Controls.Add(this.txtInput6_2_21_Stellungnahme);
+            this.panStellungnahme6_2_21.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_21.Name = "panStellungnahme6_2_21";
+            this.panStellungnahme6_2_21.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_21, 2, 21);
             // 6.2.22
             this.lbl6_2_22.AutoSize = true;
             this.lbl6_2_22.Name = "lbl6_2_22";
@@ -1242,7 +1392,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_22_Stellungnahme.Name = "txtInput6_2_22_Stellungnahme";
             this.txtInput6_2_22_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_22_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_22_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_22_Stellungnahme, 2, 22);
+            this.panStellungnahme6_2_22.Controls.Add(this.txtInput6_2_22_Stellungnahme);
+            this.panStellungnahme6_2_22.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_22.Name = "panStellungnahme6_2_22";
+            this.panStellungnahme6_2_22.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_22, 2, 22);
             // 6.2.23
             this.lbl6_2_23.AutoSize = true;
             this.lbl6_2_23.Name = "lbl6_2_23";
@@ -1277,7 +1431,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_23_Stellungnahme.Name = "txtInput6_2_23_Stellungnahme";
             this.txtInput6_2_23_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_23_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_23_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_23_Stellungnahme, 2, 23);
+            this.panStellungnahme6_2_23.Controls.Add(this.txtInput6_2_23_Stellungnahme);
+            this.panStellungnahme6_2_23.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_23.Name = "panStellungnahme6_2_23";
+            this.panStellungnahme6_2_23.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_23, 2, 23);
             // 6.2.24
             this.lbl6_2_24.AutoSize = true;
             this.lbl6_2_24.Name = "lbl6_2_24";
@@ -1312,7 +1470,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_24_Stellungnahme.Name = "txtInput6_2_24_Stellungnahme";
             this.txtInput6_2_24_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_24_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_24_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_24_Stellungnahme, 2, 24);
+            this.panStellungnahme6_2_24.Controls.Add(this.txtInput6_2_24_Stellungnahme);
+            this.panStellungnahme6_2_24.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_24.Name = "panStellungnahme6_2_24";
+            this.panStellungnahme6_2_24.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_24, 2, 24);
             // 6.2.25
             this.lbl6_2_25.AutoSize = true;
             this.lbl6_2_25.Name = "lbl6_2_25";
@@ -1347,7 +1509,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_25_Stellungnahme.Name = "txtInput6_2_25_Stellungnahme";
             this.txtInput6_2_25_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_25_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_25_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_25_Stellungnahme, 2, 25);
+            this.panStellungnahme6_2_25.Controls.Add(this.txtInput6_2_25_Stellungnahme);
+            this.panStellungnahme6_2_25.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_25.Name = "panStellungnahme6_2_25";
+            this.panStellungnahme6_2_25.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_25, 2, 25);
             // 6.2.26
             this.lbl6_2_26.AutoSize = true;
             this.lbl6_2_26.Name = "lbl6_2_26";
@@ -1382,7 +1548,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_26_Stellungnahme.Name = "txtInput6_2_26_Stellungnahme";
             this.txtInput6_2_26_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_26_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_26_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_26_Stellungnahme, 2, 26);
+            this.panStellungnahme6_2_26.Controls.Add(this.txtInput6_2_26_Stellungnahme);
+            this.panStellungnahme6_2_26.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_26.Name = "panStellungnahme6_2_26";
+            this.panStellungnahme6_2_26.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_26, 2, 26);
             // 6.2.27
             this.lbl6_2_27.AutoSize = true;
             this.lbl6_2_27.Name = "lbl6_2_27";
@@ -1417,7 +1587,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_27_Stellungnahme.Name = "txtInput6_2_27_Stellungnahme";
             this.txtInput6_2_27_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_27_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_27_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_27_Stellungnahme, 2, 27);
+            this.panStellungnahme6_2_27.Controls.Add(this.txtInput6_2_27_Stellungnahme);
+            this.panStellungnahme6_2_27.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_27.Name = "panStellungnahme6_2_27";
+            this.panStellungnahme6_2_27.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_27, 2, 27);
             // 6.2.28
             this.lbl6_2_28.AutoSize = true;
             this.lbl6_2_28.Name = "lbl6_2_28";
@@ -1452,7 +1626,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_28_Stellungnahme.Name = "txtInput6_2_28_Stellungnahme";
             this.txtInput6_2_28_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_28_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_28_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_28_Stellungnahme, 2, 28);
+            this.panStellungnahme6_2_28.Controls.Add(this.txtInput6_2_28_Stellungnahme);
+            this.panStellungnahme6_2_28.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_28.Name = "panStellungnahme6_2_28";
+            this.panStellungnahme6_2_28.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_28, 2, 28);
             // 6.2.29
             this.lbl6_2_29.AutoSize = true;
             this.lbl6_2_29.Name = "lbl6_2_29";
@@ -1487,7 +1665,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_29_Stellungnahme.Name = "txtInput6_2_29_Stellungnahme";
             this.txtInput6_2_29_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_29_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_29_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_29_Stellungnahme, 2, 29);
+            this.panStellungnahme6_2_29.Controls.Add(this.txtInput6_2_29_Stellungnahme);
+            this.panStellungnahme6_2_29.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_29.Name = "panStellungnahme6_2_29";
+            this.panStellungnahme6_2_29.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_29, 2, 29);
             // 6.2.30
             this.lbl6_2_30.AutoSize = true;
             this.lbl6_2_30.Name = "lbl6_2_30";
@@ -1522,7 +1704,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_30_Stellungnahme.Name = "txtInput6_2_30_Stellungnahme";
             this.txtInput6_2_30_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_30_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_30_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_30_Stellungnahme, 2, 30);
+            this.panStellungnahme6_2_30.Controls.Add(this.txtInput6_2_30_Stellungnahme);
+            this.panStellungnahme6_2_30.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_30.Name = "panStellungnahme6_2_30";
+            this.panStellungnahme6_2_30.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_30, 2, 30);
             // 6.2.31
             this.lbl6_2_31.AutoSize = true;
             this.lbl6_2_31.Name = "lbl6_2_31";
@@ -1557,7 +1743,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_31_Stellungnahme.Name = "txtInput6_2_31_Stellungnahme";
             this.txtInput6_2_31_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_31_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_31_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_31_Stellungnahme, 2, 31);
+            this.panStellungnahme6_2_31.Controls.Add(this.txtInput6_2_31_Stellungnahme);
+            this.panStellungnahme6_2_31.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_31.Name = "panStellungnahme6_2_31";
+            this.panStellungnahme6_2_31.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_31, 2, 31);
             // 6.2.32
             this.lbl6_2_32.AutoSize = true;
             this.lbl6_2_32.Name = "lbl6_2_32";
@@ -1592,7 +1782,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_32_Stellungnahme.Name = "txtInput6_2_32_Stellungnahme";
             this.txtInput6_2_32_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_32_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_32_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_32_Stellungnahme, 2, 32);
+            this.panStellungnahme6_2_32.Controls.Add(this.txtInput6_2_32_Stellungnahme);
+            this.panStellungnahme6_2_32.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_32.Name = "panStellungnahme6_2_32";
+            this.panStellungnahme6_2_32.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_32, 2, 32);
             // 6.2.33
             this.lbl6_2_33.AutoSize = true;
             this.lbl6_2_33.Name = "lbl6_2_33";
@@ -1627,7 +1821,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
             this.txtInput6_2_33_Stellungnahme.Name = "txtInput6_2_33_Stellungnahme";
             this.txtInput6_2_33_Stellungnahme.Size = new System.Drawing.Size(300, 40);
             this.txtInput6_2_33_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_2_33_Stellungnahme_DoubleClick);
-            this.tblLayout1.Controls.Add(this.txtInput6_2_33_Stellungnahme, 2, 33);
+            this.panStellungnahme6_2_33.Controls.Add(this.txtInput6_2_33_Stellungnahme);
+            this.panStellungnahme6_2_33.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panStellungnahme6_2_33.Name = "panStellungnahme6_2_33";
+            this.panStellungnahme6_2_33.Size = new System.Drawing.Size(300, 40);
+            this.tblLayout1.Controls.Add(this.panStellungnahme6_2_33, 2, 33);
             // 6.2.34
             this.lbl6_2_34.AutoSize = true;
             this.lbl6_2_34.Name = "lbl6_2_34";

@@ -1,8 +1,11 @@
 using System;
+using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 using Lorrilix.WpSoft.V2007001.Dialog.Sonstige;
 using Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang;
+using Lorrilix.WpSoft.V2007001.Einstellungen;
 
 namespace Lorrilix.WpSoft
 {
@@ -33,7 +36,9 @@ namespace Lorrilix.WpSoft
 
             ChecklisteEintragen("Lagebericht6_1", () => new DlgLagebericht());
             ChecklisteEintragen("Memo6_1", () => new DlgMemo());
-            Menue6Anpassen();
+
+            // Bis ein Mandant geöffnet ist (MandantAnzeigen), ist keine Anhang-Checkliste zu sehen.
+            foreach (ToolStripMenuItem eintrag in _menueAnhang) eintrag.Visible = false;
         }
 
         /// <summary>
@@ -64,18 +69,25 @@ namespace Lorrilix.WpSoft
         }
 
         /// <summary>
-        /// 0 = AG, 1 = GmbH, 2 = GmbH &amp; Co. KG, -1 = keine davon (Angaben der Firma).
+        /// 0 = AG, 1 = GmbH, 2 = GmbH &amp; Co. KG, -1 = keine davon (Angaben der Firma, Tabelle
+        /// Mandant).
         /// </summary>
         private static int RechtsformErmitteln()
         {
-            V2007001.Anwendung.Firma firma = new V2007001.Anwendung.Firma();
-            firma.Basis.MandantId = InArbeit.MandantId;
-            firma.Basis.JahresabschlussId = InArbeit.JahresabschlussId;
-            firma = new V2007001.Datenbank.Firma().Get.GetObjektFirma(firma);
-
-            if (firma.RechtsformAG) return 0;
-            if (firma.RechtsformGmbH) return 1;
-            if (firma.RechtsformGmbHCoKG) return 2;
+            using (SqlConnection sqlCon = new SqlConnection(Rechner.SqlConnectionString))
+            using (SqlCommand sqlComm = new SqlCommand("SELECT RechtsformAG, RechtsformGmbH, RechtsformGmbHCoKG FROM Mandant WHERE MandantId = @MandantId", sqlCon))
+            {
+                sqlComm.Parameters.Add("@MandantId", SqlDbType.UniqueIdentifier).Value = new Guid(InArbeit.MandantId);
+                sqlCon.Open();
+                using (SqlDataReader sqlDr = sqlComm.ExecuteReader())
+                {
+                    if (!sqlDr.Read()) return -1;
+                    for (int i = 0; i < 3; i++)
+                    {
+                        if (!sqlDr.IsDBNull(i) && Convert.ToBoolean(sqlDr[i])) return i;
+                    }
+                }
+            }
             return -1;
         }
 
