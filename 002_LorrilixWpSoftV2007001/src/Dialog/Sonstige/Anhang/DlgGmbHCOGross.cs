@@ -1383,7 +1383,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang {
             // field above is null.
             InitializeComponent();
             _tabellenName = "GmbhCoGross6_1";
-            _druckVorlage = "rpt_6GmbHCoGross.repx";
         }
 
         /// <summary>
