@@ -112,19 +112,17 @@ namespace Lorrilix.WpSoft.Tests
             fertig.Checked = true;
         }
 
-        /// <summary>Legt einen Mandanten mit Jahresabschluss an und setzt ihn in Arbeit.</summary>
-        private static void MandantInArbeit(string name)
+        private readonly Datenbankserver _server;
+
+        public SonstigeTests(Datenbankserver server)
         {
-            V2007001.Anwendung.Mandant mand = new V2007001.Anwendung.Mandant();
-            V2007001.Anwendung.Jahresabschluss jab = new V2007001.Anwendung.Jahresabschluss();
-            mand.MandantName = name;
-            jab.JahresabschlussDatum = new DateTime(2025, 12, 31).ToShortDateString();
-            jab = new V2007001.Datenbank.Mandant().SetDb.SetObjektMandantUndNeuerJahresabschluss(mand, jab);
-            Assert.True(jab.Fehler.Frei, jab.Fehler.Meldung + " " + jab.Fehler.Beschreibung);
-            InArbeit.MandantId = jab.MandantId;
-            InArbeit.JahresabschlussId = jab.JahresabschlussId;
-            InArbeit.MandantName = name;
-            InArbeit.Stichtag = jab.JahresabschlussDatum;
+            _server = server;
+        }
+
+        /// <summary>Legt einen Mandanten mit Jahresabschluss an und setzt ihn in Arbeit.</summary>
+        private void MandantInArbeit(string name)
+        {
+            _server.MandantAnlegen(name);
             InArbeit.RechteSchreibschutz = false;
         }
 
@@ -180,9 +178,11 @@ namespace Lorrilix.WpSoft.Tests
             }
         }
 
-        private static MDI Hauptfenster()
+        private MDI Hauptfenster()
         {
             MDI mdi = new MDI();
+            // Das Hauptfenster liest Einstellungen.txt; die Tests verbinden mit dem Stand-in.
+            _server.Verbinden();
             mdi.Show();
             mdi.MandantAnzeigen();
             return mdi;
