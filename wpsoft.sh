@@ -17,7 +17,7 @@ if [ "${1:-}" = "test" ]; then
     if [ -n "$stub" ]; then dotnet build "$stub"; fi
     log=$(mktemp)
     status=0
-    xvfb-run -a dotnet test tests/Lorrilix.WpSoft.Tests 2>&1 | tee "$log" || status=$?
+    xvfb-run -a dotnet test tests/Lorrilix.WpSoft.Tests --blame-hang-timeout 10m --blame-hang-dump-type none 2>&1 | tee "$log" || status=$?
     # One closing line 'N passed, N failed' for whoever reads the run.
     sed -nE 's/.*Failed: +([0-9]+), Passed: +([0-9]+), Skipped: +([0-9]+).*/tests: \2 passed, \1 failed, \3 skipped/p' "$log" | tail -n1
     rm -f "$log"
@@ -28,20 +28,26 @@ dotnet build "$projekt"
 exe=$(dotnet msbuild "$projekt" -getProperty:TargetPath)
 ordner=$(dirname "$exe")
 
-if [ -n "$stub" ] && [ -x stubs/SqlServer/start.sh ]; then
+if [ -x stubs/SqlServer/start.sh ]; then
     # Einstellungen.txt (layout of DlgEinstellungen): line 3 client port, line 5 server port.
+    # start.sh waits until the stand-in answers; the one started here is stopped at the end.
     daten=${WPSOFT_DATADIR:-${XDG_DATA_HOME:-$HOME/.local/share}/wpsoft}
-    mkdir -p "$daten"
-    pids=()
-    for port in $(sed -n '3p;5p' "$ordner/Einstellungen.txt" | tr -d '\r' | sort -u); do
-        stubs/SqlServer/start.sh "$daten" "$port" &
-        pids+=($!)
-        for _ in $(seq 60); do
-            (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null && break
-            sleep 0.5
-        done
+    server_port=$(sed -n '5p' "$ordner/Einstellungen.txt" | tr -d '\r')
+    client_port=$(sed -n '3p' "$ordner/Einstellungen.txt" | tr -d '\r')
+    gestartet=()
+    for port in $server_port $client_port; do
+        ordner_daten=$daten
+        [ "$port" = "$server_port" ] || ordner_daten=$daten/client
+        (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null && continue
+        stubs/SqlServer/start.sh "$ordner_daten" "$port"
+        # start.sh notes the stand-in's process id in standin-PORT.pid (older: standin.pid).
+        if [ -f "$ordner_daten/standin-$port.pid" ]; then
+            gestartet+=("$(cat "$ordner_daten/standin-$port.pid")")
+        else
+            gestartet+=("$(cat "$ordner_daten/standin.pid")")
+        fi
     done
-    trap 'kill "${pids[@]}" 2>/dev/null || true' EXIT
+    trap 'for p in "${gestartet[@]}"; do kill "$p" 2>/dev/null || true; done' EXIT
 fi
 
 # DlgEinstellungen reads and writes Einstellungen.txt in the current directory.
