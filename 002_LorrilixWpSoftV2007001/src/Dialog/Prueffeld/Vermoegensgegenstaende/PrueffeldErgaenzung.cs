@@ -199,7 +199,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld
         /// Ersatz für einen fehlenden Designer-Teil: legt die Steuerelemente an, die kein Teil
         /// anlegt, ordnet die ein, die kein Teil einordnet (Panels in die Tabelle, übrige in das
         /// zuletzt eingeordnete Panel), verbindet deren Handler nach ihrem Namen und setzt, wenn
-        /// die Tabelle noch nicht auf dem Formular liegt, das Formular auf.
+        /// die Tabelle noch nicht auf dem Formular liegt, das Formular auf (Name, Load,
+        /// FormClosing).
         /// </summary>
         internal static void TeilErgaenzen(Form dlg, TableLayoutPanel tabelle)
         {
@@ -230,8 +231,14 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld
             }
             if (tabelle.Parent == null)
             {
+                // Der fehlende Teil setzte das Formular auf: Tabelle, Name (danach suchen
+                // DialogOeffnen und dialogeErmitteln), Load und FormClosing.
                 dlg.Controls.Add(tabelle);
                 dlg.AutoScroll = true;
+                if (dlg.Name == "")
+                {
+                    dlg.Name = dlg.GetType().Name;
+                }
                 FormularereignisseVerbinden(dlg);
             }
         }
