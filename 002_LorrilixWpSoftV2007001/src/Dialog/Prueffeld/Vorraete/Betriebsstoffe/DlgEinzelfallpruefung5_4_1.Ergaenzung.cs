@@ -264,6 +264,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.Betriebsstoffe
         // Lädt die gespeicherten Antworten und wertet sie aus.
         private void DlgEinzelfallpruefung_Load(object sender, EventArgs e)
         {
+            CboBearbeitetVonDataBind();
+            CboGenehmigtVonDataBind();
             Anzeigen();
             _dialogGeladen = true;
             Auswertung();
@@ -299,6 +301,36 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.Betriebsstoffe
             _version = daten.Basis.Version;
             daten.Controls.SetControlsValues(this);
             daten.Basis.Fehler.Show();
+        }
+
+        // Prüferliste für "bearbeitet von", wie in den übrigen Checklisten gebunden.
+        private void CboBearbeitetVonDataBind()
+        {
+            Lorrilix.WpSoft.V2007001.Anwendung.PruefungsTeam pruefungsTeam = new Lorrilix.WpSoft.V2007001.Anwendung.PruefungsTeam();
+            Lorrilix.WpSoft.V2007001.Datenbank.PruefungsTeam dbPruefungsTeam = new Lorrilix.WpSoft.V2007001.Datenbank.PruefungsTeam();
+            pruefungsTeam.MandantId = Lorrilix.WpSoft.V2007001.Anwendung.Statisch.InArbeit.MandantId;
+            pruefungsTeam.JahresabschlussId = Lorrilix.WpSoft.V2007001.Anwendung.Statisch.InArbeit.JahresabschlussId;
+            pruefungsTeam = dbPruefungsTeam.DbGet.GetDataTablePruefungsById(pruefungsTeam);
+            pruefungsTeam.AddDbDataTableEintragStandard();
+            cboInputBearbeitetVon.DataSource = pruefungsTeam.DbDataTable.DefaultView;
+            cboInputBearbeitetVon.DisplayMember = "Nachname";
+            cboInputBearbeitetVon.ValueMember = "PruefungsTeamMitgliedId";
+            pruefungsTeam.Fehler.Show();
+        }
+
+        // Prüferliste für "genehmigt von", wie in den übrigen Checklisten gebunden.
+        private void CboGenehmigtVonDataBind()
+        {
+            Lorrilix.WpSoft.V2007001.Anwendung.PruefungsTeam pruefungsTeam = new Lorrilix.WpSoft.V2007001.Anwendung.PruefungsTeam();
+            Lorrilix.WpSoft.V2007001.Datenbank.PruefungsTeam dbPruefungsTeam = new Lorrilix.WpSoft.V2007001.Datenbank.PruefungsTeam();
+            pruefungsTeam.MandantId = Lorrilix.WpSoft.V2007001.Anwendung.Statisch.InArbeit.MandantId;
+            pruefungsTeam.JahresabschlussId = Lorrilix.WpSoft.V2007001.Anwendung.Statisch.InArbeit.JahresabschlussId;
+            pruefungsTeam = dbPruefungsTeam.DbGet.GetDataTablePruefungsById(pruefungsTeam);
+            pruefungsTeam.AddDbDataTableEintragStandard();
+            cboInputGenehmigtVon.DataSource = pruefungsTeam.DbDataTable.DefaultView;
+            cboInputGenehmigtVon.DisplayMember = "Nachname";
+            cboInputGenehmigtVon.ValueMember = "PruefungsTeamMitgliedId";
+            pruefungsTeam.Fehler.Show();
         }
     }
 }
