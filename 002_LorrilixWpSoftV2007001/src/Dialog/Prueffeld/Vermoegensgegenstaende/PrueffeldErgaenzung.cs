@@ -197,7 +197,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld
 
         /// <summary>
         /// Ersatz für einen fehlenden Designer-Teil: legt die Steuerelemente an, die kein Teil
-        /// anlegt, ordnet die ein, die kein Teil einordnet (Panels in die Tabelle, übrige in das
+        /// anlegt, gibt namenlosen ihren Feldnamen, ordnet die ein, die kein Teil einordnet (Panels in die Tabelle, übrige in das
         /// zuletzt eingeordnete Panel), verbindet deren Handler nach ihrem Namen und setzt, wenn
         /// die Tabelle noch nicht auf dem Formular liegt, das Formular auf (Name, Load,
         /// FormClosing).
@@ -210,7 +210,17 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld
             foreach (FieldInfo feld in dlg.GetType().GetFields(Felder))
             {
                 Control ctrl = feld.GetValue(dlg) as Control;
-                if (ctrl == null || ctrl == tabelle || ctrl.Parent != null || ctrl is Form)
+                if (ctrl == null || ctrl is Form)
+                {
+                    continue;
+                }
+                // Speichern und Anzeigen finden die Eingaben über ihren Namen; den setzte der
+                // fehlende Teil.
+                if (ctrl.Name == "")
+                {
+                    ctrl.Name = feld.Name;
+                }
+                if (ctrl == tabelle || ctrl.Parent != null)
                 {
                     continue;
                 }
