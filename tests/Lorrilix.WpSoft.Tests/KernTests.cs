@@ -32,7 +32,7 @@ namespace Lorrilix.WpSoft.Tests
                 Application.DoEvents();
 
                 Assert.True(mdi.IsMdiContainer);
-                string[] menues = mdi.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Where(m => m.Visible).Select(m => m.Text).ToArray();
+                string[] menues = mdi.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Where(m => m.Available).Select(m => m.Text).ToArray();
                 Assert.Equal("&Datei", menues.First());
                 Assert.Equal("&Extras", menues.Last());
                 Assert.True(mdi.toolStatusMandant.Visible);
