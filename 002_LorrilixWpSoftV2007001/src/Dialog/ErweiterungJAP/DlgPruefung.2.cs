@@ -1,8 +1,6 @@
-using Lorrilix.WpSoft.V2007001.BufferC;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using WpSoftDruck;
 namespace Lorrilix.WpSoft.V2007001.Dialog.ErweiterungJAP
 {
 	public partial class DlgPruefung : Form

@@ -5,9 +5,6 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Downloadmanager;
-using Lorrilix.WpSoft.V2007001.Mandant;
-using Lorrilix.WpSoft.V2007001.Coding;
 
 
 

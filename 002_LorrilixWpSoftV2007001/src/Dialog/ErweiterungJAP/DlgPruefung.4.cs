@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using Lorrilix.WpSoft.V2007001.Anwendung;
-using Lorrilix.WpSoft.V2007001.Anwendung.Werkzeug;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.ErweiterungJAP

@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using Lorrilix.WpSoft.V2007001.Anwendung.Klassenbibliothek;
 using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
-using Lorrilix.WpSoft.V2007001.Dokumentation.Hilfe.HilfeText;
-using Lorrilix.WpSoft.V2007001.Aktivitaet.Controller;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.ErweiterungJAP

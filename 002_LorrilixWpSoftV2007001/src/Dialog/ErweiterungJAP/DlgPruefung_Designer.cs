@@ -1,6 +1,4 @@
 using System;
-using Lorrilix.Data;
-using Lorrilix.DlgElemente;
 using System.Text;
 using System.Windows.Forms;
 using System.Drawing;

@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.Definition.Dialog.DlgFenster;
-using Lorrilix.WpSoft.V2007001.Drucken.ErweiterungJAP;
 using Lorrilix.WpSoft.V2007001;
 using Lorrilix.Datenbankmanager;
 

@@ -1,15 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.Data.Text;
-using Lorrilix.WpSoft.V2007001.Controls;
-using Lorrilix.WpSoft.V2007001.Classes;
-using Lorrilix.WpSoft.V2007001.Classes.App;
-using Lorrilix.WpSoft.V2007001.Classes.Paths;
-using Lorrilix.WpSoft.V2007001.Classes.Defines;
-using Lorrilix.WpSoft.V2007001.Classes.Tools;
-using Lorrilix.WpSoft.V2007001.Classes.Settings;
-using Lorrilix.WpSoft.SystemFunctions.Information;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Planung
 {

@@ -2,12 +2,8 @@ using System;
 using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
-using Lorrilix.WpSoft.V2007001.Berechnung;
-using Lorrilix.WpSoft.V2007001.Berechnung.MandantenBlatt;
-using Lorrilix.WpSoft.V2007001.Dialog.Einstellungen;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
-using Lorrilix.WpSoft.V2007001.Mandant;
 using Lorrilix.WeldeNix.Editor;
 using Lorrilix.WeldeNix.Ugabe;
 

@@ -3,11 +3,6 @@ using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
-using WpSoftDruck.Anwendung;
-using Lorrilix.WpSoft.V2007001.Code;
-using Lorrilix.Datenbankmanager.Controls;
-using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.FormulareLaden;
-using Lorrilix.WpSoft.V2007001.Anwendung.KalenderVerwalten;
 #endregion
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Planung

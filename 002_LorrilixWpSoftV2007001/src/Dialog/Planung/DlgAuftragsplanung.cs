@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Downloadmanager;
-using WpSoftDruck;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Planung
 {

@@ -4,7 +4,6 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 using Lorrilix;
 using Lorrilix.WpSoft;
-using Lorrilix.Data;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Planung
 {

@@ -2,9 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Downloadmanager;
-using Zip = Lorrilix.WpSoft.V2007001.ZipUnzipNET.Zip;
-using UnZip = Lorrilix.WpSoft.V2007001.ZipUnzipNET.UnZip;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Planung
 {

@@ -5,11 +5,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Downloadmanager;
-using Lorrilix.WpSoft.Druck;
 using Lorrilix.WpSoft.V2007001.Datenbank;
-using Lorrilix.WpSoft.V2007001.Fkt;
-using WpSoftDruck;
 
 #endregion
 

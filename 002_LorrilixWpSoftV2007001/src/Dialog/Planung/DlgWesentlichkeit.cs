@@ -9,7 +9,6 @@ using Lorrilix.WpSoft.V2007001.Anwendung.Planung3;
 using Lorrilix.WpSoft.V2007001.Datenbank;
 using Lorrilix.WeldeNix.Ugabe;
 using Lorrilix.WeldeNix.Editor;
-using Lorrilix.WeldeNix.Vorschau;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Planung

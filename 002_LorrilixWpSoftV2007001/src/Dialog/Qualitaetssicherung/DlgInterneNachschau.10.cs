@@ -3,7 +3,6 @@ using System.Drawing.Printing;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Downloadmanager;
 using ICSharpCode.SharpZipLib.Zip;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Qualitaetssicherung

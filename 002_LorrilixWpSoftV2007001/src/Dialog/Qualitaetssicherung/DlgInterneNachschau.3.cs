@@ -5,13 +5,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Qualitaetssicherung {
 	using System.Windows.Forms;
 	using System.Data;
 	using Lorrilix.Datenbankmanager;
-	using Lorrilix.Drucken;
-	using Lorrilix.Action;
-	using Lorrilix.Support;
 	using System.Text;
-	using Lorrilix.WpSoft.BaseDialog;
-	using Lorrilix.WpSoft.V2007001.Plugin.AktePruefung;
-	using Lorrilix.WpSoft.V2007001.Action.Qualitaetsuebersicht;
 
 	public partial class DlgInterneNachschau : System.Windows.Forms.Form {
 	

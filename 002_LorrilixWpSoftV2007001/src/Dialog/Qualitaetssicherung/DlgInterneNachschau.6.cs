@@ -3,14 +3,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.Class.Datenbankmanager;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.WpSoft.V2007001.Class.Globals;
-using WPOffice;
 using System.Data.OleDb;
-using Lorrilix.WpSoft.V2007001.Class.Sonstiges;
-using Lorrilix.WpSoft.V2007001.Dialog.Schnittstellen;
-using WpSoftDruck;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Qualitaetssicherung
 {

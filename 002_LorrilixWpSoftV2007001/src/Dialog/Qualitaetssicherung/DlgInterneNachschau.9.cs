@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using Lorrilix.Datenbankmanager.V2005001;
-using Lorrilix.WeldeNix.V2005001;
-using Lorrilix.Downloadmanager.V2005001;
 using ICSharpCode.SharpZipLib.Zip;
 
 

@@ -3,17 +3,8 @@ using System.Windows.Forms;
 
 #region using Lorrilix
 
-using Lorrilix.Cern;
-using Lorrilix.Data.Classes;
 
-using Lorrilix.WpSoft.V2007001.Classes;
-using Lorrilix.WpSoft.V2007001.Classes.BasisDaten.Firma;
-using Lorrilix.WpSoft.V2007001.Classes.BasisDaten;
-using Lorrilix.WpSoft.V2007001.Classes.BasisDaten.Ordnerinhalte;
-using Lorrilix.WpSoft.V2007001.Classes.Tabellen;
-using Lorrilix.WpSoft.V2007001.Dialog.Shared;
 
-using Lorrilix.Cern.Dialog;
 
 #endregion
 

@@ -3,9 +3,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.BasisDaten.Ordnerinhalte
     using System.Drawing;
     using System.Windows.Forms;
     using Lorrilix.Datenbankmanager;
-    using Lorrilix.Downloadmanager;
     using Lorrilix.WpSoft;
-    using Lorrilix.WpSoft.V2007001.ComBiz.Drucke;
 
     /// <summary>
     /// DlgArbeitspapiere

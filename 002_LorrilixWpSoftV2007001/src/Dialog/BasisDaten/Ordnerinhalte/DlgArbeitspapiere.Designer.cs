@@ -1,12 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.Basisklassen.V2007001;
-using Lorrilix.WpSoft.Fachklassen.V2007001.Datei;
-using Lorrilix.WpSoft.Fachklassen.V2007001.Ordnerinhalte;
-using Lorrilix.WpSoft.V2007001.EditClasses;
-using Lorrilix.WpSoft.Fachklassen.V2007001;
-using WpSoftDruck = Lorrilix.WpSoft.Druck.V2007001;
 
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.BasisDaten.Ordnerinhalte

@@ -1,10 +1,4 @@
 using System.Windows.Forms;
-using Lorrilix.Datenbankmanager.MSSQL;
-using Lorrilix.Downloadmanager;
-using Lorrilix.WpSoft.V2007001.Assistent;
-using Lorrilix.WpSoft.V2007001.Control;
-using Lorrilix.WpSoft.V2007001.Druck;
-using Lorrilix.WpSoft.V2007001.Global;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.BasisDaten.Ordnerinhalte {
 	/// <summary>

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Anwendung.Basis1;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Datenbank;
-using Lorrilix.WpSoft.V2007001.Datenbank.Get;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;

@@ -3,10 +3,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Lorrilix.Unicode;
 using Lorrilix.Datenbankmanager;
 
-using WpSoft._V2007001.BasisDaten;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.BasisDaten.Ordnerinhalte
 {

@@ -4,10 +4,6 @@ using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
-using Lorrilix.WpSoft.V2007001.Datenbankebene;
-using Lorrilix.WpSoft.V2007001.Datenbankebene.DBGrundelemente;
-using Lorrilix.WpSoft.V2007001.Datenbankebene.GeschaeftsprozessU.KontrollrisikoTbl;
-using Lorrilix.WpSoft.V2007001.Dialog.Grafik;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.GesamtU.Kontrollrisiko
 {

@@ -1,13 +1,8 @@
 using System;
 using System.Windows.Forms;
-using DatenbankClassLibrary;
-using DatenbankManager;
 using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Datenbank;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
-using WPCsharpSoft;
-using PrintRepSysClassLibrary;
-using WpSoftClassLibrary;
 namespace Lorrilix.WpSoft.V2007001.Dialog.GesamtU.Kontrollrisiko
 {
 	public partial class DlgITBereich : Form

@@ -2,14 +2,11 @@ using System;
 using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
-using WpSoftDruck;
 using Microsoft.SqlServer.Server;
 
 using System.Windows.Forms.Design;
 using System.Drawing.Design;
-using Lorrilix.Logikbaustein;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Datenbankmanager.Enumerationen;
 using Lorrilix.WpSoft.V2007001.Dialog._5_Prueffeld.Vermoegensgegenstaende.Konzessionen;
 using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Kassenbestand.Kassenbestand;
 using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.AusleihungenBeteiligungsUnternehmen;
@@ -22,7 +19,6 @@ using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vermoegensgegenstaende.Anzahlung
 using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Anteile;
 using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.AusleihungenGesellschafter;
 using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Beteiligungen;
-using Lorrilix.WpSoft.V2007001.Dialog._5_Prueffeld.Finanzanlagen.Wertpapiere;
 using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Wertpapiere;
 using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Finanzanlagen.Sonstige;
 using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.Betriebsstoffe;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 using Lorrilix.WpSoft.V2007001.Anwendung;
-using Lorrilix.WpSoft.V2007001.Anwendung.Kontrollen;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Datenbank;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;

@@ -1,5 +1,4 @@
 using System;
-using Lorrilix.WpSoft.V2007001.Allgemein;
 using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Datenbank;
 

@@ -3,10 +3,8 @@ using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
-using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.TabABC;
 using ICSharpCode.SharpZipLib.Checksums;
 using ICSharpCode.SharpZipLib.Zip;
-using WpSoftDruck;
 using CDB = Lorrilix.Datenbankmanager.Datenbank;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein
