@@ -8,6 +8,7 @@ using Lorrilix.WpSoft.V2007001.Datenbank;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
+using Parameter = Lorrilix.WpSoft.V2007001.Anwendung.Statisch.Parameter;
 using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
 using Lorrilix.WeldeNix.Editor;

@@ -8,6 +8,7 @@ using Lorrilix.WpSoft.V2007001.Einstellungen;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
 using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Anwendung.Basis1;
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.BasisDaten.Ordnerinhalte

@@ -10,6 +10,9 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.BasisDaten.Ordnerinhalte
 {
     public partial class DlgHauptakte : Form
     {
+#if DLGHAUPTAKTE_FRUEHERE_FASSUNG
+        // Frühere Fassung (Verbindungen readD/writeD, Klassen, die es nirgends gibt); dieselben
+        // Member stehen vollständiger in DlgHauptakte.2.cs, das gebaut wird.
         private WpHauptakte3 hauptakte3 = new WpHauptakte3();
         readD dbConnectionRead = null;
         writeD dbConnectionWrite = null;
@@ -118,6 +121,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.BasisDaten.Ordnerinhalte
             frmDruckanpassung = null;
         }
         #endregion
+
+#endif
 
         #region Windows Form Designer
         private void InitializeComponent()

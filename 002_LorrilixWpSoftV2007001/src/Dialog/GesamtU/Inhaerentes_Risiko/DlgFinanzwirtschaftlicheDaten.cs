@@ -7,6 +7,7 @@ using Lorrilix.WeldeNix.Ugabe;
 using Lorrilix.WpSoft.V2007001.Anwendung.GesamtU4.InhaerentesRisiko;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
+using Parameter = Lorrilix.WpSoft.V2007001.Anwendung.Statisch.Parameter;
 using Lorrilix.WpSoft.V2007001.Anwendung;
 
 using Lorrilix.WpSoft.V2007001.Datenbank;

@@ -20,9 +20,9 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein
 			var controls = new Datenbank.Controls();
 
 			// Die zweite Datentabelle enthalte Allgemeine Daten und Berechnungen
-			var risikos = new InhaerenteRisiken5();
+			var risikos = new Anwendung.InhaerenteRisiken5();
 
-            var inhrisiko = new InhaerentesRisiko5();
+            var inhrisiko = new Anwendung.InhaerentesRisiko5();
 
 			risikos.Basis.MandantId          = Anwendung.Statisch.InArbeit.MandantId;
 			risikos.Basis.JahresabschlussId  = Anwendung.Statisch.InArbeit.JahresabschlussId;

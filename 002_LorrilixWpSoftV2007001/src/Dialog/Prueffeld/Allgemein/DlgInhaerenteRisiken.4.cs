@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
-using ICSharpCode.SharpZipLib.Checksums;
 using ICSharpCode.SharpZipLib.Zip;
-using CDB = Lorrilix.Datenbankmanager.Datenbank;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein
 {

@@ -26,8 +26,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein
 
         private void linkDruckAnpassen_Click(object sender, EventArgs e)
         {
-            Lorrilix.WeldeNix.Ugabe.Ugabe ugabe = new WpSoftDruck.Ugabe.Ugabe();
-            Lorrilix.WeldeNix.Editor.Editor editor = new WpSoftDruck.Editor.Editor();
+            Lorrilix.WeldeNix.Ugabe.Ugabe ugabe = new Lorrilix.WeldeNix.Ugabe.Ugabe();
+            Lorrilix.WeldeNix.Editor.Editor editor = new Lorrilix.WeldeNix.Editor.Editor();
             WpSoft.V2007001.Einstellungen.Rechner rechner = new WpSoft.V2007001.Einstellungen.Rechner();
             WpSoft.V2007001.Anwendung.Hilfsklasse.Controls cont = new Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Controls();
 
@@ -46,8 +46,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein
         /// </summary>
         private void linkDruckAnpassen_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Lorrilix.WeldeNix.Ugabe.Ugabe ugabe = new WpSoftDruck.Ugabe.Ugabe();
-            Lorrilix.WeldeNix.Editor.Editor editor = new WpSoftDruck.Editor.Editor();
+            Lorrilix.WeldeNix.Ugabe.Ugabe ugabe = new Lorrilix.WeldeNix.Ugabe.Ugabe();
+            Lorrilix.WeldeNix.Editor.Editor editor = new Lorrilix.WeldeNix.Editor.Editor();
             WpSoft.V2007001.Einstellungen.Rechner rechner = new WpSoft.V2007001.Einstellungen.Rechner();
             WpSoft.V2007001.Anwendung.Hilfsklasse.Controls cont = new Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Controls();
 
@@ -61,8 +61,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein
         }
         private void btnDrucken_Click(object sender, EventArgs e)
         {
-            Lorrilix.WeldeNix.Editor.Editor edit = new WpSoftDruck.Editor.Editor();
-            Lorrilix.WeldeNix.Ugabe.Ugabe ugabe = new WpSoftDruck.Ugabe.Ugabe();
+            Lorrilix.WeldeNix.Editor.Editor edit = new Lorrilix.WeldeNix.Editor.Editor();
+            Lorrilix.WeldeNix.Ugabe.Ugabe ugabe = new Lorrilix.WeldeNix.Ugabe.Ugabe();
             WpSoft.V2007001.Anwendung.Hilfsklasse.Controls controlsHelfer = new WpSoft.V2007001.Anwendung.Hilfsklasse.Controls();
             WpSoft.V2007001.Einstellungen.Rechner einstellung = new WpSoft.V2007001.Einstellungen.Rechner();
 

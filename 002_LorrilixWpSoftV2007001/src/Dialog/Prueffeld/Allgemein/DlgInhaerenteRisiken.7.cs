@@ -12,10 +12,13 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein
     {
         ErrorProvider myErrorProvider;
 
+#if DLGINHAERENTERISIKEN_KURZER_KONSTRUKTOR
+        // Derselbe Konstruktor steht vollständiger in DlgInhaerenteRisiken.cs, das gebaut wird.
         public DlgInhaerenteRisiken()
         {
             InitializeComponent();
         }
+#endif
 
         /// <summary>
         /// Risk-level and result checkboxes have AutoCheck off, so only code changes their Checked

@@ -9,6 +9,7 @@ using Lorrilix.WpSoft.V2007001.Einstellungen;
 using Lorrilix.WeldeNix.Editor;
 using Lorrilix.WeldeNix.Ugabe;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein
 {
