@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
+using Parameter = Lorrilix.WpSoft.V2007001.Anwendung.Statisch.Parameter;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.GesamtU.Kontrollrisiko
 {

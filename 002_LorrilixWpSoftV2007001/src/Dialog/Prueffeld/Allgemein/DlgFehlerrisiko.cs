@@ -6,6 +6,7 @@ using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Datenbank;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein {
 
@@ -137,7 +138,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein {
 		}
 
 		private void Auswertung() {
-			Anwendung.InhaerenteRisiken5 app = new InhaerenteRisiken5();
+			Anwendung.InhaerenteRisiken5 app = new Anwendung.InhaerenteRisiken5();
 			Anwendung.InhaerentesRisiko5 appIr = new Anwendung.InhaerentesRisiko5();
 			Anwendung.Vermoegensgegenstaende.Konzessionen.Kontrollrisiken5 appK = new Anwendung.Vermoegensgegenstaende.Konzessionen.Kontrollrisiken5();
 			Anwendung.Prueffeld.Sollvorgaben5 appS = new Anwendung.Prueffeld.Sollvorgaben5();
