@@ -1,6 +1,15 @@
 using System;
 using System.Windows.Forms;
+using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
+using Lorrilix.WpSoft.V2007001.Dialog.BasisDaten.Ordnerinhalte;
+using Lorrilix.WpSoft.V2007001.Dialog.ErweiterungJAP;
+using Lorrilix.WpSoft.V2007001.Dialog.GesamtU;
+using Lorrilix.WpSoft.V2007001.Dialog.GesamtU.Inhaerentes_Risiko;
+using Lorrilix.WpSoft.V2007001.Dialog.GesamtU.Kontrollrisiko;
+using Lorrilix.WpSoft.V2007001.Dialog.Planung;
 using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein;
+using Lorrilix.WpSoft.V2007001.Dialog.Qualitaetssicherung;
+using Lorrilix.WpSoft.V2007001.Dialog.Qualitaetssicherung.Berichtskritik;
 
 namespace Lorrilix.WpSoft
 {
@@ -12,6 +21,80 @@ namespace Lorrilix.WpSoft
     /// </summary>
     public partial class MDI
     {
+        /// <summary>Pfad der Going-Concern-Prüfung (Navigation führt keine Zeile dafür).</summary>
+        private const string PfadPruefungGoing = "III. Planung: allg. Teil || Going Concern || Prüfung Going Concern";
+
+        /// <summary>Kapitel I: Ordnerinhalte (Dauerakte, Hauptakte, Arbeitspapiere).</summary>
+        partial void MenueBasisDaten()
+        {
+            ChecklisteEintragen("Dauerakte", () => new DlgDauerakte());
+            ChecklisteEintragen("Hauptakte", () => new DlgHauptakte());
+            ChecklisteEintragen("Arbeitspapiere", () => new DlgArbeitspapiere());
+        }
+
+        /// <summary>
+        /// Kapitel III (Planung: allg. Teil), IV (Planung: Gesamt-U), VII (Erweiterung JAP) und
+        /// VIII (Qualitätssicherung).
+        /// </summary>
+        partial void MenuePlanung()
+        {
+            // III. Planung: allg. Teil
+            ChecklisteEintragen("Auftragsplanung3_1", () => new DlgAuftragsplanung());
+            ChecklisteEintragen("Komplexitaetspruefung3_1", () => new DlgKomplexitaetspruefung(),
+                new Navigation().GetNavigation("KmuKriterien3_1", 1));
+            ChecklisteEintragen("IdwVeroeffentlichungen3_1", () => new DlgVeroeffentlichungen());
+            ChecklisteEintragen("Wesentlichkeit3_1", () => new DlgWesentlichkeit());
+            ChecklisteEintragen("Unregelmaessigkeiten3_1", () => new DlgEinschaetzungUnregelmaessigkeiten());
+            ChecklisteEintragen("GoingConcernEinschaetzung", () => new DlgEinschaetzungGoing(),
+                new Navigation().GetNavigation("GoingConcernEinschaetzung", 1) + " || Einschätzung Going Concern");
+            ChecklisteEintragen("GoingConcernPruefung", () => new DlgPruefungGoing(), PfadPruefungGoing);
+
+            // IV. Planung: Gesamt-U
+            ChecklisteEintragen("FinanzwirtschaftlicheDaten4_1", () => new DlgFinanzwirtschaftlicheDaten());
+            ChecklisteEintragen("KontrollenITBereich4_1", () => new DlgITBereich());
+            ChecklisteEintragen("Kommunikation4_1", () => new DlgKommunikation());
+            ChecklisteEintragen("ErgebnisKontrollrisiko4_1", () => new DlgErgebnisKontrollrisiko());
+            ChecklisteEintragen("ErgebnisGesamtunternehmensebene4_1", () => new DlgErgebnisGesamtunternehmensebene());
+
+            // VII. Erweiterung JAP
+            ChecklisteEintragen("ErweiterungJAP8", () => new DlgPruefung());
+
+            // VIII. Qualitätssicherung
+            ChecklisteEintragen("Berichtskritiker7_1_1", () => new DlgBerichtskritik());
+            ChecklisteEintragen("Berichtskritiker7_1_2", () => new DlgDurchfuehrungBerichtskritik());
+            ChecklisteEintragen("Berichtskritiker7_1_3", () => new DlgVerzichtBerichtskritik());
+            ChecklisteEintragen("InterneNachschau7_2", () => new DlgInterneNachschau());
+        }
+
+        /// <summary>
+        /// Nach dem Speichern der Auftragsplanung: die Einträge der Planungskapitel neu
+        /// abhaken lassen (FertigBearbeitetImMenueAnzeigen liest die Tabellen neu).
+        /// </summary>
+        partial void MenuePlanungAnpassen()
+        {
+            FertigBearbeitetImMenueAnzeigen();
+        }
+
+        /// <summary>
+        /// "Weiter" der Einschätzung Going Concern: öffnet die Prüfung Going Concern (oder holt
+        /// die offene nach vorn).
+        /// </summary>
+        partial void MenuePlanungPruefungGoing()
+        {
+            MenuePfad(PfadPruefungGoing).Visible = true;
+            DialogOeffnen(new DlgPruefungGoing());
+        }
+
+        /// <summary>
+        /// "Weiter" der Einschätzung Unregelmäßigkeiten: eine eigene Checkliste zur Aufdeckung
+        /// gibt es nicht; der Eintrag der Unregelmäßigkeiten bleibt der Ort dafür und wird
+        /// gezeigt.
+        /// </summary>
+        partial void MenuePlanungAufdeckungUnregelmaessigkeiten()
+        {
+            MenuePfad(new Navigation().GetNavigation("Unregelmaessigkeiten3_1", 1)).Visible = true;
+        }
+
         /// <summary>
         /// Hängt die gemeinsamen Einträge eines Prüffeldes unter dem Pfad ein, den Navigation für
         /// dessen Tabellen nennt. Aufruf aus den Prüffeld-Teilen (MDI.Prueffeld*.cs), z. B.
