@@ -67,15 +67,6 @@ namespace Lorrilix.WpSoft
         }
 
         /// <summary>
-        /// Nach dem Speichern der Auftragsplanung: die Einträge der Planungskapitel neu
-        /// abhaken lassen (FertigBearbeitetImMenueAnzeigen liest die Tabellen neu).
-        /// </summary>
-        partial void MenuePlanungAnpassen()
-        {
-            FertigBearbeitetImMenueAnzeigen();
-        }
-
-        /// <summary>
         /// "Weiter" der Einschätzung Going Concern: öffnet die Prüfung Going Concern (oder holt
         /// die offene nach vorn).
         /// </summary>

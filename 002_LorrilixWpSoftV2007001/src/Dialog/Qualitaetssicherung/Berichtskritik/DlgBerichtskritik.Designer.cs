@@ -529,7 +529,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Qualitaetssicherung.Berichtskritik
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.AutoScroll = true;
-			this.AutoSize = true;
+			// Kein AutoSize: als maximiertes MDI-Kind mit AutoScroll hört das Layout unter Mono nicht auf.
 			this.ClientSize = new System.Drawing.Size(1043, 876);
 			this.Controls.Add(this.tblLayout1);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
