@@ -80,6 +80,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog
 				if (ctrl is TableLayoutPanel)
 				{
 					tabelle = (TableLayoutPanel)ctrl;
+					tabelle.SuspendLayout();
 					tabelle.ColumnCount = 1;
 					tabelle.AutoSize = true;
 					tabelle.Dock = DockStyle.Top;
@@ -88,8 +89,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog
 				else if (IstPanel(ctrl))
 				{
 					panel = ctrl;
-					panel.AutoSize = true;
-					panel.MinimumSize = new Size(300, 20);
+					panel.Size = new Size(620, 26);
 					tabelle.Controls.Add(panel);
 				}
 				else
@@ -98,6 +98,12 @@ namespace Lorrilix.WpSoft.V2007001.Dialog
 					ctrl.Location = new Point(3, 3 + 26 * ziel.Controls.Count);
 					TextSetzen(e.Name, ctrl);
 					ziel.Controls.Add(ctrl);
+					if (ziel == panel)
+					{
+						// Feste Höhe statt AutoSize: bei tausend Panels rechnet das Layout sonst
+						// bei jeder Änderung alle neu.
+						panel.Height = 6 + 26 * panel.Controls.Count;
+					}
 				}
 			}
 			// Dock = Top stapelt von unten nach oben: die letzte Tabelle zuerst einfügen.
@@ -106,6 +112,10 @@ namespace Lorrilix.WpSoft.V2007001.Dialog
 				dialog.Controls.Add(tabellen[i]);
 			}
 
+			foreach (TableLayoutPanel t in tabellen)
+			{
+				t.ResumeLayout(false);
+			}
 			HandlerVerbinden(dialog);
 
 			dialog.AutoScroll = true;
