@@ -18,6 +18,13 @@ namespace Lorrilix.WpSoft.Tests
     [Collection("Datenbank")]
     public class PlanungTests
     {
+        private readonly Datenbankserver _server;
+
+        public PlanungTests(Datenbankserver server)
+        {
+            _server = server;
+        }
+
         /// <summary>Beantwortet Meldungen und Fragen (MessageBox) während einer Aktion mit Ja bzw. OK.</summary>
         private sealed class Bediener : IDisposable
         {
@@ -52,21 +59,11 @@ namespace Lorrilix.WpSoft.Tests
             return (T)form.Controls.Find(name, true).Single();
         }
 
-        /// <summary>Hauptfenster mit einem neuen Mandanten (Jahresabschluss 2025) in Arbeit.</summary>
-        private static MDI Starten()
+        /// <summary>Hauptfenster mit einem neuen Mandanten in Arbeit (ohne Schreibschutz).</summary>
+        private MDI Starten()
         {
             MDI mdi = new MDI();
-            string name = "Planung " + Guid.NewGuid().ToString("N");
-            V2007001.Anwendung.Mandant mand = new V2007001.Anwendung.Mandant();
-            V2007001.Anwendung.Jahresabschluss jab = new V2007001.Anwendung.Jahresabschluss();
-            mand.MandantName = name;
-            jab.JahresabschlussDatum = new DateTime(2025, 12, 31).ToShortDateString();
-            jab = new V2007001.Datenbank.Mandant().SetDb.SetObjektMandantUndNeuerJahresabschluss(mand, jab);
-            Assert.True(jab.Fehler.Frei, jab.Fehler.Meldung + " " + jab.Fehler.Beschreibung);
-            InArbeit.MandantId = jab.MandantId;
-            InArbeit.JahresabschlussId = jab.JahresabschlussId;
-            InArbeit.MandantName = name;
-            InArbeit.Stichtag = jab.JahresabschlussDatum;
+            _server.MandantAnlegen("Planung " + Guid.NewGuid().ToString("N"));
             InArbeit.RechteSchreibschutz = false;
             mdi.Show();
             mdi.MandantAnzeigen();
