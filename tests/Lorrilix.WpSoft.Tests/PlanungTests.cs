@@ -280,9 +280,13 @@ namespace Lorrilix.WpSoft.Tests
         public void Prueffeld_GemeinsameEintraege_DeckblattMitTabelleDesPrueffeldes()
         {
             MDI mdi = Starten();
-            // So hängen die Prüffeld-Teile ihre Bereiche ein (MDI.Prueffeld*.cs).
-            typeof(MDI).GetMethod("PrueffeldEintragen", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(mdi, new object[] { "5_9_3", "Gewinnrücklage", null, null });
+            // So hängen die Prüffeld-Teile ihre Bereiche ein (MDI.Prueffeld*.cs); ohne den Teil
+            // 5.6 bis 5.16 im Build hängt der Test den Bereich selbst ein.
+            if (!Eintraege(mdi.MainMenuStrip.Items).Any(i => (string)i.Tag == "Positionsdeckblatt5_9_3"))
+            {
+                typeof(MDI).GetMethod("PrueffeldEintragen", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(mdi, new object[] { "5_9_3", "Gewinnrücklage", null, null });
+            }
             Assert.Equal("V. Planung / Prüfung: Prüffeld || Eigenkapital || Gewinnrücklage || AP-Deckblatt",
                 string.Join(" || ", Pfad(Eintrag(mdi, "Positionsdeckblatt5_9_3"))));
             Eintrag(mdi, "InhaerenteRisiken5_9_3");
