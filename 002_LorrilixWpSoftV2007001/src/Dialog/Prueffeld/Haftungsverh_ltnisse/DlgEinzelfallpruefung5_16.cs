@@ -1,9 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.ConfigHandler;
-using Lorrilix.WpSoft.V2007001.DialogHandler.Prueffeld;
-using Lorrilix.WpSoft.V2007001.KalenderDialoge;
-using Lorrilix.WpSoft.V2007001.Security;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Haftungsverhältnisse
 {

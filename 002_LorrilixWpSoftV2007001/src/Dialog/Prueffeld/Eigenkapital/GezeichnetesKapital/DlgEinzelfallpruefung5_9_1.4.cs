@@ -1,20 +1,9 @@
-using Lorrilix.WpSoft.Finanzzahlen;
-using Lorrilix.WpSoft.Global;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using Lorrilix.Datenbankzugriff;
-using Lorrilix.Datenbankzugriff.Core;
-using Lorrilix.Datenbankzugriff.Datenbank;
-using Lorrilix.WpSoft.DTO.Datenbank.Pruefungsziel;
-using Lorrilix.WpSoft.Datenbank;
-using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Eigenkapital.Bilanzierung;
-using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Eigenkapital.Zuschreibungen;
-using Lorrilix.WpSoft.DTO.Datenbank.Einzelfallnachweis;
-using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Fremdkapital;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Eigenkapital.GezeichnetesKapital
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
-using Lorrilix.WpSoft.V2007001.Steuerelemente;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Eigenkapital.GezeichnetesKapital
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
-using WpSoftDruck;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Eigenkapital.GezeichnetesKapital
 {

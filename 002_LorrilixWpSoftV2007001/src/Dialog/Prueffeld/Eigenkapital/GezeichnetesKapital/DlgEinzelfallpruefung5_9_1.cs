@@ -1,17 +1,7 @@
 using System.ComponentModel;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using WpSoft.Hilfsfunktionen;
-using WpSoft.Dialog.Transaktion;
-using Lorrilix.Datenbankmanager.Strings;
-using WpSoft.V2007001.Hilfsfunktionen;
-using WpSoft.in_Out;
-using Lorrilix.Datenbankmanager.Datenbankabfrage;
-using Lorrilix.Datenbankmanager.Datenbankinhalt;
-using Lorrilix.Datenbankmanager.Dateisystem;
-using WPSoftVererbung;
 using Lorrilix.Datenbankmanager;
-using WpSoft.V2007001.Hilfsfunktionen.Datenbankkonzept;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Eigenkapital.GezeichnetesKapital
 {

@@ -4,10 +4,7 @@ using System;
 using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld;
-using Lorrilix.WpSoft.V2007001.Anwendung.Setup;
 using Lorrilix.WpSoft.V2007001.Datenbank;
-using Lorrilix.WpSoft.V2007001.Datenbank.DbZugriff;
-using Lorrilix.WpSoft.V2007001.Druck;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 

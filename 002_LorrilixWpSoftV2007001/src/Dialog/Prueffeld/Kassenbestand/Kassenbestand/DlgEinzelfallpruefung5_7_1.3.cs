@@ -4,17 +4,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.WpSoft.Dialog.Pruefung.Bilanz.BSPosten;
-using Lorrilix.WpSoft.Dialog.Pruefung.Bilanz.Bilanz;
-using Lorrilix.WpSoft.Dialog.Pruefung.Bilanz.Kreditinstitut;
-using Lorrilix.WpSoft.Dialog.Pruefung.Checklisten.Programmierung;
-using Lorrilix.WpSoft.Dialog.Pruefung.Einleitung.Schlussbesprechung;
-using Lorrilix.WpSoft.Dialog.Pruefung.Jahresabschluss;
-using Lorrilix.WpSoft.Dialog.Pruefung.Jahresabschluss.Lagebericht;
-using Lorrilix.WpSoft.Dialog.Pruefung.Log;
-using Lorrilix.WpSoft.Dialog.Pruefung.Mandant.SteuerlicheEinordnung;
-using Lorrilix.WpSoft.Dialog.Symmetrietabelle;
-using Lorrilix.WpSoft.Folder;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Kassenbestand.Kassenbestand
 {

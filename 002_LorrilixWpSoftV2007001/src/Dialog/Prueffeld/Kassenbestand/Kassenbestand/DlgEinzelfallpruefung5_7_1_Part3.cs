@@ -2,19 +2,8 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-using Lorrilix.Wp.Drucken;
-using WpSoftCom.Szenarien;
-using WpSoftCom.Utilities;
-using Lorrilix.Wp.Constants;
-using Lorrilix.Wp.Globales;
-using Lorrilix.Utils;
-using Lorrilix.Wp.Entity;
-using Lorrilix.Wp.UI;
 
-using Lorrilix.WpSoft.V2007001.Entity;
-using Lorrilix.Win.Messages;
 
-using WpSoftDruck;
 using Lorrilix.Datenbankmanager;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Kassenbestand.Kassenbestand {

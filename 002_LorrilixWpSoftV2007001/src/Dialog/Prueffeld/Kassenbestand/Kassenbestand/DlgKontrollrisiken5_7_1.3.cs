@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using Lorrilix.WpSoft.V2007001.Klasse;
 using Lorrilix.WpSoft.V2007001.Dialog;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
 using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld;

@@ -3,12 +3,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
-using DatenbankManager;
 using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
-using Download;
-using Lorrilix.WpSoft.V2007001.Hilfsklasse;
 using Lorrilix.WeldeNix.Editor;
 using Lorrilix.WeldeNix.Ugabe;
 

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using WpSoftDruck;
 using Lorrilix.Datenbankmanager;
 using Microsoft.Win32;
 

@@ -2,13 +2,7 @@ using System;
 using System.Data;
 using System.ComponentModel;
 using System.Drawing;
-using Lorrilix.WpSoft.V2007001.Database;
-using Lorrilix.WpSoft.V2007001.Init;
-using Lorrilix.WpSoft.V2007001.Model;
-using Lorrilix.WpSoft.V2007001.Security;
 using Lorrilix.WpSoft.V2007001.Dialog;
-using Lorrilix.WpSoft.V2007001.Dialog.Notiz;
-using Lorrilix.WpSoft.V2007001.Workpackage;
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Rechnungsabgrenzungsposten_passiv.PassiveRechnungsabgrenzungsposten

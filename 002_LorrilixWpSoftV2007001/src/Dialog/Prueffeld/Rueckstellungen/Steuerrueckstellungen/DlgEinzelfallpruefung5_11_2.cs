@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
-using Lorrilix.WpSoft.V2007001.Anwendung.Drucken;
 using Lorrilix.WpSoft.V2007001.Datenbank;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Rueckstellungen.Steuerrueckstellungen

@@ -1,16 +1,12 @@
 using System;
 using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Anwendung;
-using Lorrilix.WpSoft.V2007001.Anwendung.Dialog;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 using Lorrilix.WpSoft.V2007001.Anwendung.Vermoegensgegenstaende.Konzessionen;
 using Lorrilix.WpSoft.V2007001.Datenbank;
-using Lorrilix.WpSoft.V2007001.Datenbank.Dialog;
-using Lorrilix.WpSoft.V2007001.Datenbank.Prueffeld;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
-using Lorrilix.WpSoft.V2007001.Extensions;
 using PruefungsTeam = Lorrilix.WpSoft.V2007001.Anwendung.PruefungsTeam;
 using PruefungsTeamDb = Lorrilix.WpSoft.V2007001.Datenbank.PruefungsTeam;
 using Controls = Lorrilix.WpSoft.V2007001.Datenbank.Controls;

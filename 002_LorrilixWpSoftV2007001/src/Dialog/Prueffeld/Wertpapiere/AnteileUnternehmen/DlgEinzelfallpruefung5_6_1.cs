@@ -5,12 +5,7 @@ using System.Text;
 using System.Drawing;
 using Lorrilix.WpSoft.V2007001;
 using Lorrilix.WpSoft.V2007001.Dialog;
-using Lorrilix.WpSoft.V2007001.Class;
 using Lorrilix.Datenbankmanager;
-using WpSoftDruck;
-using Lorrilix.Wpsoft.V2007001.Dialog.Mandant;
-using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.AnteileUnternehmen.Helper;
-using Lorrilix.WpSoft.V2007001.Dialog.WpsoftUpdate;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.AnteileUnternehmen
 {

@@ -1,16 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.Anwendung.Berechtigung;
-using Lorrilix.WpSoft.V2007001.Anwendung.Datenbankzugriff;
-using Lorrilix.WpSoft.V2007001.Anwendung.Designklasse.Button;
-using Lorrilix.WpSoft.V2007001.Anwendung.Designklasse.ComboBox;
-using Lorrilix.WpSoft.V2007001.Anwendung.Designklasse.NumericTextBox;
-using Lorrilix.WpSoft.V2007001.Anwendung.Designklasse.TextBox;
-using Lorrilix.WpSoft.V2007001.Anwendung.Ereignisanzeige;
-using Lorrilix.WpSoft.V2007001.Anwendung.Gemeinsamkeit;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
-using Lorrilix.WpSoft.V2007001.Anwendung.Tabelle.Eindeutiger_Schluessel;
-using Lorrilix.Messagemanager;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.AnteileUnternehmen
 {

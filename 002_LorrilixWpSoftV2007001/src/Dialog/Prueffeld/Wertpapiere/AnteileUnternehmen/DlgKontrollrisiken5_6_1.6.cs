@@ -1,14 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.WpSoft.V2007001.CustomControl;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
-using Lorrilix.WpSoft.V2007001.Global;
-using Lorrilix.WpSoft.V2007001.Menu;
-using Prd;
-using WpGc;
-using Wpl;
-using WpSetup;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.AnteileUnternehmen
 {

@@ -1,10 +1,6 @@
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Lorrilix.WpSoft.V2007001.Verwaltung;
 using Lorrilix.Datenbankmanager;
-using WpSoftDruck.V2007001;
-using Lorrilix.WpSoft.V2007001.Dialog.AP.Wertpapiere.Anhang;
-using Lorrilix.WpSoft.V2007001.Dialog.AP.Wertpapiere;
 
 using ICSharpCode.SharpZipLib.Zip;
 

@@ -4,10 +4,6 @@ using Lorrilix.WpSoft.V2007001.Datenbank;
 using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
-using Lorrilix.WpSoft.V2007001.Anwendung.Mandant;
-using Lorrilix.WpSoft.V2007001.Anwendung.Jahresabschluss;
-using Lorrilix.WpSoft.V2007001.Anwendung.Benutzer;
-using Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld.Sollvorgaben;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.EigeneAnteile
 {

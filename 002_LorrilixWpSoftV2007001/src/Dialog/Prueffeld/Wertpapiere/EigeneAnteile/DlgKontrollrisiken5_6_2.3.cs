@@ -1,11 +1,7 @@
 using System;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.Anwendung.Datenbankanwendung.WPSoft;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
-using Lorrilix.WpSoft.V2007001.Anwendung.Systemparameter;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
-using ZipClassLibrary;
-using Lorrilix.WpSoft.V2007001.Anwendung.Datenbankanwendung.Systemtabellen;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.EigeneAnteile
 {

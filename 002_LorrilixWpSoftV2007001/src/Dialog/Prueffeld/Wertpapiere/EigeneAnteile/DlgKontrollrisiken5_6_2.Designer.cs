@@ -8,11 +8,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.EigeneAnteile
     using System.Windows.Forms;
 
 	using Lorrilix.Datenbankmanager;
-	using Lorrilix.Datenbankmanager.Exceptions;
-	using Lorrilix.WpSoft.V2007001.Downloads;
-	using Lorrilix.WpSoft.V2007001.Klassen_Prgramm;
-	using Prüfbericht;
-	using WpSoftDruck;
 
     public partial class DlgKontrollrisiken5_6_2 : Form
     {

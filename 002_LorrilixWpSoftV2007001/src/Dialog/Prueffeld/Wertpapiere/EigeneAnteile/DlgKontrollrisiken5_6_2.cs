@@ -2,17 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Anwendung.Vermoegensgegenstaende.Konzessionen;
-using Lorrilix.WpSoft.V2007001.Anwendung.Dms;
-using Lorrilix.WpSoft.V2007001.DokVerwaltung;
-using Lorrilix.WpSoft.V2007001.Anwendung.Auswertungen;
-using Lorrilix.WpSoft.V2007001.Anwendung.DokVerwaltung;
 using ICSharpCode.SharpZipLib.Zip;
 using Lorrilix.WpSoft.V2007001.Anwendung;
-using Lorrilix.Downloadmanager.Anwendung;
-using WpSoftDruck.Druckfunktion;
 using Lorrilix.WpSoft.V2007001.Datenbank;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
-using WpSoftDruck;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.EigeneAnteile
 {

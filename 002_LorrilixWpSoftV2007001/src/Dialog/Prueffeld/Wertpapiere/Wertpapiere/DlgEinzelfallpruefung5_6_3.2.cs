@@ -5,12 +5,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Dialog;
-using Lorrilix.Global;
-using Lorrilix.Global.Controls;
-using Lorrilix.Translator;
 using Lorrilix.WpSoft.V2007001;
-using Lorrilix.WpSoft.V2007001.SQLITE.SQLITEDB;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.Wertpapiere
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using System.Data.SqlClient;
 
-using WpSoftDruck;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.Wertpapiere {
     public partial class DlgEinzelfallpruefung5_6_3 : Form {

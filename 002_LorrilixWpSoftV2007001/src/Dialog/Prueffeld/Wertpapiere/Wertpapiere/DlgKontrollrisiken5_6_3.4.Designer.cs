@@ -4,10 +4,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.Wertpapiere
     using System.Windows.Forms;
 
     using Lorrilix.Datenbankmanager;
-    using Lorrilix.Globale_Funktionen;
-    using Lorrilix.WpSoft.V2007001.Klassen.Prueffeldzusatzinformationen;
-    using Lorrilix.WpSoft.V2007001.Klassen.Pruefgebiet;
-    using Lorrilix.Win.TextboxEnabled;
 
     public partial class DlgKontrollrisiken5_6_3: Form
     {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001;
 using Lorrilix.WpSoft.V2007001.Dialog;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
-using Lorrilix.WpSoft.V2007001.Dialog.Pruefungen.Hilfsdialoge;
 using ICSharpCode.SharpZipLib.Zip;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.Wertpapiere

@@ -7,9 +7,6 @@ using System.Data.SqlClient;
 using Microsoft.Win32;
 
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Pruefungsprogramm.V2007001.Code;
-using Lorrilix.Wirtschaftspruefung.V2007001;
-using Lorrilix.Wirtschaftspruefung.V2007001.XpsoftCopy;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.Wertpapiere
 {
