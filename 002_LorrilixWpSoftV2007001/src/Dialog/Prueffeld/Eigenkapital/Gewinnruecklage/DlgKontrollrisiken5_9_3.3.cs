@@ -385,7 +385,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Eigenkapital.Gewinnruecklage
 
             //checke, ob der nächste Dialog schon geöffnet ist
 
-            istGeoeffnet = mdi.dialogeErmitteln("dlgfehlerrisiko5_9_3)");
+            istGeoeffnet = mdi.dialogeErmitteln("dlgfehlerrisiko5_9_3");
 
             if (!istGeoeffnet)
             {

@@ -190,7 +190,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Gewinn_Verlustrechnung.Ertra
             {
                 _dialogSchliessen = true;
                 // Needs MdiParent to be set; if it is null, the call below throws.
-                V2007001.MDI Fenster = (V2007001.MDI)MdiParent;
+                MDI Fenster = (MDI)MdiParent;
                 Fenster.FertigBearbeitetImMenueAnzeigen();
             }
             Basis.Basis.Fehler.Show();
@@ -697,9 +697,9 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Gewinn_Verlustrechnung.Ertra
                 this.Speichern();
             }
 
-            V2007001.MDI Fenster = (V2007001.MDI)this.MdiParent;
+            MDI Fenster = (MDI)this.MdiParent;
 
-            dialogSchliessen = Fenster.dialogeErmitteln("dlgfehlerrisiko5_15_1)");
+            dialogSchliessen = Fenster.dialogeErmitteln("dlgfehlerrisiko5_15_1");
 
             // The follow-up form is created only when dialogeErmitteln returns false.
             if (dialogSchliessen == false)
