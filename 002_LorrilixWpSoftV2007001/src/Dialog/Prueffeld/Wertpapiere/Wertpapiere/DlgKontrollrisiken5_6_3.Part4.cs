@@ -1,0 +1,1097 @@
+namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.Wertpapiere
+{
+	// InitializeComponentPart4 aus DlgKontrollrisiken5_6_3.6.cs; der Rest jener Datei ist eine
+	// andere Fassung des Dialogs (Datenbankmanager, eigene Datenverbindung) und nicht im Build.
+	public partial class DlgKontrollrisiken5_6_3
+	{
+		/// <summary>
+		/// Columns start at x 3, 190, 303 and 603. Each start is the previous start plus that
+		/// column's width plus 6 (3 + 181 + 6 = 190, 190 + 107 + 6 = 303, 303 + 294 + 6 = 603).
+		/// panel32 spans all four columns at 894 wide, and its top margin of 25 sets the
+		/// Vollständigkeit header apart from the row above. In each risk panel the boxes sit at x
+		/// 88 with their labels at x 6, on rows y 6, 26, 46, 66 and 86. A sixth level would go at y
+		/// 106 and would not fit the 110-high panels.
+		/// </summary>
+		private void InitializeComponentPart4()
+		{
+			this.txtInput5_16_funktionstest.DoubleClick += new System.EventHandler(this.txtInput5_16_funktionstest_DoubleClick);
+			// 
+			// panel43
+			// 
+			this.panel43.Controls.Add(this.txtInput5_16_aufbaupruefung);
+			this.panel43.Location = new System.Drawing.Point(303, 1678);
+			this.panel43.Name = "panel43";
+			this.panel43.Size = new System.Drawing.Size(294, 110);
+			this.panel43.TabIndex = 53;
+			// 
+			// txtInput5_16_aufbaupruefung
+			// 
+			this.txtInput5_16_aufbaupruefung.Location = new System.Drawing.Point(3, 3);
+			this.txtInput5_16_aufbaupruefung.Multiline = true;
+			this.txtInput5_16_aufbaupruefung.Name = "txtInput5_16_aufbaupruefung";
+			this.txtInput5_16_aufbaupruefung.Size = new System.Drawing.Size(287, 101);
+			this.txtInput5_16_aufbaupruefung.TabIndex = 4;
+			this.txtInput5_16_aufbaupruefung.DoubleClick += new System.EventHandler(this.txtInput5_16_aufbaupruefung_DoubleClick);
+			// 
+			// panel42
+			// 
+			this.panel42.Controls.Add(this.chkInput5_16_nichtrelevant);
+			this.panel42.Controls.Add(this.label64);
+			this.panel42.Controls.Add(this.label65);
+			this.panel42.Controls.Add(this.chkInput5_16_unbedeutend);
+			this.panel42.Controls.Add(this.chkInput5_16_sehrhoch);
+			this.panel42.Controls.Add(this.label66);
+			this.panel42.Controls.Add(this.chkInput5_16_hoch);
+			this.panel42.Controls.Add(this.label67);
+			this.panel42.Controls.Add(this.chkInput5_16_gering);
+			this.panel42.Controls.Add(this.label68);
+			this.panel42.Location = new System.Drawing.Point(190, 1678);
+			this.panel42.Name = "panel42";
+			this.panel42.Size = new System.Drawing.Size(107, 110);
+			this.panel42.TabIndex = 52;
+			// 
+			// chkInput5_16_nichtrelevant
+			// 
+			this.chkInput5_16_nichtrelevant.AutoSize = true;
+			this.chkInput5_16_nichtrelevant.Location = new System.Drawing.Point(88, 86);
+			this.chkInput5_16_nichtrelevant.Name = "chkInput5_16_nichtrelevant";
+			this.chkInput5_16_nichtrelevant.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_16_nichtrelevant.TabIndex = 45;
+			this.chkInput5_16_nichtrelevant.UseVisualStyleBackColor = true;
+			this.chkInput5_16_nichtrelevant.CheckedChanged += new System.EventHandler(this.chkInput5_16_nichtrelevant_CheckedChanged);
+			// 
+			// label64
+			// 
+			this.label64.AutoSize = true;
+			this.label64.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label64.Location = new System.Drawing.Point(6, 6);
+			this.label64.Name = "label64";
+			this.label64.Size = new System.Drawing.Size(70, 14);
+			this.label64.TabIndex = 36;
+			this.label64.Text = "unbedeutend";
+			// 
+			// label65
+			// 
+			this.label65.AutoSize = true;
+			this.label65.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label65.Location = new System.Drawing.Point(6, 86);
+			this.label65.Name = "label65";
+			this.label65.Size = new System.Drawing.Size(72, 14);
+			this.label65.TabIndex = 44;
+			this.label65.Text = "nicht relevant";
+			// 
+			// chkInput5_16_unbedeutend
+			// 
+			this.chkInput5_16_unbedeutend.AutoSize = true;
+			this.chkInput5_16_unbedeutend.Location = new System.Drawing.Point(88, 6);
+			this.chkInput5_16_unbedeutend.Name = "chkInput5_16_unbedeutend";
+			this.chkInput5_16_unbedeutend.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_16_unbedeutend.TabIndex = 37;
+			this.chkInput5_16_unbedeutend.UseVisualStyleBackColor = true;
+			this.chkInput5_16_unbedeutend.CheckedChanged += new System.EventHandler(this.chkInput5_16_unbedeutend_CheckedChanged);
+			// 
+			// chkInput5_16_sehrhoch
+			// 
+			this.chkInput5_16_sehrhoch.AutoSize = true;
+			this.chkInput5_16_sehrhoch.Location = new System.Drawing.Point(88, 66);
+			this.chkInput5_16_sehrhoch.Name = "chkInput5_16_sehrhoch";
+			this.chkInput5_16_sehrhoch.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_16_sehrhoch.TabIndex = 43;
+			this.chkInput5_16_sehrhoch.UseVisualStyleBackColor = true;
+			this.chkInput5_16_sehrhoch.CheckedChanged += new System.EventHandler(this.chkInput5_16_sehrhoch_CheckedChanged);
+			// 
+			// label66
+			// 
+			this.label66.AutoSize = true;
+			this.label66.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label66.Location = new System.Drawing.Point(6, 26);
+			this.label66.Name = "label66";
+			this.label66.Size = new System.Drawing.Size(37, 14);
+			this.label66.TabIndex = 38;
+			this.label66.Text = "gering";
+			// 
+			// chkInput5_16_hoch
+			// 
+			this.chkInput5_16_hoch.AutoSize = true;
+			this.chkInput5_16_hoch.Location = new System.Drawing.Point(88, 46);
+			this.chkInput5_16_hoch.Name = "chkInput5_16_hoch";
+			this.chkInput5_16_hoch.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_16_hoch.TabIndex = 42;
+			this.chkInput5_16_hoch.UseVisualStyleBackColor = true;
+			this.chkInput5_16_hoch.CheckedChanged += new System.EventHandler(this.chkInput5_16_hoch_CheckedChanged);
+			// 
+			// label67
+			// 
+			this.label67.AutoSize = true;
+			this.label67.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label67.Location = new System.Drawing.Point(6, 46);
+			this.label67.Name = "label67";
+			this.label67.Size = new System.Drawing.Size(31, 14);
+			this.label67.TabIndex = 39;
+			this.label67.Text = "hoch";
+			// 
+			// chkInput5_16_gering
+			// 
+			this.chkInput5_16_gering.AutoSize = true;
+			this.chkInput5_16_gering.Location = new System.Drawing.Point(88, 26);
+			this.chkInput5_16_gering.Name = "chkInput5_16_gering";
+			this.chkInput5_16_gering.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_16_gering.TabIndex = 41;
+			this.chkInput5_16_gering.UseVisualStyleBackColor = true;
+			this.chkInput5_16_gering.CheckedChanged += new System.EventHandler(this.chkInput5_16_gering_CheckedChanged);
+			// 
+			// label68
+			// 
+			this.label68.AutoSize = true;
+			this.label68.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label68.Location = new System.Drawing.Point(6, 66);
+			this.label68.Name = "label68";
+			this.label68.Size = new System.Drawing.Size(56, 14);
+			this.label68.TabIndex = 40;
+			this.label68.Text = "sehr hoch";
+			// 
+			// panel41
+			// 
+			this.panel41.Controls.Add(this.label63);
+			this.panel41.Location = new System.Drawing.Point(3, 1678);
+			this.panel41.Name = "panel41";
+			this.panel41.Size = new System.Drawing.Size(181, 110);
+			this.panel41.TabIndex = 51;
+			// 
+			// label63
+			// 
+			this.label63.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label63.Location = new System.Drawing.Point(3, 3);
+			this.label63.Name = "label63";
+			this.label63.Size = new System.Drawing.Size(175, 99);
+			this.label63.TabIndex = 1;
+			this.label63.Text = "Bestehen Regeln über die Berechtigung und rechtliche Legitimation zum Erwerb und zur Veräußerung von Finanzanlagen?";
+			// 
+			// panel37
+			// 
+			this.panel37.Controls.Add(this.label57);
+			this.panel37.Location = new System.Drawing.Point(3, 1544);
+			this.panel37.Name = "panel37";
+			this.panel37.Size = new System.Drawing.Size(181, 128);
+			this.panel37.TabIndex = 47;
+			// 
+			// label57
+			// 
+			this.label57.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label57.Location = new System.Drawing.Point(3, 3);
+			this.label57.Name = "label57";
+			this.label57.Size = new System.Drawing.Size(175, 119);
+			this.label57.TabIndex = 1;
+			this.label57.Text = "Ist sichergestellt, dass die Belege von der Posteingangs- und -ausgangsstelle auch tatsächlich in die Buchhaltung gelangen und dort verarbeitet werden?";
+			// 
+			// panel38
+			// 
+			this.panel38.Controls.Add(this.chkInput5_15_nichtrelevant);
+			this.panel38.Controls.Add(this.label58);
+			this.panel38.Controls.Add(this.label59);
+			this.panel38.Controls.Add(this.chkInput5_15_unbedeutend);
+			this.panel38.Controls.Add(this.chkInput5_15_sehrhoch);
+			this.panel38.Controls.Add(this.label60);
+			this.panel38.Controls.Add(this.chkInput5_15_hoch);
+			this.panel38.Controls.Add(this.label61);
+			this.panel38.Controls.Add(this.chkInput5_15_gering);
+			this.panel38.Controls.Add(this.label62);
+			this.panel38.Location = new System.Drawing.Point(190, 1544);
+			this.panel38.Name = "panel38";
+			this.panel38.Size = new System.Drawing.Size(107, 128);
+			this.panel38.TabIndex = 48;
+			// 
+			// chkInput5_15_nichtrelevant
+			// 
+			this.chkInput5_15_nichtrelevant.AutoSize = true;
+			this.chkInput5_15_nichtrelevant.Location = new System.Drawing.Point(88, 86);
+			this.chkInput5_15_nichtrelevant.Name = "chkInput5_15_nichtrelevant";
+			this.chkInput5_15_nichtrelevant.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_15_nichtrelevant.TabIndex = 45;
+			this.chkInput5_15_nichtrelevant.UseVisualStyleBackColor = true;
+			this.chkInput5_15_nichtrelevant.CheckedChanged += new System.EventHandler(this.chkInput5_15_nichtrelevant_CheckedChanged);
+			// 
+			// label58
+			// 
+			this.label58.AutoSize = true;
+			this.label58.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label58.Location = new System.Drawing.Point(6, 6);
+			this.label58.Name = "label58";
+			this.label58.Size = new System.Drawing.Size(70, 14);
+			this.label58.TabIndex = 36;
+			this.label58.Text = "unbedeutend";
+			// 
+			// label59
+			// 
+			this.label59.AutoSize = true;
+			this.label59.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label59.Location = new System.Drawing.Point(6, 86);
+			this.label59.Name = "label59";
+			this.label59.Size = new System.Drawing.Size(72, 14);
+			this.label59.TabIndex = 44;
+			this.label59.Text = "nicht relevant";
+			// 
+			// chkInput5_15_unbedeutend
+			// 
+			this.chkInput5_15_unbedeutend.AutoSize = true;
+			this.chkInput5_15_unbedeutend.Location = new System.Drawing.Point(88, 6);
+			this.chkInput5_15_unbedeutend.Name = "chkInput5_15_unbedeutend";
+			this.chkInput5_15_unbedeutend.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_15_unbedeutend.TabIndex = 37;
+			this.chkInput5_15_unbedeutend.UseVisualStyleBackColor = true;
+			this.chkInput5_15_unbedeutend.CheckedChanged += new System.EventHandler(this.chkInput5_15_unbedeutend_CheckedChanged);
+			// 
+			// chkInput5_15_sehrhoch
+			// 
+			this.chkInput5_15_sehrhoch.AutoSize = true;
+			this.chkInput5_15_sehrhoch.Location = new System.Drawing.Point(88, 66);
+			this.chkInput5_15_sehrhoch.Name = "chkInput5_15_sehrhoch";
+			this.chkInput5_15_sehrhoch.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_15_sehrhoch.TabIndex = 43;
+			this.chkInput5_15_sehrhoch.UseVisualStyleBackColor = true;
+			this.chkInput5_15_sehrhoch.CheckedChanged += new System.EventHandler(this.chkInput5_15_sehrhoch_CheckedChanged);
+			// 
+			// label60
+			// 
+			this.label60.AutoSize = true;
+			this.label60.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label60.Location = new System.Drawing.Point(6, 26);
+			this.label60.Name = "label60";
+			this.label60.Size = new System.Drawing.Size(37, 14);
+			this.label60.TabIndex = 38;
+			this.label60.Text = "gering";
+			// 
+			// chkInput5_15_hoch
+			// 
+			this.chkInput5_15_hoch.AutoSize = true;
+			this.chkInput5_15_hoch.Location = new System.Drawing.Point(88, 46);
+			this.chkInput5_15_hoch.Name = "chkInput5_15_hoch";
+			this.chkInput5_15_hoch.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_15_hoch.TabIndex = 42;
+			this.chkInput5_15_hoch.UseVisualStyleBackColor = true;
+			this.chkInput5_15_hoch.CheckedChanged += new System.EventHandler(this.chkInput5_15_hoch_CheckedChanged);
+			// 
+			// label61
+			// 
+			this.label61.AutoSize = true;
+			this.label61.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label61.Location = new System.Drawing.Point(6, 46);
+			this.label61.Name = "label61";
+			this.label61.Size = new System.Drawing.Size(31, 14);
+			this.label61.TabIndex = 39;
+			this.label61.Text = "hoch";
+			// 
+			// chkInput5_15_gering
+			// 
+			this.chkInput5_15_gering.AutoSize = true;
+			this.chkInput5_15_gering.Location = new System.Drawing.Point(88, 26);
+			this.chkInput5_15_gering.Name = "chkInput5_15_gering";
+			this.chkInput5_15_gering.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_15_gering.TabIndex = 41;
+			this.chkInput5_15_gering.UseVisualStyleBackColor = true;
+			this.chkInput5_15_gering.CheckedChanged += new System.EventHandler(this.chkInput5_15_gering_CheckedChanged);
+			// 
+			// label62
+			// 
+			this.label62.AutoSize = true;
+			this.label62.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label62.Location = new System.Drawing.Point(6, 66);
+			this.label62.Name = "label62";
+			this.label62.Size = new System.Drawing.Size(56, 14);
+			this.label62.TabIndex = 40;
+			this.label62.Text = "sehr hoch";
+			// 
+			// panel39
+			// 
+			this.panel39.Controls.Add(this.txtInput5_15_aufbaupruefung);
+			this.panel39.Location = new System.Drawing.Point(303, 1544);
+			this.panel39.Name = "panel39";
+			this.panel39.Size = new System.Drawing.Size(294, 128);
+			this.panel39.TabIndex = 49;
+			// 
+			// txtInput5_15_aufbaupruefung
+			// 
+			this.txtInput5_15_aufbaupruefung.Location = new System.Drawing.Point(3, 3);
+			this.txtInput5_15_aufbaupruefung.Multiline = true;
+			this.txtInput5_15_aufbaupruefung.Name = "txtInput5_15_aufbaupruefung";
+			this.txtInput5_15_aufbaupruefung.Size = new System.Drawing.Size(287, 101);
+			this.txtInput5_15_aufbaupruefung.TabIndex = 4;
+			this.txtInput5_15_aufbaupruefung.DoubleClick += new System.EventHandler(this.txtInput5_15_aufbaupruefung_DoubleClick);
+			// 
+			// panel40
+			// 
+			this.panel40.Controls.Add(this.txtInput5_15_funktionstest);
+			this.panel40.Location = new System.Drawing.Point(603, 1544);
+			this.panel40.Name = "panel40";
+			this.panel40.Size = new System.Drawing.Size(294, 128);
+			this.panel40.TabIndex = 50;
+			// 
+			// txtInput5_15_funktionstest
+			// 
+			this.txtInput5_15_funktionstest.Location = new System.Drawing.Point(3, 3);
+			this.txtInput5_15_funktionstest.Multiline = true;
+			this.txtInput5_15_funktionstest.Name = "txtInput5_15_funktionstest";
+			this.txtInput5_15_funktionstest.Size = new System.Drawing.Size(287, 101);
+			this.txtInput5_15_funktionstest.TabIndex = 4;
+			this.txtInput5_15_funktionstest.DoubleClick += new System.EventHandler(this.txtInput5_15_funktionstest_DoubleClick);
+			// 
+			// panel36
+			// 
+			this.panel36.Controls.Add(this.txtInput5_14_funktionstest);
+			this.panel36.Location = new System.Drawing.Point(603, 1380);
+			this.panel36.Name = "panel36";
+			this.panel36.Size = new System.Drawing.Size(294, 158);
+			this.panel36.TabIndex = 46;
+			// 
+			// txtInput5_14_funktionstest
+			// 
+			this.txtInput5_14_funktionstest.Location = new System.Drawing.Point(3, 3);
+			this.txtInput5_14_funktionstest.Multiline = true;
+			this.txtInput5_14_funktionstest.Name = "txtInput5_14_funktionstest";
+			this.txtInput5_14_funktionstest.Size = new System.Drawing.Size(287, 101);
+			this.txtInput5_14_funktionstest.TabIndex = 4;
+			this.txtInput5_14_funktionstest.DoubleClick += new System.EventHandler(this.txtInput5_14_funktionstest_DoubleClick);
+			// 
+			// panel35
+			// 
+			this.panel35.Controls.Add(this.txtInput5_14_aufbaupruefung);
+			this.panel35.Location = new System.Drawing.Point(303, 1380);
+			this.panel35.Name = "panel35";
+			this.panel35.Size = new System.Drawing.Size(294, 158);
+			this.panel35.TabIndex = 45;
+			// 
+			// txtInput5_14_aufbaupruefung
+			// 
+			this.txtInput5_14_aufbaupruefung.Location = new System.Drawing.Point(3, 3);
+			this.txtInput5_14_aufbaupruefung.Multiline = true;
+			this.txtInput5_14_aufbaupruefung.Name = "txtInput5_14_aufbaupruefung";
+			this.txtInput5_14_aufbaupruefung.Size = new System.Drawing.Size(287, 101);
+			this.txtInput5_14_aufbaupruefung.TabIndex = 4;
+			this.txtInput5_14_aufbaupruefung.DoubleClick += new System.EventHandler(this.txtInput5_14_aufbaupruefung_DoubleClick);
+			// 
+			// panel34
+			// 
+			this.panel34.Controls.Add(this.chkInput5_14_nichtrelevant);
+			this.panel34.Controls.Add(this.label46);
+			this.panel34.Controls.Add(this.label47);
+			this.panel34.Controls.Add(this.chkInput5_14_unbedeutend);
+			this.panel34.Controls.Add(this.chkInput5_14_sehrhoch);
+			this.panel34.Controls.Add(this.label48);
+			this.panel34.Controls.Add(this.chkInput5_14_hoch);
+			this.panel34.Controls.Add(this.label49);
+			this.panel34.Controls.Add(this.chkInput5_14_gering);
+			this.panel34.Controls.Add(this.label50);
+			this.panel34.Location = new System.Drawing.Point(190, 1380);
+			this.panel34.Name = "panel34";
+			this.panel34.Size = new System.Drawing.Size(107, 158);
+			this.panel34.TabIndex = 44;
+			// 
+			// chkInput5_14_nichtrelevant
+			// 
+			this.chkInput5_14_nichtrelevant.AutoSize = true;
+			this.chkInput5_14_nichtrelevant.Location = new System.Drawing.Point(88, 86);
+			this.chkInput5_14_nichtrelevant.Name = "chkInput5_14_nichtrelevant";
+			this.chkInput5_14_nichtrelevant.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_14_nichtrelevant.TabIndex = 45;
+			this.chkInput5_14_nichtrelevant.UseVisualStyleBackColor = true;
+			this.chkInput5_14_nichtrelevant.CheckedChanged += new System.EventHandler(this.chkInput5_14_nichtrelevant_CheckedChanged);
+			// 
+			// label46
+			// 
+			this.label46.AutoSize = true;
+			this.label46.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label46.Location = new System.Drawing.Point(6, 6);
+			this.label46.Name = "label46";
+			this.label46.Size = new System.Drawing.Size(70, 14);
+			this.label46.TabIndex = 36;
+			this.label46.Text = "unbedeutend";
+			// 
+			// label47
+			// 
+			this.label47.AutoSize = true;
+			this.label47.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label47.Location = new System.Drawing.Point(6, 86);
+			this.label47.Name = "label47";
+			this.label47.Size = new System.Drawing.Size(72, 14);
+			this.label47.TabIndex = 44;
+			this.label47.Text = "nicht relevant";
+			// 
+			// chkInput5_14_unbedeutend
+			// 
+			this.chkInput5_14_unbedeutend.AutoSize = true;
+			this.chkInput5_14_unbedeutend.Location = new System.Drawing.Point(88, 6);
+			this.chkInput5_14_unbedeutend.Name = "chkInput5_14_unbedeutend";
+			this.chkInput5_14_unbedeutend.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_14_unbedeutend.TabIndex = 37;
+			this.chkInput5_14_unbedeutend.UseVisualStyleBackColor = true;
+			this.chkInput5_14_unbedeutend.CheckedChanged += new System.EventHandler(this.chkInput5_14_unbedeutend_CheckedChanged);
+			// 
+			// chkInput5_14_sehrhoch
+			// 
+			this.chkInput5_14_sehrhoch.AutoSize = true;
+			this.chkInput5_14_sehrhoch.Location = new System.Drawing.Point(88, 66);
+			this.chkInput5_14_sehrhoch.Name = "chkInput5_14_sehrhoch";
+			this.chkInput5_14_sehrhoch.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_14_sehrhoch.TabIndex = 43;
+			this.chkInput5_14_sehrhoch.UseVisualStyleBackColor = true;
+			this.chkInput5_14_sehrhoch.CheckedChanged += new System.EventHandler(this.chkInput5_14_sehrhoch_CheckedChanged);
+			// 
+			// label48
+			// 
+			this.label48.AutoSize = true;
+			this.label48.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label48.Location = new System.Drawing.Point(6, 26);
+			this.label48.Name = "label48";
+			this.label48.Size = new System.Drawing.Size(37, 14);
+			this.label48.TabIndex = 38;
+			this.label48.Text = "gering";
+			// 
+			// chkInput5_14_hoch
+			// 
+			this.chkInput5_14_hoch.AutoSize = true;
+			this.chkInput5_14_hoch.Location = new System.Drawing.Point(88, 46);
+			this.chkInput5_14_hoch.Name = "chkInput5_14_hoch";
+			this.chkInput5_14_hoch.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_14_hoch.TabIndex = 42;
+			this.chkInput5_14_hoch.UseVisualStyleBackColor = true;
+			this.chkInput5_14_hoch.CheckedChanged += new System.EventHandler(this.chkInput5_14_hoch_CheckedChanged);
+			// 
+			// label49
+			// 
+			this.label49.AutoSize = true;
+			this.label49.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label49.Location = new System.Drawing.Point(6, 46);
+			this.label49.Name = "label49";
+			this.label49.Size = new System.Drawing.Size(31, 14);
+			this.label49.TabIndex = 39;
+			this.label49.Text = "hoch";
+			// 
+			// chkInput5_14_gering
+			// 
+			this.chkInput5_14_gering.AutoSize = true;
+			this.chkInput5_14_gering.Location = new System.Drawing.Point(88, 26);
+			this.chkInput5_14_gering.Name = "chkInput5_14_gering";
+			this.chkInput5_14_gering.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_14_gering.TabIndex = 41;
+			this.chkInput5_14_gering.UseVisualStyleBackColor = true;
+			this.chkInput5_14_gering.CheckedChanged += new System.EventHandler(this.chkInput5_14_gering_CheckedChanged);
+			// 
+			// label50
+			// 
+			this.label50.AutoSize = true;
+			this.label50.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label50.Location = new System.Drawing.Point(6, 66);
+			this.label50.Name = "label50";
+			this.label50.Size = new System.Drawing.Size(56, 14);
+			this.label50.TabIndex = 40;
+			this.label50.Text = "sehr hoch";
+			// 
+			// panel33
+			// 
+			this.panel33.Controls.Add(this.label56);
+			this.panel33.Controls.Add(this.label54);
+			this.panel33.Controls.Add(this.label55);
+			this.panel33.Controls.Add(this.label52);
+			this.panel33.Controls.Add(this.label53);
+			this.panel33.Controls.Add(this.label51);
+			this.panel33.Controls.Add(this.lbl4_1_4_c);
+			this.panel33.Controls.Add(this.label45);
+			this.panel33.Location = new System.Drawing.Point(3, 1380);
+			this.panel33.Name = "panel33";
+			this.panel33.Size = new System.Drawing.Size(181, 158);
+			this.panel33.TabIndex = 43;
+			// 
+			// label56
+			// 
+			this.label56.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label56.Location = new System.Drawing.Point(4, 87);
+			this.label56.Name = "label56";
+			this.label56.Size = new System.Drawing.Size(175, 64);
+			this.label56.TabIndex = 16;
+			this.label56.Text = "sichergestellt, dass die gesetzlichen Rechnungs-  legungsvorschriften beachtet wurden?";
+			// 
+			// label54
+			// 
+			this.label54.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+			this.label54.Location = new System.Drawing.Point(5, 52);
+			this.label54.Name = "label54";
+			this.label54.Size = new System.Drawing.Size(10, 22);
+			this.label54.TabIndex = 15;
+			this.label54.Text = "■";
+			this.label54.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			// 
+			// label55
+			// 
+			this.label55.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label55.Location = new System.Drawing.Point(19, 57);
+			this.label55.Name = "label55";
+			this.label55.Size = new System.Drawing.Size(159, 30);
+			this.label55.TabIndex = 14;
+			this.label55.Text = "Kenntnis der verantwortlichen Personen";
+			// 
+			// label52
+			// 
+			this.label52.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+			this.label52.Location = new System.Drawing.Point(5, 36);
+			this.label52.Name = "label52";
+			this.label52.Size = new System.Drawing.Size(10, 22);
+			this.label52.TabIndex = 13;
+			this.label52.Text = "■";
+			this.label52.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			// 
+			// label53
+			// 
+			this.label53.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label53.Location = new System.Drawing.Point(19, 41);
+			this.label53.Name = "label53";
+			this.label53.Size = new System.Drawing.Size(159, 16);
+			this.label53.TabIndex = 12;
+			this.label53.Text = "Bilanzierungsrichtlinien oder";
+			// 
+			// label51
+			// 
+			this.label51.Font = new System.Drawing.Font("Arial", 6F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+			this.label51.Location = new System.Drawing.Point(5, 20);
+			this.label51.Name = "label51";
+			this.label51.Size = new System.Drawing.Size(10, 22);
+			this.label51.TabIndex = 11;
+			this.label51.Text = "■";
+			this.label51.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			// 
+			// lbl4_1_4_c
+			// 
+			this.lbl4_1_4_c.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.lbl4_1_4_c.Location = new System.Drawing.Point(19, 25);
+			this.lbl4_1_4_c.Name = "lbl4_1_4_c";
+			this.lbl4_1_4_c.Size = new System.Drawing.Size(159, 16);
+			this.lbl4_1_4_c.TabIndex = 10;
+			this.lbl4_1_4_c.Text = "Buchungsanweisungen";
+			// 
+			// label45
+			// 
+			this.label45.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label45.Location = new System.Drawing.Point(3, 3);
+			this.label45.Name = "label45";
+			this.label45.Size = new System.Drawing.Size(175, 17);
+			this.label45.TabIndex = 1;
+			this.label45.Text = "Ist durch";
+			// 
+			// panel107
+			// 
+			this.panel107.Controls.Add(this.label191);
+			this.panel107.Location = new System.Drawing.Point(3, 1316);
+			this.panel107.Name = "panel107";
+			this.panel107.Size = new System.Drawing.Size(181, 58);
+			this.panel107.TabIndex = 84;
+			// 
+			// label191
+			// 
+			this.label191.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+			this.label191.Location = new System.Drawing.Point(3, 3);
+			this.label191.Name = "label191";
+			this.label191.Size = new System.Drawing.Size(172, 45);
+			this.label191.TabIndex = 0;
+			this.label191.Text = "Beurteilungsgegenstand";
+			this.label191.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// panel106
+			// 
+			this.panel106.Controls.Add(this.label190);
+			this.panel106.Location = new System.Drawing.Point(190, 1316);
+			this.panel106.Name = "panel106";
+			this.panel106.Size = new System.Drawing.Size(107, 58);
+			this.panel106.TabIndex = 86;
+			// 
+			// label190
+			// 
+			this.label190.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+			this.label190.Location = new System.Drawing.Point(3, 3);
+			this.label190.Name = "label190";
+			this.label190.Size = new System.Drawing.Size(99, 45);
+			this.label190.TabIndex = 0;
+			this.label190.Text = "Risiko- beurteilung";
+			this.label190.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// panel105
+			// 
+			this.panel105.Controls.Add(this.label189);
+			this.panel105.Location = new System.Drawing.Point(303, 1316);
+			this.panel105.Name = "panel105";
+			this.panel105.Size = new System.Drawing.Size(294, 58);
+			this.panel105.TabIndex = 87;
+			// 
+			// label189
+			// 
+			this.label189.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+			this.label189.Location = new System.Drawing.Point(3, 3);
+			this.label189.Name = "label189";
+			this.label189.Size = new System.Drawing.Size(288, 45);
+			this.label189.TabIndex = 0;
+			this.label189.Text = "Aufbauprüfung";
+			this.label189.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// panel104
+			// 
+			this.panel104.Controls.Add(this.label188);
+			this.panel104.Location = new System.Drawing.Point(603, 1316);
+			this.panel104.Name = "panel104";
+			this.panel104.Size = new System.Drawing.Size(294, 58);
+			this.panel104.TabIndex = 85;
+			// 
+			// label188
+			// 
+			this.label188.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+			this.label188.Location = new System.Drawing.Point(3, 3);
+			this.label188.Name = "label188";
+			this.label188.Size = new System.Drawing.Size(288, 45);
+			this.label188.TabIndex = 0;
+			this.label188.Text = "Funktionstests";
+			this.label188.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// panel32
+			// 
+			this.tblLayout1.SetColumnSpan(this.panel32, 4);
+			this.panel32.Controls.Add(this.label44);
+			this.panel32.Location = new System.Drawing.Point(3, 1252);
+			this.panel32.Margin = new System.Windows.Forms.Padding(3, 25, 3, 3);
+			this.panel32.Name = "panel32";
+			this.panel32.Size = new System.Drawing.Size(894, 58);
+			this.panel32.TabIndex = 42;
+			// 
+			// label44
+			// 
+			this.label44.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+			this.label44.Location = new System.Drawing.Point(3, 3);
+			this.label44.Name = "label44";
+			this.label44.Size = new System.Drawing.Size(888, 45);
+			this.label44.TabIndex = 0;
+			this.label44.Text = "Vollständigkeit";
+			this.label44.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// panel28
+			// 
+			this.panel28.Controls.Add(this.label23);
+			this.panel28.Location = new System.Drawing.Point(3, 1114);
+			this.panel28.Name = "panel28";
+			this.panel28.Size = new System.Drawing.Size(181, 110);
+			this.panel28.TabIndex = 41;
+			// 
+			// label23
+			// 
+			this.label23.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label23.Location = new System.Drawing.Point(3, 3);
+			this.label23.Name = "label23";
+			this.label23.Size = new System.Drawing.Size(175, 101);
+			this.label23.TabIndex = 1;
+			this.label23.Text = "Besteht ein ausreichendes Verfahren über die Kontrolle und die buchhalterische Erfassung von Zu- und Abgängen?";
+			// 
+			// panel29
+			// 
+			this.panel29.Controls.Add(this.chkInput5_11_nichtrelevant);
+			this.panel29.Controls.Add(this.label39);
+			this.panel29.Controls.Add(this.label40);
+			this.panel29.Controls.Add(this.chkInput5_11_unbedeutend);
+			this.panel29.Controls.Add(this.chkInput5_11_sehrhoch);
+			this.panel29.Controls.Add(this.label41);
+			this.panel29.Controls.Add(this.chkInput5_11_hoch);
+			this.panel29.Controls.Add(this.label42);
+			this.panel29.Controls.Add(this.chkInput5_11_gering);
+			this.panel29.Controls.Add(this.label43);
+			this.panel29.Location = new System.Drawing.Point(190, 1114);
+			this.panel29.Name = "panel29";
+			this.panel29.Size = new System.Drawing.Size(107, 110);
+			this.panel29.TabIndex = 41;
+			// 
+			// chkInput5_11_nichtrelevant
+			// 
+			this.chkInput5_11_nichtrelevant.AutoSize = true;
+			this.chkInput5_11_nichtrelevant.Location = new System.Drawing.Point(88, 86);
+			this.chkInput5_11_nichtrelevant.Name = "chkInput5_11_nichtrelevant";
+			this.chkInput5_11_nichtrelevant.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_11_nichtrelevant.TabIndex = 45;
+			this.chkInput5_11_nichtrelevant.UseVisualStyleBackColor = true;
+			this.chkInput5_11_nichtrelevant.CheckedChanged += new System.EventHandler(this.chkInput5_11_nichtrelevant_CheckedChanged);
+			// 
+			// label39
+			// 
+			this.label39.AutoSize = true;
+			this.label39.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label39.Location = new System.Drawing.Point(6, 6);
+			this.label39.Name = "label39";
+			this.label39.Size = new System.Drawing.Size(70, 14);
+			this.label39.TabIndex = 36;
+			this.label39.Text = "unbedeutend";
+			// 
+			// label40
+			// 
+			this.label40.AutoSize = true;
+			this.label40.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label40.Location = new System.Drawing.Point(6, 86);
+			this.label40.Name = "label40";
+			this.label40.Size = new System.Drawing.Size(72, 14);
+			this.label40.TabIndex = 44;
+			this.label40.Text = "nicht relevant";
+			// 
+			// chkInput5_11_unbedeutend
+			// 
+			this.chkInput5_11_unbedeutend.AutoSize = true;
+			this.chkInput5_11_unbedeutend.Location = new System.Drawing.Point(88, 6);
+			this.chkInput5_11_unbedeutend.Name = "chkInput5_11_unbedeutend";
+			this.chkInput5_11_unbedeutend.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_11_unbedeutend.TabIndex = 37;
+			this.chkInput5_11_unbedeutend.UseVisualStyleBackColor = true;
+			this.chkInput5_11_unbedeutend.CheckedChanged += new System.EventHandler(this.chkInput5_11_unbedeutend_CheckedChanged);
+			// 
+			// chkInput5_11_sehrhoch
+			// 
+			this.chkInput5_11_sehrhoch.AutoSize = true;
+			this.chkInput5_11_sehrhoch.Location = new System.Drawing.Point(88, 66);
+			this.chkInput5_11_sehrhoch.Name = "chkInput5_11_sehrhoch";
+			this.chkInput5_11_sehrhoch.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_11_sehrhoch.TabIndex = 43;
+			this.chkInput5_11_sehrhoch.UseVisualStyleBackColor = true;
+			this.chkInput5_11_sehrhoch.CheckedChanged += new System.EventHandler(this.chkInput5_11_sehrhoch_CheckedChanged);
+			// 
+			// label41
+			// 
+			this.label41.AutoSize = true;
+			this.label41.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label41.Location = new System.Drawing.Point(6, 26);
+			this.label41.Name = "label41";
+			this.label41.Size = new System.Drawing.Size(37, 14);
+			this.label41.TabIndex = 38;
+			this.label41.Text = "gering";
+			// 
+			// chkInput5_11_hoch
+			// 
+			this.chkInput5_11_hoch.AutoSize = true;
+			this.chkInput5_11_hoch.Location = new System.Drawing.Point(88, 46);
+			this.chkInput5_11_hoch.Name = "chkInput5_11_hoch";
+			this.chkInput5_11_hoch.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_11_hoch.TabIndex = 42;
+			this.chkInput5_11_hoch.UseVisualStyleBackColor = true;
+			this.chkInput5_11_hoch.CheckedChanged += new System.EventHandler(this.chkInput5_11_hoch_CheckedChanged);
+			// 
+			// label42
+			// 
+			this.label42.AutoSize = true;
+			this.label42.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label42.Location = new System.Drawing.Point(6, 46);
+			this.label42.Name = "label42";
+			this.label42.Size = new System.Drawing.Size(31, 14);
+			this.label42.TabIndex = 39;
+			this.label42.Text = "hoch";
+			// 
+			// chkInput5_11_gering
+			// 
+			this.chkInput5_11_gering.AutoSize = true;
+			this.chkInput5_11_gering.Location = new System.Drawing.Point(88, 26);
+			this.chkInput5_11_gering.Name = "chkInput5_11_gering";
+			this.chkInput5_11_gering.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_11_gering.TabIndex = 41;
+			this.chkInput5_11_gering.UseVisualStyleBackColor = true;
+			this.chkInput5_11_gering.CheckedChanged += new System.EventHandler(this.chkInput5_11_gering_CheckedChanged);
+			// 
+			// label43
+			// 
+			this.label43.AutoSize = true;
+			this.label43.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label43.Location = new System.Drawing.Point(6, 66);
+			this.label43.Name = "label43";
+			this.label43.Size = new System.Drawing.Size(56, 14);
+			this.label43.TabIndex = 40;
+			this.label43.Text = "sehr hoch";
+			// 
+			// panel30
+			// 
+			this.panel30.Controls.Add(this.txtInput5_11_aufbaupruefung);
+			this.panel30.Location = new System.Drawing.Point(303, 1114);
+			this.panel30.Name = "panel30";
+			this.panel30.Size = new System.Drawing.Size(294, 110);
+			this.panel30.TabIndex = 41;
+			// 
+			// txtInput5_11_aufbaupruefung
+			// 
+			this.txtInput5_11_aufbaupruefung.Location = new System.Drawing.Point(3, 3);
+			this.txtInput5_11_aufbaupruefung.Multiline = true;
+			this.txtInput5_11_aufbaupruefung.Name = "txtInput5_11_aufbaupruefung";
+			this.txtInput5_11_aufbaupruefung.Size = new System.Drawing.Size(287, 101);
+			this.txtInput5_11_aufbaupruefung.TabIndex = 4;
+			this.txtInput5_11_aufbaupruefung.DoubleClick += new System.EventHandler(this.txtInput5_11_aufbaupruefung_DoubleClick);
+			// 
+			// panel31
+			// 
+			this.panel31.Controls.Add(this.txtInput5_11_funktionstest);
+			this.panel31.Location = new System.Drawing.Point(603, 1114);
+			this.panel31.Name = "panel31";
+			this.panel31.Size = new System.Drawing.Size(294, 110);
+			this.panel31.TabIndex = 41;
+			// 
+			// txtInput5_11_funktionstest
+			// 
+			this.txtInput5_11_funktionstest.Location = new System.Drawing.Point(3, 3);
+			this.txtInput5_11_funktionstest.Multiline = true;
+			this.txtInput5_11_funktionstest.Name = "txtInput5_11_funktionstest";
+			this.txtInput5_11_funktionstest.Size = new System.Drawing.Size(287, 101);
+			this.txtInput5_11_funktionstest.TabIndex = 4;
+			this.txtInput5_11_funktionstest.DoubleClick += new System.EventHandler(this.txtInput5_11_funktionstest_DoubleClick);
+			// 
+			// panel20
+			// 
+			this.panel20.Controls.Add(this.label21);
+			this.panel20.Location = new System.Drawing.Point(3, 998);
+			this.panel20.Name = "panel20";
+			this.panel20.Size = new System.Drawing.Size(181, 110);
+			this.panel20.TabIndex = 39;
+			// 
+			// label21
+			// 
+			this.label21.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label21.Location = new System.Drawing.Point(3, 3);
+			this.label21.Name = "label21";
+			this.label21.Size = new System.Drawing.Size(175, 85);
+			this.label21.TabIndex = 1;
+			this.label21.Text = "Wird das  Depot fachkundig geführt?";
+			// 
+			// panel21
+			// 
+			this.panel21.Controls.Add(this.chkInput5_9_nichtrelevant);
+			this.panel21.Controls.Add(this.label29);
+			this.panel21.Controls.Add(this.label30);
+			this.panel21.Controls.Add(this.chkInput5_9_unbedeutend);
+			this.panel21.Controls.Add(this.chkInput5_9_sehrhoch);
+			this.panel21.Controls.Add(this.label31);
+			this.panel21.Controls.Add(this.chkInput5_9_hoch);
+			this.panel21.Controls.Add(this.label32);
+			this.panel21.Controls.Add(this.chkInput5_9_gering);
+			this.panel21.Controls.Add(this.label33);
+			this.panel21.Location = new System.Drawing.Point(190, 998);
+			this.panel21.Name = "panel21";
+			this.panel21.Size = new System.Drawing.Size(107, 110);
+			this.panel21.TabIndex = 38;
+			// 
+			// chkInput5_9_nichtrelevant
+			// 
+			this.chkInput5_9_nichtrelevant.AutoSize = true;
+			this.chkInput5_9_nichtrelevant.Location = new System.Drawing.Point(88, 86);
+			this.chkInput5_9_nichtrelevant.Name = "chkInput5_9_nichtrelevant";
+			this.chkInput5_9_nichtrelevant.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_9_nichtrelevant.TabIndex = 45;
+			this.chkInput5_9_nichtrelevant.UseVisualStyleBackColor = true;
+			this.chkInput5_9_nichtrelevant.CheckedChanged += new System.EventHandler(this.chkInput5_9_nichtrelevant_CheckedChanged);
+			// 
+			// label29
+			// 
+			this.label29.AutoSize = true;
+			this.label29.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label29.Location = new System.Drawing.Point(6, 6);
+			this.label29.Name = "label29";
+			this.label29.Size = new System.Drawing.Size(70, 14);
+			this.label29.TabIndex = 36;
+			this.label29.Text = "unbedeutend";
+			// 
+			// label30
+			// 
+			this.label30.AutoSize = true;
+			this.label30.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label30.Location = new System.Drawing.Point(6, 86);
+			this.label30.Name = "label30";
+			this.label30.Size = new System.Drawing.Size(72, 14);
+			this.label30.TabIndex = 44;
+			this.label30.Text = "nicht relevant";
+			// 
+			// chkInput5_9_unbedeutend
+			// 
+			this.chkInput5_9_unbedeutend.AutoSize = true;
+			this.chkInput5_9_unbedeutend.Location = new System.Drawing.Point(88, 6);
+			this.chkInput5_9_unbedeutend.Name = "chkInput5_9_unbedeutend";
+			this.chkInput5_9_unbedeutend.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_9_unbedeutend.TabIndex = 37;
+			this.chkInput5_9_unbedeutend.UseVisualStyleBackColor = true;
+			this.chkInput5_9_unbedeutend.CheckedChanged += new System.EventHandler(this.chkInput5_9_unbedeutend_CheckedChanged);
+			// 
+			// chkInput5_9_sehrhoch
+			// 
+			this.chkInput5_9_sehrhoch.AutoSize = true;
+			this.chkInput5_9_sehrhoch.Location = new System.Drawing.Point(88, 66);
+			this.chkInput5_9_sehrhoch.Name = "chkInput5_9_sehrhoch";
+			this.chkInput5_9_sehrhoch.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_9_sehrhoch.TabIndex = 43;
+			this.chkInput5_9_sehrhoch.UseVisualStyleBackColor = true;
+			this.chkInput5_9_sehrhoch.CheckedChanged += new System.EventHandler(this.chkInput5_9_sehrhoch_CheckedChanged);
+			// 
+			// label31
+			// 
+			this.label31.AutoSize = true;
+			this.label31.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label31.Location = new System.Drawing.Point(6, 26);
+			this.label31.Name = "label31";
+			this.label31.Size = new System.Drawing.Size(37, 14);
+			this.label31.TabIndex = 38;
+			this.label31.Text = "gering";
+			// 
+			// chkInput5_9_hoch
+			// 
+			this.chkInput5_9_hoch.AutoSize = true;
+			this.chkInput5_9_hoch.Location = new System.Drawing.Point(88, 46);
+			this.chkInput5_9_hoch.Name = "chkInput5_9_hoch";
+			this.chkInput5_9_hoch.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_9_hoch.TabIndex = 42;
+			this.chkInput5_9_hoch.UseVisualStyleBackColor = true;
+			this.chkInput5_9_hoch.CheckedChanged += new System.EventHandler(this.chkInput5_9_hoch_CheckedChanged);
+			// 
+			// label32
+			// 
+			this.label32.AutoSize = true;
+			this.label32.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label32.Location = new System.Drawing.Point(6, 46);
+			this.label32.Name = "label32";
+			this.label32.Size = new System.Drawing.Size(31, 14);
+			this.label32.TabIndex = 39;
+			this.label32.Text = "hoch";
+			// 
+			// chkInput5_9_gering
+			// 
+			this.chkInput5_9_gering.AutoSize = true;
+			this.chkInput5_9_gering.Location = new System.Drawing.Point(88, 26);
+			this.chkInput5_9_gering.Name = "chkInput5_9_gering";
+			this.chkInput5_9_gering.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_9_gering.TabIndex = 41;
+			this.chkInput5_9_gering.UseVisualStyleBackColor = true;
+			this.chkInput5_9_gering.CheckedChanged += new System.EventHandler(this.chkInput5_9_gering_CheckedChanged);
+			// 
+			// label33
+			// 
+			this.label33.AutoSize = true;
+			this.label33.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label33.Location = new System.Drawing.Point(6, 66);
+			this.label33.Name = "label33";
+			this.label33.Size = new System.Drawing.Size(56, 14);
+			this.label33.TabIndex = 40;
+			this.label33.Text = "sehr hoch";
+			// 
+			// panel22
+			// 
+			this.panel22.Controls.Add(this.txtInput5_9_aufbaupruefung);
+			this.panel22.Location = new System.Drawing.Point(303, 998);
+			this.panel22.Name = "panel22";
+			this.panel22.Size = new System.Drawing.Size(294, 110);
+			this.panel22.TabIndex = 38;
+			// 
+			// txtInput5_9_aufbaupruefung
+			// 
+			this.txtInput5_9_aufbaupruefung.Location = new System.Drawing.Point(3, 3);
+			this.txtInput5_9_aufbaupruefung.Multiline = true;
+			this.txtInput5_9_aufbaupruefung.Name = "txtInput5_9_aufbaupruefung";
+			this.txtInput5_9_aufbaupruefung.Size = new System.Drawing.Size(287, 101);
+			this.txtInput5_9_aufbaupruefung.TabIndex = 2;
+			this.txtInput5_9_aufbaupruefung.DoubleClick += new System.EventHandler(this.txtInput5_9_aufbaupruefung_DoubleClick);
+			// 
+			// panel23
+			// 
+			this.panel23.Controls.Add(this.txtInput5_9_funktionstest);
+			this.panel23.Location = new System.Drawing.Point(603, 998);
+			this.panel23.Name = "panel23";
+			this.panel23.Size = new System.Drawing.Size(294, 110);
+			this.panel23.TabIndex = 38;
+			// 
+			// txtInput5_9_funktionstest
+			// 
+			this.txtInput5_9_funktionstest.Location = new System.Drawing.Point(3, 3);
+			this.txtInput5_9_funktionstest.Multiline = true;
+			this.txtInput5_9_funktionstest.Name = "txtInput5_9_funktionstest";
+			this.txtInput5_9_funktionstest.Size = new System.Drawing.Size(287, 101);
+			this.txtInput5_9_funktionstest.TabIndex = 2;
+			this.txtInput5_9_funktionstest.DoubleClick += new System.EventHandler(this.txtInput5_9_funktionstest_DoubleClick);
+			// 
+			// panel16
+			// 
+			this.panel16.Controls.Add(this.label20);
+			this.panel16.Location = new System.Drawing.Point(3, 882);
+			this.panel16.Name = "panel16";
+			this.panel16.Size = new System.Drawing.Size(181, 110);
+			this.panel16.TabIndex = 37;
+			// 
+			// label20
+			// 
+			this.label20.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label20.Location = new System.Drawing.Point(3, 3);
+			this.label20.Name = "label20";
+			this.label20.Size = new System.Drawing.Size(175, 97);
+			this.label20.TabIndex = 1;
+			this.label20.Text = "Wird der Buchbestand jährlich  durch Depotauszug überprüft?";
+			// 
+			// panel17
+			// 
+			this.panel17.Controls.Add(this.chkInput5_8_nichtrelevant);
+			this.panel17.Controls.Add(this.label28);
+			this.panel17.Controls.Add(this.label24);
+			this.panel17.Controls.Add(this.chkInput5_8_unbedeutend);
+			this.panel17.Controls.Add(this.chkInput5_8_sehrhoch);
+			this.panel17.Controls.Add(this.label27);
+			this.panel17.Controls.Add(this.chkInput5_8_hoch);
+			this.panel17.Controls.Add(this.label26);
+			this.panel17.Controls.Add(this.chkInput5_8_gering);
+			this.panel17.Controls.Add(this.label25);
+			this.panel17.Location = new System.Drawing.Point(190, 882);
+			this.panel17.Name = "panel17";
+			this.panel17.Size = new System.Drawing.Size(107, 110);
+			this.panel17.TabIndex = 38;
+			// 
+			// chkInput5_8_nichtrelevant
+			// 
+			this.chkInput5_8_nichtrelevant.AutoSize = true;
+			this.chkInput5_8_nichtrelevant.Location = new System.Drawing.Point(88, 86);
+			this.chkInput5_8_nichtrelevant.Name = "chkInput5_8_nichtrelevant";
+			this.chkInput5_8_nichtrelevant.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_8_nichtrelevant.TabIndex = 35;
+			this.chkInput5_8_nichtrelevant.UseVisualStyleBackColor = true;
+			this.chkInput5_8_nichtrelevant.CheckedChanged += new System.EventHandler(this.chkInput5_8_nichtrelevant_CheckedChanged);
+			// 
+			// label28
+			// 
+			this.label28.AutoSize = true;
+			this.label28.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label28.Location = new System.Drawing.Point(6, 6);
+			this.label28.Name = "label28";
+			this.label28.Size = new System.Drawing.Size(70, 14);
+			this.label28.TabIndex = 26;
+			this.label28.Text = "unbedeutend";
+			// 
+			// label24
+			// 
+			this.label24.AutoSize = true;
+			this.label24.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+			this.label24.Location = new System.Drawing.Point(6, 86);
+			this.label24.Name = "label24";
+			this.label24.Size = new System.Drawing.Size(72, 14);
+			this.label24.TabIndex = 34;
+			this.label24.Text = "nicht relevant";
+			// 
+			// chkInput5_8_unbedeutend
+			// 
+			this.chkInput5_8_unbedeutend.AutoSize = true;
+			this.chkInput5_8_unbedeutend.Location = new System.Drawing.Point(88, 6);
+			this.chkInput5_8_unbedeutend.Name = "chkInput5_8_unbedeutend";
+			this.chkInput5_8_unbedeutend.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_8_unbedeutend.TabIndex = 27;
+			this.chkInput5_8_unbedeutend.UseVisualStyleBackColor = true;
+			this.chkInput5_8_unbedeutend.CheckedChanged += new System.EventHandler(this.chkInput5_8_unbedeutend_CheckedChanged);
+			// 
+			// chkInput5_8_sehrhoch
+			// 
+			this.chkInput5_8_sehrhoch.AutoSize = true;
+			this.chkInput5_8_sehrhoch.Location = new System.Drawing.Point(88, 66);
+			this.chkInput5_8_sehrhoch.Name = "chkInput5_8_sehrhoch";
+			this.chkInput5_8_sehrhoch.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_8_sehrhoch.TabIndex = 33;
+			this.chkInput5_8_sehrhoch.UseVisualStyleBackColor = true;
+			this.chkInput5_8_sehrhoch.CheckedChanged += new System.EventHandler(this.chkInput5_8_sehrhoch_CheckedChanged);
+			// 
+			// label27
+			// 
+			this.label27.AutoSize = true;
+			this.label27.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+		}
+	}
+}
