@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.Anwendung.Benutzerdaten;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Rueckstellungen.RueckstellungenPensionen
 {

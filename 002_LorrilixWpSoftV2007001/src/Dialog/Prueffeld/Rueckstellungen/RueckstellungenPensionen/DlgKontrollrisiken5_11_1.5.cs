@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.Tabellen;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Rueckstellungen.RueckstellungenPensionen {

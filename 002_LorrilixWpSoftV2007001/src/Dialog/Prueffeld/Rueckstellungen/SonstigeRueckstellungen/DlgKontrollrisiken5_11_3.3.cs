@@ -5,10 +5,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Rueckstellungen.SonstigeRuec
     using System;
     using System.Windows.Forms;
 
-    using WpSoft.V2007001.Lib;
-    using WpSoft.V2007001.Lib.Prueffeld.Rueckstellungen.SonstigeRueckstellungen;
 
-    using CmnLibDat;
     #endregion
 
     /// <summary>

@@ -5,7 +5,6 @@
      // Weitere Namensraeume
      using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
      using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
-     using Lorrilix.WpSoft.V2007001.Datenbankanbindung;
      using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
      using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein;
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Rueckstellungen.SonstigeRueckstellungen

@@ -6,21 +6,7 @@ using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 using Lorrilix.WpSoft.V2007001.Anwendung.Vermoegensgegenstaende.Konzessionen;
 using Lorrilix.WpSoft.V2007001.Datenbank;
-using Lorrilix.WpSoft.V2007001.Datenbank.Prueffeld;
-using Lorrilix.WpSoft.V2007001.Datenbank.Prueffeld.Verbindlichkeiten.SonstigeVerbindlichkeiten;
-using Lorrilix.WpSoft.V2007001.Drucken.Eintraege.Tabelle;
-using Lorrilix.WpSoft.V2007001.Drucken.Eintraege.Text;
-using Lorrilix.WpSoft.V2007001.Dialog.Controls.Form;
-using Lorrilix.WpSoft.V2007001.Dialog.Controls.Panel;
-using Lorrilix.WpSoft.V2007001.Dialog.Controls.Toaster;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
-using Lorrilix.WpSoft.V2007001.Verwaltung;
-using Lorrilix.WpSoft.V2007001.Serial;
-using Lorrilix.WpSoft.V2007001.Share;
-using Lorrilix.WpSoft.V2007001.Share.Statisch;
-using Lorrilix.WpSoft.V2007001.Tabellen;
-using WpSoftDruck.DxReport;
-using WpSoftDruck.DxPrinting;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.SonstigeVerbindlichkeiten
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Downloadmanager;
 using Lorrilix.WeldeNix;
 using ICSharpCode.SharpZipLib.Zip;
-using Lorrilix.WpSoft.V2007001.Allgemein.Hilfsklasse;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.SonstigeVerbindlichkeiten
 {

@@ -5,13 +5,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.SonstigeVe
 	using System.Data.SqlClient;
 	
 	using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
-	using Lorrilix.WpSoft.V2007001.Dllinterfaces;
-	using Lorrilix.WpSoft.V2007001.Anwendung.Dbklassen;
-	using Lorrilix.WpSoft.V2007001.Anwendung.Enumerationen;
-	using Lorrilix.WpSoft.V2007001.Anwendung.SQLite;
-	using Lorrilix.WpSoft.V2007001.Anwendung.MSSQL;
-	using Lorrilix.WpSoft.V2007001.Anwendung.Dbvorgaben;
-	using Lorrilix.WpSoft.V2007001.Library;
 	
 	public partial class DlgKontrollrisiken5_12_9 : System.Windows.Forms.Form
 	{

@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Lorrilix.WPSoft.DatenBankManager;
-using Lorrilix.WPSoft.WPSoftDruck;
-using Lorrilix.WpSoft.V2007001.Dialog.DB;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.SonstigeVerbindlichkeiten

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Downloadmanager;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.SonstigeVerbindlichkeiten
 {

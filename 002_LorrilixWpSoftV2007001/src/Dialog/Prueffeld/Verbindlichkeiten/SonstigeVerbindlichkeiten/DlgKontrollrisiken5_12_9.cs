@@ -1,9 +1,5 @@
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.Definitionen;
-using Lorrilix.WpSoft.V2007001.Allgemein;
-using Lorrilix.WpSoft.V2007001.Prozesse;
 using Lorrilix.Datenbankmanager;
-using WpSoftDruck.V2007001;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.SonstigeVerbindlichkeiten
 {

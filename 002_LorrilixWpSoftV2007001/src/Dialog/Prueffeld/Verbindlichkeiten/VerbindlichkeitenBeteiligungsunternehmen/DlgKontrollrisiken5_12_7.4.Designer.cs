@@ -4,9 +4,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.DummyControls;
 using System.Data.Odbc;
-using Lorrilix.WpSoft.Pruefungsstandard.Forms;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.VerbindlichkeitenBeteiligungsunternehmen
 {

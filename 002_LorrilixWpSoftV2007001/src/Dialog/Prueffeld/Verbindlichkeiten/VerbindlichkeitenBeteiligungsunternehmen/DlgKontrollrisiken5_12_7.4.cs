@@ -6,10 +6,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
     using System.Windows.Forms;
     using Lorrilix.WpSoft.V2007001.Anwendung;
     using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
-    using Lorrilix.WpSoft.V2007001.Anwendung.Datenbank;
     using Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld;
     using Lorrilix.WpSoft.V2007001.Datenbank;
-    using Lorrilix.WpSoft.V2007001.Dialog.Hilfe;
 
     #endregion
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.WpSoftDruck;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.VerbindlichkeitenBeteiligungsunternehmen
 {

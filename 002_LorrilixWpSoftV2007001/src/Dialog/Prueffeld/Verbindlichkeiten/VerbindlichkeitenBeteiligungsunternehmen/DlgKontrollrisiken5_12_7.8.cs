@@ -6,8 +6,6 @@ using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
-using Lorrilix.Datenbankmanager.Transaktions;
-using Lorrilix.WpSoft.V2007001.Anwendung.Datenhaltung;
 using Lorrilix.WeldeNix.Ugabe;
 using Lorrilix.WeldeNix.Editor;
 

@@ -1,20 +1,5 @@
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.BaseClasses;
-using Lorrilix.WpSoft.V2007001.Forms;
-using Lorrilix.WpSoft.V2007001.Data;
-using Lorrilix.WpSoft.V2007001.Tools;
-using Lorrilix.WpSoft.V2007001.Databases;
-using Lorrilix.WpSoft.V2007001.MapInfo;
 
-using Lorrilix.WpSoft.V2007001.Dialog.Firmenstammdaten;
-using Lorrilix.WpSoft.V2007001.Dialog.MD5Schluessel;
-using Lorrilix.WpSoft.V2007001.Dialog.KMCWizard;
-using Lorrilix.WpSoft.V2007001.Dialog.LstLogmessage;
-using Lorrilix.WpSoft.V2007001.Dialog.Kundendaten;
-using Lorrilix.WpSoft.V2007001.Dialog.Auftrag;
-using Lorrilix.WpSoft.V2007001.Dialog.CheckProtokoll;
-using Lorrilix.WpSoft.V2007001.Dialog.CercShareware;
-using Lorrilix.WpSoft.V2007001.Dialog.CercShareware.Dialogs;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.VerbindlichkeitenBeteiligungsunternehmen
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
-using Lorrilix.WpSoft.V2007001.Dialog.Profil.Personen;
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.VerbindlichkeitenGesellschafter
 {
     public partial class DlgKontrollrisiken5_12_8 : Form

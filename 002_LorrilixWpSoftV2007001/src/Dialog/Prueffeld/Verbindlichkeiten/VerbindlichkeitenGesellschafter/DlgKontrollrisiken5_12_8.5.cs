@@ -1,11 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Downloadmanager;
-using Lorrilix.WpSoft.V2007001.HelferKlassen;
-using Lorrilix.WpSoft.V2007001.HelferKlassen.ExcelDokumentation;
-using Lorrilix.WpSoft.V2007001.Hilfsklassen;
-using WpSoftDruck;
 using Microsoft.Win32;
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.VerbindlichkeitenGesellschafter
 {

@@ -2,15 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
-using Lorrilix.WpSoft.V2007001.Dialog.Auswahl;
-using Lorrilix.WpSoft.V2007001.Dialog.Stammdaten;
-using Lorrilix.WpSoft.V2007001.Dialog.Buchungen;
-using Lorrilix.WpSoft.V2007001.Dialog.Menu;
-using Lorrilix.WpSoft.V2007001.Dialog.Info;
-using Lorrilix.WpSoft.V2007001.Dialog.Local;
-using Lorrilix.WpSoft.V2007001.Dialog.Jahresabschluss;
-using Lorrilix.WpSoft.V2007001.Dialog.Auswertungen.Watbilanz;
-using Lorrilix.WpSoft.V2007001.Dialog.Einstellungen;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.VerbindlichkeitenGesellschafter
 {

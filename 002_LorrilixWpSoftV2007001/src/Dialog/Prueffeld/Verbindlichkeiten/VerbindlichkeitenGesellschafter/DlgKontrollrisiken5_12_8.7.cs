@@ -2,19 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using Lorrilix.WpSoft.V2007001.Properties;
-using Lorrilix.WpSoft.V2007001.Dialog.FormTags;
-using Lorrilix.WpSoft.V2007001.Dialog.FormState;
-using Lorrilix.WpSoft.V2007001.DataObject;
-using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.routines;
-using Lorrilix.WpSoft.V2007001.Classes;
-using Lorrilix.WpSoft.V2007001.Database;
-using Lorrilix.WpSoft.V2007001.Dialog.ChildDialogs.namen;
-using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.AnwendbarkeitMandat;
-using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Pruefungshandlungen;
-using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.AllgemeineAufbauPruefung;
-using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.VorlaeufigeFassung;
-using Lorrilix.WpSoft.V2007001.GlobalRoutines.Info;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.VerbindlichkeitenGesellschafter
 {

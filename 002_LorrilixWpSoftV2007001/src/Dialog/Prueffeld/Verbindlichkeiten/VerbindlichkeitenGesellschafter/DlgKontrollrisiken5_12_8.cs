@@ -1,13 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.WpSoft.Pruefung;
-using Lorrilix.WpSoft.Global;
-using Lorrilix.Downloadmanager;
-using WpWord;
 using ICSharpCode.SharpZipLib.Zip;
-using Lorrilix.WpSoft.Report;
-using Lorrilix.WpSoft.Dialog.Prueffeld.Darstellung;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.VerbindlichkeitenGesellschafter
 {

@@ -6,12 +6,7 @@ using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
-using Lorrilix.WpSoft.V2007001.Allgemein.Dialog;
 using Lorrilix.WpSoft.V2007001.Datenbank;
-using Lorrilix.WpSoft.V2007001.Datenbank.TabelleMandant;
-using Lorrilix.WpSoft.V2007001.Datenbank.TabellePruefplanung;
-using Lorrilix.WpSoft.V2007001.Datenbank.TabellePruefplanung.TabelleVerbindlichkeiten;
-using Lorrilix.WpSoft.V2007001.Datenbank.TabelleTeilprojekte;
 
 #endregion
 

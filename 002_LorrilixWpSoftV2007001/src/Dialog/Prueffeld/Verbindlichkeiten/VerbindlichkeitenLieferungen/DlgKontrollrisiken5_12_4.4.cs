@@ -2,7 +2,6 @@ using System;
 using System.Data.Sql;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using WpSoftDruck.DruckFormat.Screen;
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.VerbindlichkeitenLieferungen
 {
     public partial class DlgKontrollrisiken5_12_4 : Form

@@ -2,12 +2,8 @@
 
 using System;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.Datentabellen;
-using Lorrilix.WpSoft.V2007001.Dialog.Allgemein;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Downloadmanager.V2005001;
-using WpSoftDruck.V2007001.LayoutPanel;
 
 #endregion
 

@@ -1,14 +1,10 @@
 using System;
 using System.Windows.Forms;
 using Lorrilix.WeldeNix;
-using Lorrilix.WeldeNix.DataAdapter;
 using Lorrilix.WeldeNix.Editor;
 using Lorrilix.WeldeNix.Ugabe;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
-using Lorrilix.WpSoft.V2007001.DatumZeitUndWaehrung;
-using Lorrilix.WpSoft.V2007001.Datenbankzugriff;
-using Lorrilix.WpSoft.V2007001.Datenbankzugriff.DatumZeitUndWaehrung;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
 using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein;
 using Lorrilix.WpSoft.V2007001.Einstellungen;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 
 using Lorrilix.Datenbankmanager;
-using Downloadmanager = Lorrilix.Downloadmanager.Downloadmanager;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.VerbindlichkeitenUnternehmen
 {

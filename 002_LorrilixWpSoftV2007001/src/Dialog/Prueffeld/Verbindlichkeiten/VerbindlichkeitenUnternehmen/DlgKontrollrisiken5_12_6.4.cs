@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.Dialog.Organisation;
-using Lorrilix.WpSoft.V2007001.Dialog.Adresse;
-using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Prueffelder;
 
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.VerbindlichkeitenUnternehmen

@@ -5,11 +5,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
     using System.Data;
     using System.Windows.Forms;
     using Lorrilix.Datenbankmanager;
-    using Lorrilix.WpSoft.V2007001.EF.Entity;
-    using Lorrilix.WpSoft.V2007001.GF;
     #region Member
-    using Lorrilix.WinApi;
-    using WpSoftDruck;
     #endregion Member
     public partial class DlgKontrollrisiken5_12_6 : System.Windows.Forms.Form {
         /// <summary>

@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.Allgemein;
 using Lorrilix.WpSoft.V2007001.Datenbank;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 using Lorrilix.WpSoft.V2007001.Anwendung;
-using WpSoftDruck;
-using WpSoftDruck.Datenquellen;
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.VerbindlichkeitenUnternehmen
 {
 	public partial class DlgKontrollrisiken5_12_6 : System.Windows.Forms.Form
