@@ -561,8 +561,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Gewinn_Verlustrechnung.Aufwe
                 /// </summary>			
                 private void linkDruckAnpassen_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
                 {
-                        WpSoftDruck.Ugabe.Ugabe druck = new WpSoftDruck.Ugabe.Ugabe();
-                        WpSoftDruck.Editor.Editor designer = new WpSoftDruck.Editor.Editor();
+                        Lorrilix.WeldeNix.Ugabe.Ugabe druck = new Lorrilix.WeldeNix.Ugabe.Ugabe();
+                        Lorrilix.WeldeNix.Editor.Editor designer = new Lorrilix.WeldeNix.Editor.Editor();
                         V2007001.Einstellungen.Rechner rechner = new V2007001.Einstellungen.Rechner();
                         Anwendung.Hilfsklasse.Controls controls =
                                  new Anwendung.Hilfsklasse.Controls();
@@ -574,8 +574,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Gewinn_Verlustrechnung.Aufwe
                 }
                 private void btnDrucken_Click(object sender, System.EventArgs e)
                 {
-                        WpSoftDruck.Editor.Editor designer = new WpSoftDruck.Editor.Editor();
-                        WpSoftDruck.Ugabe.Ugabe druck = new WpSoftDruck.Ugabe.Ugabe();
+                        Lorrilix.WeldeNix.Editor.Editor designer = new Lorrilix.WeldeNix.Editor.Editor();
+                        Lorrilix.WeldeNix.Ugabe.Ugabe druck = new Lorrilix.WeldeNix.Ugabe.Ugabe();
                         Anwendung.Hilfsklasse.Controls controls = new Anwendung.Hilfsklasse.Controls();
                         V2007001.Einstellungen.Rechner rechner = new V2007001.Einstellungen.Rechner();
                         controls.AddControlsToPrint(this);

@@ -1,3 +1,4 @@
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Gewinn_Verlustrechnung.Aufwendungen
 {
     using System;

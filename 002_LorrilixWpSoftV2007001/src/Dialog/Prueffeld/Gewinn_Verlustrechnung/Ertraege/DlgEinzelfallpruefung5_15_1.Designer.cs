@@ -1,8 +1,10 @@
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Gewinn_Verlustrechnung.Ertraege
 {
     using Anwendung;
     using Datenbank;
     using Einstellungen;
+    using Einzelfallpruefung5 = Lorrilix.WpSoft.V2007001.Anwendung.Einzelfallpruefung5;
 
     public partial class DlgEinzelfallpruefung5_15_1 : System.Windows.Forms.Form
     {

@@ -7,6 +7,9 @@ using Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld;
 using Lorrilix.WpSoft.V2007001.Datenbank;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
+using Controls = Lorrilix.WpSoft.V2007001.Datenbank.Controls;
+using InhaerentesRisiko5 = Lorrilix.WpSoft.V2007001.Anwendung.InhaerentesRisiko5;
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 
 #endregion
 

@@ -8,6 +8,9 @@ using Lorrilix.WpSoft.V2007001.Datenbank;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 using System;
 using System.Windows.Forms;
+using Controls = Lorrilix.WpSoft.V2007001.Datenbank.Controls;
+using InhaerenteRisiken5 = Lorrilix.WpSoft.V2007001.Anwendung.InhaerenteRisiken5;
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 
 #endregion
 

@@ -68,7 +68,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Rechnungsabgrenzungsposten_a
                 Speichern();
             }
 
-            Lorrilix.WpSoft.V2007001.Dialog.MDI mdi = (Lorrilix.WpSoft.V2007001.Dialog.MDI)this.MdiParent;
+            MDI mdi = (MDI)this.MdiParent;
             // Checking the open forms by name keeps a second error-risk form for 5.8.1 from being
             // opened; the name set below must match this check.
             isOpen = mdi.dialogeErmitteln("dlgfehlerrisiko5_8_1");

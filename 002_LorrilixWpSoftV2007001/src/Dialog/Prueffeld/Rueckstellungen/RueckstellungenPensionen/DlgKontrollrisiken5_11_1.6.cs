@@ -472,8 +472,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Rueckstellungen.Rueckstellun
 
         private void linkDruckAnpassen_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            WpSoftDruck.Ugabe.Ugabe u = new WpSoftDruck.Ugabe.Ugabe();
-            WpSoftDruck.Editor.Editor ed = new WpSoftDruck.Editor.Editor();
+            Lorrilix.WeldeNix.Ugabe.Ugabe u = new Lorrilix.WeldeNix.Ugabe.Ugabe();
+            Lorrilix.WeldeNix.Editor.Editor ed = new Lorrilix.WeldeNix.Editor.Editor();
             Einstellungen.Rechner rsys = new Einstellungen.Rechner();
             Anwendung.Hilfsklasse.Controls c = new Anwendung.Hilfsklasse.Controls();
 
@@ -495,8 +495,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Rueckstellungen.Rueckstellun
 
         private void btnDrucken_Click(object sender, EventArgs e)
         {
-            WpSoftDruck.Editor.Editor ed = new WpSoftDruck.Editor.Editor();
-            WpSoftDruck.Ugabe.Ugabe u = new WpSoftDruck.Ugabe.Ugabe();
+            Lorrilix.WeldeNix.Editor.Editor ed = new Lorrilix.WeldeNix.Editor.Editor();
+            Lorrilix.WeldeNix.Ugabe.Ugabe u = new Lorrilix.WeldeNix.Ugabe.Ugabe();
             Anwendung.Hilfsklasse.Controls c = new Anwendung.Hilfsklasse.Controls();
             Einstellungen.Rechner rsys = new Einstellungen.Rechner();
 

@@ -1,3 +1,4 @@
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Rueckstellungen.SonstigeRueckstellungen
 {
     using System;
@@ -6,6 +7,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Rueckstellungen.SonstigeRuec
     using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
     using Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld;
     using Lorrilix.WpSoft.V2007001.Datenbank;
+    using InhaerenteRisiken5 = Lorrilix.WpSoft.V2007001.Anwendung.InhaerenteRisiken5;
 
     /// <summary>
     /// Zusammenfassung für DlgKontrollrisiken5_11_3.

@@ -8,6 +8,9 @@ using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 using Lorrilix.WpSoft.V2007001.Datenbank;
+using Controls = Lorrilix.WpSoft.V2007001.Datenbank.Controls;
+using InhaerenteRisiken5 = Lorrilix.WpSoft.V2007001.Anwendung.InhaerenteRisiken5;
+using Parameter = Lorrilix.WpSoft.V2007001.Anwendung.Statisch.Parameter;
 
 #endregion
 

@@ -150,7 +150,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
                 Speichern();
             }
 
-            var mdi = (Lorrilix.WpSoft.V2007001.Anwendung.MDI)MdiParent;
+            var mdi = (MDI)MdiParent;
             istOffen = mdi.dialogeErmitteln("dlgfehlerrisiko5_12_8");
 
 
@@ -183,8 +183,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
 
         private void linkDruckAnpassen_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            var dllUGabe = new WpSoftDruck.Ugabe.Ugabe();
-            var designer = new WpSoftDruck.Editor.Editor();
+            var dllUGabe = new Lorrilix.WeldeNix.Ugabe.Ugabe();
+            var designer = new Lorrilix.WeldeNix.Editor.Editor();
             var settings = new WpSoft.V2007001.Einstellungen.Rechner();
             var setControls = new WpSoft.V2007001.Anwendung.Hilfsklasse.Controls();
 
@@ -199,8 +199,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
 
         private void btnDrucken_Click(object sender, System.EventArgs e)
         {
-            var print = new WpSoftDruck.Editor.Editor();
-            var parameter = new WpSoftDruck.Ugabe.Ugabe();
+            var print = new Lorrilix.WeldeNix.Editor.Editor();
+            var parameter = new Lorrilix.WeldeNix.Ugabe.Ugabe();
             var setControls = new WpSoft.V2007001.Anwendung.Hilfsklasse.Controls();
             var settings = new WpSoft.V2007001.Einstellungen.Rechner();
 

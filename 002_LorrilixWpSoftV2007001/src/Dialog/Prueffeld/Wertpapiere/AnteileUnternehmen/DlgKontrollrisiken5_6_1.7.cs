@@ -249,8 +249,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.AnteileUnternehm
 
         private void linkDruckAnpassen_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            WpSoftDruck.Ugabe.Ugabe DruckUgabe = new Lorrilix.WeldeNix.Ugabe.Ugabe();
-            WpSoftDruck.Editor.Editor DruckEditor = new Lorrilix.WeldeNix.Editor.Editor();
+            Lorrilix.WeldeNix.Ugabe.Ugabe DruckUgabe = new Lorrilix.WeldeNix.Ugabe.Ugabe();
+            Lorrilix.WeldeNix.Editor.Editor DruckEditor = new Lorrilix.WeldeNix.Editor.Editor();
             Einstellungen.Rechner Rechner = new Einstellungen.Rechner();
             Anwendung.Hilfsklasse.Controls Controls = new Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Controls();
 
@@ -271,8 +271,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.AnteileUnternehm
 
         private void btnDrucken_Click(object sender, EventArgs e)
         {
-            WpSoftDruck.Editor.Editor DruckEditor = new Lorrilix.WeldeNix.Editor.Editor();
-            WpSoftDruck.Ugabe.Ugabe DruckUgabe = new Lorrilix.WeldeNix.Ugabe.Ugabe();
+            Lorrilix.WeldeNix.Editor.Editor DruckEditor = new Lorrilix.WeldeNix.Editor.Editor();
+            Lorrilix.WeldeNix.Ugabe.Ugabe DruckUgabe = new Lorrilix.WeldeNix.Ugabe.Ugabe();
             Anwendung.Hilfsklasse.Controls Controls = new Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Controls();
             Einstellungen.Rechner Rechner = new Einstellungen.Rechner();
 

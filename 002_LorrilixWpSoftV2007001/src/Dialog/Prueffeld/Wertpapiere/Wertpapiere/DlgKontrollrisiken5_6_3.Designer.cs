@@ -278,8 +278,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.Wertpapiere
 
         private void linkDruckAnpassen_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            Lorrilix.WeldeNix.Ugabe.Ugabe ugabe = new WpSoftDruck.Ugabe.Ugabe();
-            Lorrilix.WeldeNix.Editor.Editor editor = new WpSoftDruck.Editor.Editor();
+            Lorrilix.WeldeNix.Ugabe.Ugabe ugabe = new Lorrilix.WeldeNix.Ugabe.Ugabe();
+            Lorrilix.WeldeNix.Editor.Editor editor = new Lorrilix.WeldeNix.Editor.Editor();
             Lorrilix.WpSoft.V2007001.Einstellungen.Rechner dbname = new V2007001.Einstellungen.Rechner();
             Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Controls controls = new V2007001.Anwendung.Hilfsklasse.Controls();
 
@@ -292,8 +292,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.Wertpapiere
 
         private void btnDrucken_Click(object sender, System.EventArgs e)
         {
-            Lorrilix.WeldeNix.Editor.Editor editor = new WpSoftDruck.Editor.Editor();
-            Lorrilix.WeldeNix.Ugabe.Ugabe ugabe = new WpSoftDruck.Ugabe.Ugabe();
+            Lorrilix.WeldeNix.Editor.Editor editor = new Lorrilix.WeldeNix.Editor.Editor();
+            Lorrilix.WeldeNix.Ugabe.Ugabe ugabe = new Lorrilix.WeldeNix.Ugabe.Ugabe();
             Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Controls controls = new V2007001.Anwendung.Hilfsklasse.Controls();
             Lorrilix.WpSoft.V2007001.Einstellungen.Rechner dbname = new V2007001.Einstellungen.Rechner();
 

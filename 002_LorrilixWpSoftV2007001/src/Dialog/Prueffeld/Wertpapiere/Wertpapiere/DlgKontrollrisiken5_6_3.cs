@@ -625,7 +625,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.Wertpapiere
                 // another type, this cast throws InvalidCastException. With no MDI parent, the
                 // cast yields null and the next call throws NullReferenceException. This line is
                 // reached only after an error-free save.
-                Lorrilix.WpSoft.V2007001.MDI mdi = (Lorrilix.WpSoft.V2007001.MDI)this.MdiParent;
+                MDI mdi = (MDI)this.MdiParent;
                 mdi.FertigBearbeitetImMenueAnzeigen();
             }
             // Runs on both outcomes; after a successful save it comes after the menu update.
