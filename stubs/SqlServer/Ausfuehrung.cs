@@ -45,7 +45,7 @@ namespace SqlServerStandIn
             cmd.ExecuteNonQuery();
         }
 
-        public void Begin() { if (!_inTransaktion) { Roh("BEGIN IMMEDIATE"); _inTransaktion = true; } }
+        public void Begin() { if (!_inTransaktion) { Roh("BEGIN"); _inTransaktion = true; } }
         public void Commit() { if (_inTransaktion) { _inTransaktion = false; Roh("COMMIT"); } }
         public void Rollback() { if (_inTransaktion) { _inTransaktion = false; try { Roh("ROLLBACK"); } catch (SqliteException) { } } }
 
@@ -298,7 +298,11 @@ namespace SqlServerStandIn
                 Typisieren(e);
                 return (e.spalten, e.zeilen);
             }
-            catch (SqliteException ex) { throw Fehler(ex); }
+            catch (SqliteException ex)
+            {
+                Console.Error.WriteLine(ex.Message + "\n    " + cmd.CommandText);
+                throw Fehler(ex);
+            }
         }
 
         private void Sql(List<Token> t, Dictionary<string, object> vars, TokenWriter antwort, byte done)
