@@ -49,20 +49,17 @@ namespace Lorrilix.WpSoft.Tests
             return (T)form.Controls.Find(name, true).Single();
         }
 
-        /// <summary>Legt einen Mandanten mit Jahresabschluss an und setzt ihn in Arbeit.</summary>
-        private static void MandantInArbeit()
+        private readonly Datenbankserver _server;
+
+        public Prueffeld5_6bis5_16Tests(Datenbankserver server)
         {
-            string name = "Prüffeld " + Guid.NewGuid().ToString("N");
-            V2007001.Anwendung.Mandant mand = new V2007001.Anwendung.Mandant();
-            V2007001.Anwendung.Jahresabschluss jab = new V2007001.Anwendung.Jahresabschluss();
-            mand.MandantName = name;
-            jab.JahresabschlussDatum = new DateTime(2025, 12, 31).ToShortDateString();
-            jab = new V2007001.Datenbank.Mandant().SetDb.SetObjektMandantUndNeuerJahresabschluss(mand, jab);
-            Assert.True(jab.Fehler.Frei, jab.Fehler.Meldung + " " + jab.Fehler.Beschreibung);
-            InArbeit.MandantId = jab.MandantId;
-            InArbeit.JahresabschlussId = jab.JahresabschlussId;
-            InArbeit.MandantName = name;
-            InArbeit.Stichtag = jab.JahresabschlussDatum;
+            _server = server;
+        }
+
+        /// <summary>Legt einen Mandanten mit Jahresabschluss an und setzt ihn in Arbeit.</summary>
+        private void MandantInArbeit()
+        {
+            _server.MandantAnlegen();
             InArbeit.RechteSchreibschutz = false;
         }
 

@@ -219,79 +219,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Gewinn_Verlustrechnung.Perso
         private System.Windows.Forms.Panel panel142;
         private System.Windows.Forms.Label label82;
         private System.Windows.Forms.Panel panel143;
-        private TextBox txtInputReviewedAm;
-        private LinkLabel lblKalenderGenehmigtVon;
-        private LinkLabel lblKalenderBearbeitetVon;
-        private TextBox txtInputReviewedVon;
-        private Label label96;
-        private MaskedTextBox txtInputDatumGenehmigVon;
-        private ComboBox cboInputGenehmigtVon;
-        private Label label99;
-        private MaskedTextBox txtInputDatumBearbeitetVon;
-        private ComboBox cboInputBearbeitetVon;
-        private Label label103;
-        private TextBox txtInputApVerweis;
-        private Label label104;
-        private Label label106;
-        private Panel panel144;
-        private Button btnSchliessen;
-        private Button btnDrucken;
-        private Button btnSpeichern;
-        private Label label85;
-        private TextBox txtInput5_24_Bewertung;
-        private TextBox txtInput5_24_Vollstaendigkeit;
-        private TextBox txtInput5_24_Bestand;
-        private TextBox txtInput5_24_Ausweis;
-        private TextBox txtInput5_23_Bewertung;
-        private TextBox txtInput5_23_Vollstaendigkeit;
-        private TextBox txtInput5_23_Bestand;
-        private TextBox txtInput5_23_Ausweis;
-        private TextBox txtInput5_22_Bewertung;
-        private TextBox txtInput5_22_Vollstaendigkeit;
-        private TextBox txtInput5_22_Bestand;
-        private TextBox txtInput5_22_Ausweis;
-        private TextBox txtInput5_21_Bewertung;
-        private TextBox txtInput5_21_Vollstaendigkeit;
-        private TextBox txtInput5_21_Bestand;
-        private TextBox txtInput5_21_Ausweis;
-        private Label label92;
-        private Label label86;
-        private Label label102;
-        private TextBox txtInput4_1_9_a;
-        private Button btnWeiter_PruefungGoing;
-        private LinkLabel linkDruckAnpassen;
-        public CheckBox chkInputFertigBearbeitet;
-        private Label label14;
-        private Label label111;
-        private Label label107;
-        private Label label20;
-        private Label label21;
-        private Label label13;
-        private Label label15;
-        private Label label11;
-        private Label label12;
-        private Label label58;
-        private Label label59;
-        private Label label40;
-        private Label label41;
-        private Label label16;
-        private Label label19;
-        private Label label10;
-        private Label label9;
-        private Panel panel106;
-        private Label label_txtInput_3_1_88_g;
-        private Label label22;
-        private Panel panel108;
-        private CheckBox chkInput5_8_Nein;
-        private Label label171;
-        private CheckBox chkInput5_8_Ja;
-        private Label label119;
-        private Panel panel107;
-        private TextBox txtInput5_8_Stellungnahme;
-        /// <summary>
-        /// Erforderliche Designervariable.
-        /// </summary>
-        private System.ComponentModel.IContainer components;
 
         /// <summary>
         /// DataBinding für die ComboBox "cboGenehmigtVon" 
@@ -487,10 +414,10 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Gewinn_Verlustrechnung.Perso
                 this._version = clsEinzelfallpruefung5.Basis.Version;
             }
 
-            // Speichern may only run while this form is an MDI child of Dialog.MDI. Otherwise the
+            // Speichern may only run while this form is an MDI child of MDI. Otherwise the
             // cast throws, or MdiParent is null and the call below throws. The menu refresh runs
             // whether or not the save succeeded.
-            Dialog.MDI _MDI = (Dialog.MDI)this.MdiParent;
+            MDI _MDI = (MDI)this.MdiParent;
             _MDI.FertigBearbeitetImMenueAnzeigen();
 
 

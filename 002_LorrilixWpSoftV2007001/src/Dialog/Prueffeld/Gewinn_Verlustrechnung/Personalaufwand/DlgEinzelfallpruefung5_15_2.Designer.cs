@@ -2970,201 +2970,112 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Gewinn_Verlustrechnung.Perso
 
         #endregion
 
-        private TableLayoutPanel tblLayout1;
 
-        private Panel panel36;
 
-        private Panel panel33;
 
-        private Label label51;
 
-        private Label lbl4_1_4_c;
 
-        private Label label45;
 
-        private Panel panel37;
 
-        private Panel panel35;
 
-        private TextBox txtInput5_9_Stellungnahme;
 
-        private Panel panel38;
 
-        private Panel panel34;
 
-        private CheckBox chkInput5_9_Nein;
 
-        private Label label26;
 
-        private CheckBox chkInput5_9_Ja;
 
-        private Label label27;
-
-        private Panel panel39;
 
         private Label label86;
 
-        private Panel panel32;
 
-        private Panel panel31;
 
-        private Panel panel30;
 
-        private Panel panel28;
 
-        private Label label25;
 
-        private Panel panel27;
 
-        private Label label24;
 
-        private Panel panel26;
 
-        private Label label23;
 
-        private Panel panel25;
 
-        private Label label77;
 
-        private Panel panel24;
 
-        private Label label76;
 
-        private Panel panel23;
 
-        private Label label75;
 
-        private Panel panel1;
 
-        private Label label2;
 
-        private Label label1;
 
-        private Label lbl4_1_2_c;
 
-        private Label lbl4_1_2_a;
 
         private Label label104;
 
-        private Panel panUschrift;
 
-        private Label lblUschrift2;
 
-        private Label lblUschrift1;
 
-        private Panel panel2;
 
-        private Label label6;
 
-        private Panel panel3;
 
-        private Label label3;
 
-        private Panel panel4;
 
-        private Label label4;
 
-        private Panel panel5;
 
-        private Label label5;
 
-        private Panel panel6;
 
         private Label label102;
 
-        private Label label7;
 
-        private Panel panel7;
 
-        private Label label8;
 
-        private Panel panel8;
 
-        private CheckBox chkInput5_4_Nein;
 
-        private Label label17;
 
-        private CheckBox chkInput5_4_Ja;
 
-        private Label label18;
 
-        private Panel panel9;
 
-        private TextBox txtInput5_4_Stellungnahme;
 
-        private Panel panel22;
 
-        private Label label74;
 
-        private Panel panel29;
 
         private Label label85;
 
-        private Panel panel40;
 
-        private Label label34;
 
-        private Panel panel42;
 
-        private TextBox txtInput5_10_Stellungnahme;
 
-        private Panel panel41;
 
-        private CheckBox chkInput5_10_Nein;
 
-        private Label label35;
 
-        private CheckBox chkInput5_10_Ja;
 
-        private Label label36;
 
-        private Panel panel43;
 
         private Label label107;
 
-        private Panel panel44;
 
         private Label label9;
 
-        private Panel panel45;
 
         private Label label10;
 
-        private Panel panel46;
 
-        private Panel panel47;
 
-        private Label label28;
 
-        private Panel panel49;
 
-        private TextBox txtInput5_11_Stellungnahme;
 
-        private Panel panel48;
 
-        private CheckBox chkInput5_11_Nein;
 
-        private Label label29;
 
-        private CheckBox chkInput5_11_Ja;
 
-        private Label label30;
 
-        private Panel panel50;
 
         private Label label19;
 
-        private Panel panel51;
 
         private Label label16;
 
-        private Panel panel52;
 
         private Label label111;
 
-        private Panel panel53;
 
-        private Panel panel54;
 
         private Label label13;
 
@@ -3182,215 +3093,131 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Gewinn_Verlustrechnung.Perso
 
         private Label label41;
 
-        private Label label31;
 
-        private Panel panel56;
 
-        private TextBox txtInput5_12_Stellungnahme;
 
-        private Panel panel55;
 
-        private CheckBox chkInput5_12_Nein;
 
-        private Label label32;
 
-        private CheckBox chkInput5_12_Ja;
 
-        private Label label33;
 
-        private Panel panel57;
 
         private Label label21;
 
-        private Panel panel58;
 
         private Label label20;
 
-        private Panel panel59;
 
         private Label label92;
 
-        private Panel panel60;
 
-        private Panel panel61;
 
         private Label label14;
 
-        private Panel panel63;
 
-        private TextBox txtInput5_13_Stellungnahme;
 
-        private Panel panel62;
 
-        private CheckBox chkInput5_13_Nein;
 
-        private Label label38;
 
-        private CheckBox chkInput5_13_Ja;
 
-        private Label label39;
 
-        private Panel panel113;
 
         private TextBox txtInput5_21_Ausweis;
 
-        private Panel panel114;
 
         private TextBox txtInput5_21_Bestand;
 
-        private Panel panel115;
 
         private TextBox txtInput5_21_Vollstaendigkeit;
 
-        private Panel panel116;
 
         private TextBox txtInput5_21_Bewertung;
 
-        private Panel panel117;
 
-        private TextBox txtInput5_21_Pruefungshandlungen;
 
-        private Panel panel118;
 
-        private TextBox txtInput5_21_Stellungnahme;
 
-        private Panel panel119;
 
-        private CheckBox chkInput5_21_Nein;
 
-        private Label label67;
 
-        private CheckBox chkInput5_21_Ja;
 
-        private Label label68;
 
-        private Panel panel120;
 
         private TextBox txtInput5_22_Ausweis;
 
-        private Panel panel121;
 
         private TextBox txtInput5_22_Bestand;
 
-        private Panel panel122;
 
         private TextBox txtInput5_22_Vollstaendigkeit;
 
-        private Panel panel123;
 
         private TextBox txtInput5_22_Bewertung;
 
-        private Panel panel124;
 
-        private TextBox txtInput5_22_Pruefungshandlungen;
 
-        private Panel panel125;
 
-        private CheckBox chkInput5_22_Nein;
 
-        private Label label69;
 
-        private CheckBox chkInput5_22_Ja;
 
-        private Label label70;
 
-        private Panel panel126;
 
-        private TextBox txtInput5_22_Stellungnahme;
 
-        private Panel panel127;
 
         private TextBox txtInput5_23_Ausweis;
 
-        private Panel panel128;
 
         private TextBox txtInput5_23_Bestand;
 
-        private Panel panel129;
 
         private TextBox txtInput5_23_Vollstaendigkeit;
 
-        private Panel panel130;
 
         private TextBox txtInput5_23_Bewertung;
 
-        private Panel panel131;
 
-        private TextBox txtInput5_23_Pruefungshandlungen;
 
-        private Panel panel132;
 
-        private CheckBox chkInput5_23_Nein;
 
-        private Label label71;
 
-        private CheckBox chkInput5_23_Ja;
 
-        private Label label72;
 
-        private Panel panel133;
 
-        private TextBox txtInput5_23_Stellungnahme;
 
-        private Panel panel134;
 
         private TextBox txtInput5_24_Ausweis;
 
-        private Panel panel135;
 
         private TextBox txtInput5_24_Bestand;
 
-        private Panel panel136;
 
         private TextBox txtInput5_24_Vollstaendigkeit;
 
-        private Panel panel137;
 
         private TextBox txtInput5_24_Bewertung;
 
-        private Panel panel138;
 
-        private TextBox txtInput5_24_Pruefungshandlungen;
 
-        private Panel panel139;
 
-        private CheckBox chkInput5_24_Nein;
 
-        private Label label73;
 
-        private CheckBox chkInput5_24_Ja;
 
-        private Label label78;
 
-        private Panel panel140;
 
-        private TextBox txtInput5_24_Stellungnahme;
 
-        private Panel panel141;
 
-        private Label label79;
 
-        private Label label80;
 
-        private CheckBox chkInput5_25_KeineFeststellung;
 
-        private Label label81;
 
-        private CheckBox chkInput5_25_UnwesentlicheFeststellung;
 
-        private Label label83;
 
-        private Label label84;
 
-        private CheckBox chkInput5_25_WesentlicheFeststellung;
 
-        private Panel panel142;
 
         private TextBox txtInput4_1_9_a;
 
-        private Label label82;
 
-        private Panel panel143;
 
         private CheckBox chkInputFertigBearbeitet;
 

@@ -26,7 +26,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Rueckstellungen.Steuerruecks
                 Speichern();
             }
 
-            WpSoft.V2007001.Dialog.MDI.MDI _parent = (WpSoft.V2007001.Dialog.MDI.MDI)MdiParent;
+            MDI _parent = (MDI)MdiParent;
 
             // Skips opening a second error-risk form when one already exists under this key in the
             // MDI parent; the lookup key is lowercase while the Name set below is mixed case.

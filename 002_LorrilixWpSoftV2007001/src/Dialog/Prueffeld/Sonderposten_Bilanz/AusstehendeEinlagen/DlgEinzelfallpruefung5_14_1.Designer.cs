@@ -2,23 +2,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sonderposten_Bilanz.Ausstehe
 {
     partial class DlgEinzelfallpruefung5_14_1
     {
-        /// <summary>
-        /// Erforderliche Designervariable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
-        /// <summary>
-        /// Verwendete Ressourcen bereinigen.
-        /// </summary>
-        /// <param name="disposing">True, wenn verwaltete Ressourcen gelöscht werden sollen; andernfalls False.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
         #region Vom Windows Form-Designer generierter Code
 
@@ -3134,7 +3118,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sonderposten_Bilanz.Ausstehe
         private System.Windows.Forms.Panel panel7;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Panel panel8;
-        private System.Windows.Forms.CheckBox chkInput5_4_Nein;
         private System.Windows.Forms.Label label17;
         private System.Windows.Forms.CheckBox chkInput5_4_Ja;
         private System.Windows.Forms.Label label18;
@@ -3317,7 +3300,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sonderposten_Bilanz.Ausstehe
         private System.Windows.Forms.Panel panel136;
         private System.Windows.Forms.TextBox txtInput5_24_Vollstaendigkeit;
         private System.Windows.Forms.Panel panel137;
-        private System.Windows.Forms.TextBox txtInput5_24_Bewertung;
         private System.Windows.Forms.Panel panel138;
         private System.Windows.Forms.TextBox txtInput5_24_Pruefungshandlungen;
         private System.Windows.Forms.Panel panel139;
@@ -3333,14 +3315,12 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sonderposten_Bilanz.Ausstehe
         private System.Windows.Forms.Label label81;
         private System.Windows.Forms.Label label83;
         private System.Windows.Forms.Label label84;
-        private System.Windows.Forms.CheckBox chkInput5_25_WesentlicheFeststellung;
         private System.Windows.Forms.CheckBox chkInput5_25_UnwesentlicheFeststellung;
         private System.Windows.Forms.CheckBox chkInput5_25_KeineFeststellung;
         private System.Windows.Forms.Panel panel142;
         private System.Windows.Forms.TextBox txtInput4_1_9_a;
         private System.Windows.Forms.Label label82;
         private System.Windows.Forms.Panel panel143;
-        private System.Windows.Forms.TextBox txtInputReviewedAm;
         private System.Windows.Forms.LinkLabel lblKalenderGenehmigtVon;
         private System.Windows.Forms.LinkLabel lblKalenderBearbeitetVon;
         private System.Windows.Forms.TextBox txtInputReviewedVon;
@@ -3348,12 +3328,10 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sonderposten_Bilanz.Ausstehe
         private System.Windows.Forms.MaskedTextBox txtInputDatumGenehmigVon;
         private System.Windows.Forms.ComboBox cboInputGenehmigtVon;
         private System.Windows.Forms.Label label99;
-        private System.Windows.Forms.MaskedTextBox txtInputDatumBearbeitetVon;
         private System.Windows.Forms.ComboBox cboInputBearbeitetVon;
         private System.Windows.Forms.Label label103;
         private System.Windows.Forms.TextBox txtInputApVerweis;
         private System.Windows.Forms.Label label104;
-        private System.Windows.Forms.CheckBox chkInputFertigBearbeitet;
         private System.Windows.Forms.Label label106;
         private System.Windows.Forms.Panel panel144;
         private System.Windows.Forms.Button btnSchliessen;

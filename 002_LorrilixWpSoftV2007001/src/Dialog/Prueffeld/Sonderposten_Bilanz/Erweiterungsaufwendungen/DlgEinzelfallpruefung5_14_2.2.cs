@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
-using WpSoftDruck;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sonderposten_Bilanz.Erweiterungsaufwendungen
 {

@@ -5,15 +5,7 @@ using System.Data;
 using System.Data.OleDb;
 using System.Drawing;
 
-using Lorrilix.DatenbankManager;
-using Lorrilix.DownloadManager;
 using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sonderposten_Ruecklageanteil;
-using Lorrilix.WpSoft.V2007001.Skript.Pruefungsdurchfuehrung_Pruefungsbereich_5_Sonderposten_mit_Ruecklageanteil;
-using Lorrilix.WpSoft.V2007001.Layout;
-using Lorrilix.WpSoft.V2007001.Pruefungsinformationen_abrufen;
-using Lorrilix.WpSoft.V2007001.Tools;
-using Lorrilix.WpSoft.V2007001.Datenbankzugriff.AusfuellhilfeIT;
-using Lorrilix.WpSoft.V2007001.Datenbankzugriff;
 
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sonderposten_Ruecklageanteil.SonderpostenRuecklageanteil

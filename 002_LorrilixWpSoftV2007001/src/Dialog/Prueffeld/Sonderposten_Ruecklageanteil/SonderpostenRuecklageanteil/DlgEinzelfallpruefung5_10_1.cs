@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using Lorrilix.WpSoft.V2007001.Datenbank.V2007001;
-using Lorrilix.WpSoft.V2007001.Aktualisierung.V2007001;
-using Lorrilix.WpSoft.V2007001.Allgemein.V2007001.Log;
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sonderposten_Ruecklageanteil.SonderpostenRuecklageanteil
 {
     public partial class DlgEinzelfallpruefung5_10_1 : Form

@@ -151,7 +151,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Anleihen
                 this._dialogSchliessen = true;
                 // The cast assumes the dialog is opened as a child of the MDI main window;
                 // otherwise MdiParent does not yield that type and the menu cannot be refreshed.
-                Lorrilix.WpSoft.V2007001.Dialog.MDI ctrfrmMain = (Lorrilix.WpSoft.V2007001.Dialog.MDI)this.MdiParent;
+                MDI ctrfrmMain = (MDI)this.MdiParent;
                 // The menu is refreshed only after a save without errors, so the finished state
                 // shown there matches what was stored.
                 ctrfrmMain.FertigBearbeitetImMenueAnzeigen();

@@ -2,19 +2,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Datenbankmanager.WpSoft.L2firma;
-using Lorrilix.Datenbankmanager.WpSoft.L0;
-using Lorrilix.Datenbankmanager.WpSoft.L3mandant;
-using Lorrilix.Datenbankmanager.WpSoft.L4benutzer;
-using Lorrilix.Datenbankmanager.WpSoft.L6mandant;
-using Lorrilix.Datenbankmanager.WpSoft.L9auftrag;
 
-using Lorrilix.WpSoft.Public;
 using Lorrilix.WpSoft.V2007001;
-using Lorrilix.WpSoft.Public.Waehrungsformat;
-using Lorrilix.WpSoft.V1.Dialog.Waehrungsformat;
-using Lorrilix.WpSoft.V2012001;
-using Lorrilix.WpSoft.Public.Datenbankfunktionen;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Anzahlungen
 {

@@ -5,7 +5,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
 	using System.Data.SqlClient;
 	
 	using Lorrilix.Datenbankmanager;
-	using Lorrilix.Downloadmanager;
 
 	public partial class DlgEinzelfallpruefung5_12_8 : Form
 	{

@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Datenbank;
-using Lorrilix.WpSoft.V2007001.Anwendung.Einstellungen;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
+using Controls = Lorrilix.WpSoft.V2007001.Datenbank.Controls;
  
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.VerbindlichkeitenLieferungen
 {

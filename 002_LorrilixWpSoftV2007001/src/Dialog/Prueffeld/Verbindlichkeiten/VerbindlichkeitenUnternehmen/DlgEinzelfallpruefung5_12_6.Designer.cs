@@ -348,7 +348,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
         private System.Windows.Forms.Label label90;
         private System.Windows.Forms.Label label66;
         private System.Windows.Forms.LinkLabel linkDruckAnpassen;
-        public System.Windows.Forms.CheckBox chkInputFertigBearbeitet;
         private System.Windows.Forms.Label label117;
         private System.Windows.Forms.Label label101;
         private System.Windows.Forms.Label label109;

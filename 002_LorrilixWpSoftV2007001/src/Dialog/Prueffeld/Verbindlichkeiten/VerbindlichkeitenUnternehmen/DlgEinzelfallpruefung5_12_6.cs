@@ -1,7 +1,5 @@
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.Druck;
-using Lorrilix.WpSoft.V2007001.Classes;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.VerbindlichkeitenUnternehmen
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Anwendung;
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.EigeneAnteile
 {
