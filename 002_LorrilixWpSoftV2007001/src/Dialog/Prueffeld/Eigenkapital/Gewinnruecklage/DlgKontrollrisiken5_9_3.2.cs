@@ -1,3 +1,4 @@
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Eigenkapital.Gewinnruecklage
 {
 	using System;
@@ -5,11 +6,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Eigenkapital.Gewinnruecklage
 	using System.ComponentModel;
 	using Lorrilix.WpSoft.V2007001.Anwendung;
 	using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
-	using Lorrilix.WpSoft.V2007001.Anwendung.Control;
 	using Lorrilix.WpSoft.V2007001.Anwendung.Vermoegensgegenstaende.Konzessionen;
 	using Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld;
 	using Lorrilix.WpSoft.V2007001.Einstellungen;
 	using Lorrilix.WpSoft.V2007001.Datenbank;
+	using InhaerenteRisiken5 = Lorrilix.WpSoft.V2007001.Anwendung.InhaerenteRisiken5;
 
 
 	/// <summary>

@@ -7,7 +7,6 @@ using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 using ICSharpCode.SharpZipLib.Zip;
 using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein;
-using Lorrilix.WpSoft.V2007001.BildschirmHandler;
 using Lorrilix.WeldeNix.Ugabe;
 using Lorrilix.WeldeNix.Editor;
 

@@ -2,7 +2,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Eigenkapital.Kapitalruecklag
 {
     using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
     using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
-    using Lorrilix.WpSoft.V2007001.Custom;
     using Lorrilix.WpSoft.V2007001.Einstellungen;
     using System;
     using System.ComponentModel;

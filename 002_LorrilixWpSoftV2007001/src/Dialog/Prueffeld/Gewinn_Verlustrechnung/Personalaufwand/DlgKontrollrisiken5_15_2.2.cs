@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.WpSoft.V2007001.Classes;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Gewinn_Verlustrechnung.Personalaufwand
 {

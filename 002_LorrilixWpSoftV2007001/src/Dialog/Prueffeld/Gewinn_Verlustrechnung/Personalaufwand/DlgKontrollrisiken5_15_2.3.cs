@@ -251,8 +251,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Gewinn_Verlustrechnung.Perso
         /// </summary>
         private void linkDruckAnpassen_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Lorrilix.WeldeNix.Ugabe.Ugabe _ugabe = new WpSoftDruck.Ugabe.Ugabe();
-            Lorrilix.WeldeNix.Editor.Editor _editor = new WpSoftDruck.Editor.Editor();
+            Lorrilix.WeldeNix.Ugabe.Ugabe _ugabe = new Lorrilix.WeldeNix.Ugabe.Ugabe();
+            Lorrilix.WeldeNix.Editor.Editor _editor = new Lorrilix.WeldeNix.Editor.Editor();
             Lorrilix.WpSoft.V2007001.Einstellungen.Rechner _rechner = new WpSoft.V2007001.Einstellungen.Rechner();
             Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Controls controls = new WpSoft.V2007001.Anwendung.Hilfsklasse.Controls();
 
@@ -267,8 +267,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Gewinn_Verlustrechnung.Perso
 
         private void btnDrucken_Click(object sender, EventArgs e)
         {
-            Lorrilix.WeldeNix.Editor.Editor _editor = new WpSoftDruck.Editor.Editor();
-            Lorrilix.WeldeNix.Ugabe.Ugabe _ugabe = new WpSoftDruck.Ugabe.Ugabe();
+            Lorrilix.WeldeNix.Editor.Editor _editor = new Lorrilix.WeldeNix.Editor.Editor();
+            Lorrilix.WeldeNix.Ugabe.Ugabe _ugabe = new Lorrilix.WeldeNix.Ugabe.Ugabe();
             Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Controls controls = new WpSoft.V2007001.Anwendung.Hilfsklasse.Controls();
             WpSoft.V2007001.Einstellungen.Rechner _rechner = new WpSoft.V2007001.Einstellungen.Rechner();
 

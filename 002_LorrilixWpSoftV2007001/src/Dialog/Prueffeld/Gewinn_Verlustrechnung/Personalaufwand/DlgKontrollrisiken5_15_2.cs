@@ -1,3 +1,4 @@
+using Parameter = Lorrilix.WpSoft.V2007001.Anwendung.Statisch.Parameter;
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Gewinn_Verlustrechnung.Personalaufwand
 {
     #region Using
@@ -15,7 +16,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Gewinn_Verlustrechnung.Perso
     using Lorrilix.WpSoft.V2007001.Dialog;
     using Lorrilix.WpSoft.V2007001.Einstellungen;
 
-    using WpSoftDruck;
     using Font = System.Drawing.Font;
 
     #endregion

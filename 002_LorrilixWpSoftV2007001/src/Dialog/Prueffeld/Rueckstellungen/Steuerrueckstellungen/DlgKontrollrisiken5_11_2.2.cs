@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Datenbank;
-using Lorrilix.WpSoft.V2007001.Datenbank.DB_Router;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 
 
@@ -195,8 +194,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Rueckstellungen.Steuerruecks
 
 				this._dialogSchliessen  = true;
 
-				Lorrilix.WpSoft.V2007001.MDI mdiForm;
-				mdiForm = (Lorrilix.WpSoft.V2007001.MDI) this.MdiParent;
+				MDI mdiForm;
+				mdiForm = (MDI) this.MdiParent;
 
 				mdiForm.FertigBearbeitetImMenueAnzeigen();
 			

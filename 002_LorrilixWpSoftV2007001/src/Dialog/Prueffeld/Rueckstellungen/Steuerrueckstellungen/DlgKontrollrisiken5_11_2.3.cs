@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Anwendung;
-using Lorrilix.WpSoft.V2007001.Tabellen;
 using Lorrilix.Datenbankmanager;
-using Lorrilix.WpSoft.V2007001.Dialog.Hilfe;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Rueckstellungen.Steuerrueckstellungen
 {
@@ -74,7 +72,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Rueckstellungen.Steuerruecks
             // The window title comes from _tabellenName, so the title shows the navigation context
             // for this table. It is set after the data is shown, so a failure here leaves the
             // controls already filled.
-            Hilfsklasse.Navigation f = new Hilfsklasse.Navigation();
+            Anwendung.Hilfsklasse.Navigation f = new Anwendung.Hilfsklasse.Navigation();
             this.Text = f.GetNavigation(_tabellenName, 1);
 
         }

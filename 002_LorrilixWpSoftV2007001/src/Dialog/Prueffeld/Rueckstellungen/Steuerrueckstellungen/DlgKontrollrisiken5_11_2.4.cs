@@ -2,11 +2,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Rueckstellungen.Steuerruecks
 {
     using System;
     using System.Windows.Forms;
-    using Lorrilix.WpSoft.V2007001.Anwendung.Classen;
     using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
     using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
-    using Lorrilix.WpSoft.V2007001.Frame;
-    using Lorrilix.WpSoft.V2007001.Globals;
 
 	/// <summary>
 	/// Zusammenfassung für DlgKontrollrisiken.

@@ -79,8 +79,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Rueckstellungen.Steuerruecks
         //Druck - textfelder mit Variablen
         private void linkDruckAnpassen_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            WpSoftDruck.Ugabe.Ugabe scheduler = new WpSoftDruck.Ugabe.Ugabe();
-            WpSoftDruck.Editor.Editor editor = new WpSoftDruck.Editor.Editor();
+            Lorrilix.WeldeNix.Ugabe.Ugabe scheduler = new Lorrilix.WeldeNix.Ugabe.Ugabe();
+            Lorrilix.WeldeNix.Editor.Editor editor = new Lorrilix.WeldeNix.Editor.Editor();
             WpSoft.V2007001.Einstellungen.Rechner link = new WpSoft.V2007001.Einstellungen.Rechner();
             WpSoft.V2007001.Anwendung.Hilfsklasse.Controls controls = new WpSoft.V2007001.Anwendung.Hilfsklasse.Controls();
 
@@ -98,8 +98,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Rueckstellungen.Steuerruecks
         //Druck
         private void btnDrucken_Click(object sender, System.EventArgs e)
         {
-            WpSoftDruck.Editor.Editor editor = new WpSoftDruck.Editor.Editor();
-            WpSoftDruck.Ugabe.Ugabe ugabe = new WpSoftDruck.Ugabe.Ugabe();
+            Lorrilix.WeldeNix.Editor.Editor editor = new Lorrilix.WeldeNix.Editor.Editor();
+            Lorrilix.WeldeNix.Ugabe.Ugabe ugabe = new Lorrilix.WeldeNix.Ugabe.Ugabe();
             WpSoft.V2007001.Anwendung.Hilfsklasse.Controls controls = new WpSoft.V2007001.Anwendung.Hilfsklasse.Controls();
             Einstellungen.Rechner pfad = new WpSoft.V2007001.Einstellungen.Rechner();
 

@@ -3,14 +3,12 @@
 using System;
 using System.Diagnostics;
 using System.Windows.Forms;
-using Lorrilix.Datenbankmanager.Datenbankzugriff;
 using Lorrilix.WeldeNix.Editor;
 using Lorrilix.WeldeNix.Ugabe;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse; 
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
-using Lorrilix.Downloadmanager.Updater;
 using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.VerbindlichkeitenBeteiligungsunternehmen

@@ -2,11 +2,13 @@
 using System;
 using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Datenbank;
-using Lorrilix.WpSoft.V2007001.Output;
 using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog; 
+using Controls = Lorrilix.WpSoft.V2007001.Datenbank.Controls;
+using InhaerentesRisiko5 = Lorrilix.WpSoft.V2007001.Anwendung.InhaerentesRisiko5;
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 #endregion
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.VerbindlichkeitenBeteiligungsunternehmen

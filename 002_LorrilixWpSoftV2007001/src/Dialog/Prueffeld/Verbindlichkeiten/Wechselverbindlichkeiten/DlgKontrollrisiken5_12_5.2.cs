@@ -1,13 +1,10 @@
 #region using
 using System;
 using System.Windows.Forms;
-using Lorrilix.WpSoft.Dialog.Prueffeld.Eigenkapital;
-using Lorrilix.WpSoft.Univ;
 using Lorrilix.WpSoft.V2007001.Anwendung;
-using Lorrilix.WpSoft.V2007001.Univ;
-using Lorrilix.WpSoft.DataTable;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;  // Für die Datenbankmanager Klassen, Fehlerklasse, ...
 using Lorrilix.WpSoft.V2007001.Datenbank;              // Für die Datenbankmanager Klassen, Fehlerklasse, ...
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 #endregion
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Wechselverbindlichkeiten

@@ -2,12 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 //Meine ergänzten Usings
-using Lorrilix.WpSoft.V2007001.Anwendung.DbDaten.Prueffeld.Verbindlichkeiten.Wechselverbindlichkeiten;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
-using Lorrilix.WpSoft.V2007001.Anwendung.Initializiere;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
-using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Datumsvalidierung;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Wechselverbindlichkeiten
 {
@@ -440,8 +437,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Wechselver
         #region Druck von der editierbaren Tabelle
         private void linkDruckAnpassen_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            WpSoftDruck.Ugabe.Ugabe u = new WpSoftDruck.Ugabe.Ugabe();
-            WpSoftDruck.Editor.Editor dr = new WpSoftDruck.Editor.Editor();
+            Lorrilix.WeldeNix.Ugabe.Ugabe u = new Lorrilix.WeldeNix.Ugabe.Ugabe();
+            Lorrilix.WeldeNix.Editor.Editor dr = new Lorrilix.WeldeNix.Editor.Editor();
 
             Einstellungen.Rechner pfad = new Einstellungen.Rechner();
 
@@ -470,8 +467,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Wechselver
 
         private void btnDrucken_Click(object sender, EventArgs e)
         {
-            WpSoftDruck.Editor.Editor dr = new WpSoftDruck.Editor.Editor();
-            WpSoftDruck.Ugabe.Ugabe u = new WpSoftDruck.Ugabe.Ugabe();
+            Lorrilix.WeldeNix.Editor.Editor dr = new Lorrilix.WeldeNix.Editor.Editor();
+            Lorrilix.WeldeNix.Ugabe.Ugabe u = new Lorrilix.WeldeNix.Ugabe.Ugabe();
 
             //Initilaisiere alle Controls
             Controls c = new Controls();

@@ -1,12 +1,7 @@
 using System.Windows.Forms;
 
-using Lorrilix.Print.OpenOffice;
-using Lorrilix.Log;
-using Lorrilix.Pdf;
-using Lorrilix.WpSoft.V2007001.Pruefung;
 
 using Lorrilix.Datenbankmanager;
-using Lorrilix.Datenbankmanager.Binding;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Wechselverbindlichkeiten
 {
