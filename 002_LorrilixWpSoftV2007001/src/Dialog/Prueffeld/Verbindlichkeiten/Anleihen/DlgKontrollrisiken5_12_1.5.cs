@@ -3,14 +3,12 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Anleihen
     using System;
     using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
     using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
-    using Lorrilix.WpSoft.V2007001.Datenbankklasse;
     using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
     using Lorrilix.WpSoft.V2007001.Einstellungen;
     using Lorrilix.WeldeNix.Editor;
     using Lorrilix.WeldeNix.Ugabe;
     using System.ComponentModel;
     using System.Windows.Forms;
-    using WpSoft.V2007001.Dialog.Prueffeld.Allgemein;
 
     /// <summary>
     /// DlgKontrollrisiken
