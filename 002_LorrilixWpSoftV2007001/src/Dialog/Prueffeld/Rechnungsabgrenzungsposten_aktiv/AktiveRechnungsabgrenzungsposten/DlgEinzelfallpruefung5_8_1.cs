@@ -5,12 +5,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Rechnungsabgrenzungsposten_a
     using System.Resources;
     using System.Windows.Forms;
     using Lorrilix.Datenbankmanager;
-    using Lorrilix.Downloadmanager;
     using Lorrilix.WpSoft.V2007001;
-    using Lorrilix.WpSoft.V2007001.Benutzerverwaltung;
-    using Lorrilix.WpSoft.V2007001.Dialog.Mitarbeiterwechsel;
-    using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Funktionen;
-    using Lorrilix.WpSoft.V2007001.WPSoftGlobals;
 
 
 
