@@ -6,6 +6,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Gewinn_Verlustrechnung.Ertra
     using System.Windows.Forms;
     using Anwendung.Hilfsklasse;
     using Anwendung.Statisch;
+    using Dialog.Hilfsdialog;
+    using Dialog.Prueffeld.Allgemein;
     using Einstellungen;
     using Lorrilix.WeldeNix.Editor;
     using Lorrilix.WeldeNix.Ugabe;

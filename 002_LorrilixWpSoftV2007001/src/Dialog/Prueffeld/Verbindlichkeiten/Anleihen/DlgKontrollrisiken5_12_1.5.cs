@@ -9,6 +9,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Anleihen
     using Lorrilix.WeldeNix.Ugabe;
     using System.ComponentModel;
     using System.Windows.Forms;
+    using WpSoft.V2007001.Dialog.Prueffeld.Allgemein;
 
     /// <summary>
     /// DlgKontrollrisiken

@@ -2,6 +2,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Anzahlunge
 {
     using System;
     using System.Windows.Forms;
+    using V2007001.Dialog.Hilfsdialog;
 
     public partial class DlgKontrollrisiken5_12_3 : Form
     {
