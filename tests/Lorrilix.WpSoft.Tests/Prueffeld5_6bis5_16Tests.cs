@@ -56,24 +56,46 @@ namespace Lorrilix.WpSoft.Tests
             _server = server;
         }
 
-        /// <summary>Legt einen Mandanten mit Jahresabschluss an und setzt ihn in Arbeit.</summary>
-        private void MandantInArbeit()
+        /// <summary>
+        /// Legt einen Mandanten an, öffnet das Hauptfenster mit ihm und trägt über das Menü ein
+        /// Mitglied des Prüfungsteams ein (die Checklisten listen das Team unter "bearbeitet von").
+        /// </summary>
+        private MDI HauptfensterMitMandant()
         {
             _server.MandantAnlegen();
             InArbeit.RechteSchreibschutz = false;
+            MDI mdi = new MDI();
+            mdi.Show();
+            mdi.MandantAnzeigen();
+            using (new Bediener())
+            {
+                MenuePfad(mdi, "I. Basis-Daten", "Prüfungsteam").PerformClick();
+                Form team = mdi.MdiChildren.Single();
+                Element<TextBox>(team, "txtPruefer1Nachname").Text = "Mustermann";
+                Element<TextBox>(team, "txtPruefer1Vorname").Text = "Erika";
+                Element<Button>(team, "btnSpeichern").PerformClick();
+                team.Close();
+                Application.DoEvents();
+            }
+            return mdi;
         }
 
-        /// <summary>Der Menüeintrag, den die Navigation für die Tabelle nennt.</summary>
-        private static ToolStripMenuItem Eintrag(MDI mdi, string tabellenName)
+        private static ToolStripMenuItem MenuePfad(MDI mdi, params string[] pfad)
         {
             ToolStripItemCollection items = mdi.MainMenuStrip.Items;
             ToolStripMenuItem eintrag = null;
-            foreach (string ebene in new Navigation().GetNavigation(tabellenName, 1).Split(new[] { " || " }, StringSplitOptions.None))
+            foreach (string ebene in pfad)
             {
                 eintrag = items.OfType<ToolStripMenuItem>().Single(i => i.Text.Replace("&", "") == ebene);
                 items = eintrag.DropDownItems;
             }
             return eintrag;
+        }
+
+        /// <summary>Der Menüeintrag, den die Navigation für die Tabelle nennt.</summary>
+        private static ToolStripMenuItem Eintrag(MDI mdi, string tabellenName)
+        {
+            return MenuePfad(mdi, new Navigation().GetNavigation(tabellenName, 1).Split(new[] { " || " }, StringSplitOptions.None));
         }
 
         /// <summary>Öffnet die Checkliste über ihren Menüeintrag und liefert das MDI-Kind.</summary>
@@ -111,9 +133,7 @@ namespace Lorrilix.WpSoft.Tests
         [Fact]
         public void Kontrollrisiken5_7_1_UeberDasMenue_WirdGespeichertWiederGezeigtUndFuehrtZumFehlerrisiko()
         {
-            MandantInArbeit();
-            MDI mdi = new MDI();
-            mdi.Show();
+            MDI mdi = HauptfensterMitMandant();
 
             Form dlg = Oeffnen(mdi, "Kontrollrisiken5_7_1", "DlgKontrollrisiken5_7_1");
             foreach (string frage in FragenKassenbestand)
@@ -152,9 +172,7 @@ namespace Lorrilix.WpSoft.Tests
         [Fact]
         public void Einzelfallpruefung5_16_UeberDasMenue_WirdGespeichertUndWiederGezeigt()
         {
-            MandantInArbeit();
-            MDI mdi = new MDI();
-            mdi.Show();
+            MDI mdi = HauptfensterMitMandant();
 
             Form dlg = Oeffnen(mdi, "einzelfallpruefung5_16", "DlgEinzelfallpruefung5_16");
             foreach (string frage in FragenHaftung)
@@ -180,9 +198,7 @@ namespace Lorrilix.WpSoft.Tests
         [Fact]
         public void Einzelfallpruefung5_16_FertigBearbeitet_ErstWennJedeFrageBeantwortetIst()
         {
-            MandantInArbeit();
-            MDI mdi = new MDI();
-            mdi.Show();
+            MDI mdi = HauptfensterMitMandant();
             Form dlg = Oeffnen(mdi, "einzelfallpruefung5_16", "DlgEinzelfallpruefung5_16");
             CheckBox fertig = Element<CheckBox>(dlg, "chkInputFertigBearbeitet");
 
