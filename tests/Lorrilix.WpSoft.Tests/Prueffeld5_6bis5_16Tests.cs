@@ -65,10 +65,13 @@ namespace Lorrilix.WpSoft.Tests
             _server.MandantAnlegen();
             InArbeit.RechteSchreibschutz = false;
             MDI mdi = new MDI();
+            // Das Hauptfenster liest die Verbindung aus Einstellungen.txt; sie zeigt wieder auf den
+            // Ersatz-Server der Tests.
+            _server.Verbinden();
             mdi.Show();
-            mdi.MandantAnzeigen();
             using (new Bediener())
             {
+                mdi.MandantAnzeigen();
                 MenuePfad(mdi, "I. Basis-Daten", "Prüfungsteam").PerformClick();
                 Form team = mdi.MdiChildren.Single();
                 Element<TextBox>(team, "txtPruefer1Nachname").Text = "Mustermann";
@@ -101,8 +104,11 @@ namespace Lorrilix.WpSoft.Tests
         /// <summary>Öffnet die Checkliste über ihren Menüeintrag und liefert das MDI-Kind.</summary>
         private static Form Oeffnen(MDI mdi, string tabellenName, string dialogName)
         {
-            Eintrag(mdi, tabellenName).PerformClick();
-            Application.DoEvents();
+            using (new Bediener())
+            {
+                Eintrag(mdi, tabellenName).PerformClick();
+                Application.DoEvents();
+            }
             return mdi.MdiChildren.Single(f => f.Name == dialogName);
         }
 
