@@ -54,6 +54,8 @@ namespace Lorrilix.WpSoft.Tests
         public Prueffeld5_6bis5_16Tests(Datenbankserver server)
         {
             _server = server;
+            // Das Programm rechnet mit deutschen Datums- und Zahlenformaten.
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
         }
 
         /// <summary>
