@@ -91,7 +91,7 @@ namespace Lorrilix.WpSoft.Tests
             ToolStripMenuItem eintrag = null;
             foreach (string ebene in pfad)
             {
-                eintrag = items.OfType<ToolStripMenuItem>().Single(i => i.Text.Replace("&", "") == ebene);
+                eintrag = items.OfType<ToolStripMenuItem>().Single(i => (i.Text ?? "").Replace("&", "") == ebene);
                 items = eintrag.DropDownItems;
             }
             return eintrag;
