@@ -114,6 +114,29 @@ namespace Lorrilix.WpSoft.Tests
             return mdi.MdiChildren.Single(f => f.Name == dialogName);
         }
 
+        /// <summary>
+        /// Das Fehlerrisiko liest das Gesamtergebnis der Sollvorgaben (Kapitel V, Tabelle
+        /// Sollvorgaben5_1); wie nach deren Bearbeitung wird es über Datenbank.Controls gespeichert.
+        /// </summary>
+        private static void SollvorgabenSpeichern()
+        {
+            using (Form sollvorgaben = new Form())
+            {
+                TableLayoutPanel tabelle = new TableLayoutPanel();
+                Panel panel = new Panel();
+                panel.Controls.Add(new TextBox { Name = "txtInputChecklistenErgebnis", Text = "5" });
+                tabelle.Controls.Add(panel);
+                sollvorgaben.Controls.Add(tabelle);
+                var daten = new V2007001.Anwendung.Vermoegensgegenstaende.Konzessionen.Kontrollrisiken5();
+                daten.Basis.MandantId = InArbeit.MandantId;
+                daten.Basis.JahresabschlussId = InArbeit.JahresabschlussId;
+                daten.Controls.TabellenName = "Sollvorgaben5_1";
+                daten.Controls.AddControlsToTblControls(sollvorgaben);
+                daten.Controls = new V2007001.Datenbank.Controls().Set.SetDataTableControls(daten.Controls, daten.Basis);
+                Assert.True(daten.Controls.Basis.Fehler.Frei, daten.Controls.Basis.Fehler.Meldung);
+            }
+        }
+
         private static void Schliessen(Form dlg)
         {
             using (new Bediener())
@@ -164,6 +187,7 @@ namespace Lorrilix.WpSoft.Tests
             Assert.True(Eintrag(mdi, "Kontrollrisiken5_7_1").Checked);
 
             // "Weiter" speichert nach Rückfrage und öffnet das Fehlerrisiko des Prüffelds.
+            SollvorgabenSpeichern();
             using (new Bediener())
             {
                 Element<Button>(dlg, "btnWeiter").PerformClick();
