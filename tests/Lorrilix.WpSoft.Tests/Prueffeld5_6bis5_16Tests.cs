@@ -58,10 +58,7 @@ namespace Lorrilix.WpSoft.Tests
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
         }
 
-        /// <summary>
-        /// Legt einen Mandanten an, öffnet das Hauptfenster mit ihm und trägt über das Menü ein
-        /// Mitglied des Prüfungsteams ein (die Checklisten listen das Team unter "bearbeitet von").
-        /// </summary>
+        /// <summary>Legt einen Mandanten an und öffnet das Hauptfenster mit ihm.</summary>
         private MDI HauptfensterMitMandant()
         {
             _server.MandantAnlegen();
@@ -74,13 +71,6 @@ namespace Lorrilix.WpSoft.Tests
             using (new Bediener())
             {
                 mdi.MandantAnzeigen();
-                MenuePfad(mdi, "I. Basis-Daten", "Prüfungsteam").PerformClick();
-                Form team = mdi.MdiChildren.Single();
-                Element<TextBox>(team, "txtPruefer1Nachname").Text = "Mustermann";
-                Element<TextBox>(team, "txtPruefer1Vorname").Text = "Erika";
-                Element<Button>(team, "btnSpeichern").PerformClick();
-                team.Close();
-                Application.DoEvents();
             }
             return mdi;
         }
