@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Lorrilix.WpSoft.V2007001.Datenbank;
 using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
-using Lorrilix.WpSoft.V2007001.Druck.Bericht;
 using Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld;
 using Lorrilix.Datenbankmanager;
 
@@ -27,8 +26,8 @@ private void Auswertung()
 if (_dialogGeladen == false)
       return;
 
-            Controls Control = new Controls();
-            InhaerenteRisiken5 Anwendung = new InhaerenteRisiken5();
+            Lorrilix.WpSoft.V2007001.Datenbank.Controls Control = new Lorrilix.WpSoft.V2007001.Datenbank.Controls();
+            Lorrilix.WpSoft.V2007001.Anwendung.InhaerenteRisiken5 Anwendung = new Lorrilix.WpSoft.V2007001.Anwendung.InhaerenteRisiken5();
             Fehler Fehler = new Fehler();
             Risiko inhaerentesRisikoAusweis = new Risiko();
             Risiko inhaerentesRisikoBestand = new Risiko();

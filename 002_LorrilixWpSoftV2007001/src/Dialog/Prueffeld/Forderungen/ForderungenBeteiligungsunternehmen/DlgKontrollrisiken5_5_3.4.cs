@@ -3,8 +3,8 @@ using System;
 using System.Windows.Forms;
 
 using Lorrilix.WpSoft.V2007001.Anwendung;
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 
-using WpSoftDruck;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenBeteiligungsunternehmen
 {

@@ -2,8 +2,8 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using Lorrilix.WpSoft.V2007001.Anwendung;
-using Lorrilix.WpSoft.V2007001.Systemsteuerung;
 using Lorrilix.WpSoft.V2007001.Datenbank;
+using Statisch = Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenGesellschafter
 {

@@ -7,11 +7,8 @@ using Lorrilix.WeldeNix.Ugabe;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Datenbank;
-using Lorrilix.WpSoft.V2007001.Datenbank.Helper.Dialog;
 using Lorrilix.WpSoft.V2007001.Anwendung;
-using Lorrilix.WpSoft.V2007001.Datenbank.Helper.Kontrollrisiken;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
-using Lorrilix.WpSoft.V2007001.Datenbank.Helper.Inhaerenzrisiken;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.Nachschuesse
 {
@@ -97,7 +94,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.Nachschuesse
 			Ugabe		meineUgabe = new Ugabe();
 			Editor		meinEditor = new Editor();
 			Rechner		meineRechner = new Rechner();
-			Controls	meineControlsCollection = new Controls();
+			Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Controls	meineControlsCollection = new Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Controls();
 
 			meineControlsCollection.AddControlsToPrint(this);
 
@@ -116,7 +113,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.Nachschuesse
 		{
 			Editor		meinEditor = new Editor();
 			Ugabe		meineUgabe = new Ugabe();
-			Controls	meineControlsCollection = new Controls();
+			Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Controls	meineControlsCollection = new Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse.Controls();
 			Rechner		meineRechner = new Rechner();
 
 			meineControlsCollection.AddControlsToPrint(this);

@@ -2,12 +2,8 @@ using Lorrilix.WpSoft.V2007001.Anwendung;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld;
 using Lorrilix.WpSoft.V2007001.Datenbank;
-using Lorrilix.WpSoft.V2007001.Datenbank.ParameterClass;
-using Lorrilix.WpSoft.V2007001.Druck.WordDruck;
 using System;
 using System.Windows.Forms;
-using WordSpecial;
-using WpSoftDruck;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.AndereAnlagen
 {
@@ -32,7 +28,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.AndereAnlagen
 			Datenbank.Controls controls = new Datenbank.Controls();
 
 			Fehlerrisiko5 fehlerrisiko5 = new Fehlerrisiko5();
-			InhaerentesRisiko5 inhaerentesRisiko5 = new InhaerentesRisiko5();
+			Lorrilix.WpSoft.V2007001.Anwendung.InhaerentesRisiko5 inhaerentesRisiko5 = new Lorrilix.WpSoft.V2007001.Anwendung.InhaerentesRisiko5();
 			bool bool_Mittel = false;
 			bool bool_VPruefschwelle = false;
 			bool bool_P1 = false;

@@ -5,13 +5,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.AndereAnlagen
     using System;
     using System.Windows.Forms;
 
-    using WpSoftDruck.Controls;
 
     using Lorrilix.WpSoft.V2007001.Anwendung;
     using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
     using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
     using Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld;
-    using Lorrilix.WpSoft.V2007001.Anwendung.Validierung;
     using Lorrilix.WpSoft.V2007001.Datenbank;
     #endregion
 
@@ -37,8 +35,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.AndereAnlagen
                 return;
             }
 
-            Controls anwDBControls = new Controls();
-            InhaerenteRisiken5 anwInhaerenteRisiken5 = new InhaerenteRisiken5();
+            Lorrilix.WpSoft.V2007001.Datenbank.Controls anwDBControls = new Lorrilix.WpSoft.V2007001.Datenbank.Controls();
+            Lorrilix.WpSoft.V2007001.Anwendung.InhaerenteRisiken5 anwInhaerenteRisiken5 = new Lorrilix.WpSoft.V2007001.Anwendung.InhaerenteRisiken5();
             Fehler fehler = new Fehler();
             Risiko riskBestandAusweis = new Risiko();
             Risiko riskBestand = new Risiko();

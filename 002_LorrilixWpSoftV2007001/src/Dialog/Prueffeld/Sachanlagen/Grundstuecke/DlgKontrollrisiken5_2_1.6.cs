@@ -7,7 +7,6 @@ using Lorrilix.WeldeNix.Ugabe;
 using System.Data.SqlClient;
 using Lorrilix.WeldeNix;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
-using Lorrilix.WpSoft.V2007001.Anwendung.Datensatz;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
 using Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
@@ -437,7 +436,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.Grundstuecke
 			// The lowercase name passed here has to match how dialogeErmitteln finds an open
 			// dialog; the Name set below uses different casing. When it returns true, no second
 			// error-risk dialog is opened.
-			bRetWert = setMdi.dialogeErmitteln("dlgfehlerrisiken5_2_1");
+			bRetWert = setMdi.dialogeErmitteln("dlgfehlerrisiko5_2_1");
 			if (!bRetWert)
 			{
 				DlgFehlerrisiko dlgFehler = new DlgFehlerrisiko();
