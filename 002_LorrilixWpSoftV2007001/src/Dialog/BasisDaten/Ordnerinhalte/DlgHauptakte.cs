@@ -3,15 +3,16 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Lorrilix.Unicode;
 using Lorrilix.Datenbankmanager;
 
-using WpSoft._V2007001.BasisDaten;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.BasisDaten.Ordnerinhalte
 {
     public partial class DlgHauptakte : Form
     {
+#if DLGHAUPTAKTE_FRUEHERE_FASSUNG
+        // Frühere Fassung (Verbindungen readD/writeD, Klassen, die es nirgends gibt); dieselben
+        // Member stehen vollständiger in DlgHauptakte.2.cs, das gebaut wird.
         private WpHauptakte3 hauptakte3 = new WpHauptakte3();
         readD dbConnectionRead = null;
         writeD dbConnectionWrite = null;
@@ -120,6 +121,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.BasisDaten.Ordnerinhalte
             frmDruckanpassung = null;
         }
         #endregion
+
+#endif
 
         #region Windows Form Designer
         private void InitializeComponent()
