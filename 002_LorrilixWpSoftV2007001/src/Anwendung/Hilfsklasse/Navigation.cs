@@ -1016,7 +1016,7 @@ namespace Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse
             dr = tblNavigation.NewRow();
             dr["Ebene1"] = "V. Planung / Prüfung: Prüffeld";
             dr["Ebene2"] = "Finanzanlagen";
-            dr["Ebene3"] = "Ausleihungen an Gesellschafter";
+            dr["Ebene3"] = "Wertpapiere des Anlagevermögens";
             dr["Ebene4"] = "Inhärentes Risiko";
             dr["NameTabelle"] = "InhaerentesRisiko5_3_6";
             tblNavigation.Rows.Add(dr);
@@ -1024,7 +1024,7 @@ namespace Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse
             dr = tblNavigation.NewRow();
             dr["Ebene1"] = "V. Planung / Prüfung: Prüffeld";
             dr["Ebene2"] = "Finanzanlagen";
-            dr["Ebene3"] = "Ausleihungen an Gesellschafter";
+            dr["Ebene3"] = "Wertpapiere des Anlagevermögens";
             dr["Ebene4"] = "Inhärentes Risiko Prüfungsziele";
             dr["NameTabelle"] = "InhaerenteRisiken5_3_6";
             tblNavigation.Rows.Add(dr);
@@ -1032,7 +1032,7 @@ namespace Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse
             dr = tblNavigation.NewRow();
             dr["Ebene1"] = "V. Planung / Prüfung: Prüffeld";
             dr["Ebene2"] = "Finanzanlagen";
-            dr["Ebene3"] = "Ausleihungen an Gesellschafter";
+            dr["Ebene3"] = "Wertpapiere des Anlagevermögens";
             dr["Ebene4"] = "Kontrollrisiko";
             dr["NameTabelle"] = "Kontrollrisiken5_3_6";
             tblNavigation.Rows.Add(dr);
@@ -1040,7 +1040,7 @@ namespace Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse
             dr = tblNavigation.NewRow();
             dr["Ebene1"] = "V. Planung / Prüfung: Prüffeld";
             dr["Ebene2"] = "Finanzanlagen";
-            dr["Ebene3"] = "Ausleihungen an Gesellschafter";
+            dr["Ebene3"] = "Wertpapiere des Anlagevermögens";
             dr["Ebene4"] = "Fehlerrisiko";
             dr["NameTabelle"] = "Fehlerrisiko5_3_6";
             tblNavigation.Rows.Add(dr);
@@ -1048,7 +1048,7 @@ namespace Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse
             dr = tblNavigation.NewRow();
             dr["Ebene1"] = "V. Planung / Prüfung: Prüffeld";
             dr["Ebene2"] = "Finanzanlagen";
-            dr["Ebene3"] = "Ausleihungen an Gesellschafter";
+            dr["Ebene3"] = "Wertpapiere des Anlagevermögens";
             dr["Ebene4"] = "Durchführung Einzelfallprüfung";
             dr["NameTabelle"] = "Einzelfallpruefung5_3_6";
             tblNavigation.Rows.Add(dr);
@@ -1056,7 +1056,7 @@ namespace Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse
             dr = tblNavigation.NewRow();
             dr["Ebene1"] = "V. Planung / Prüfung: Prüffeld";
             dr["Ebene2"] = "Finanzanlagen";
-            dr["Ebene3"] = "Ausleihungen an Gesellschafter";
+            dr["Ebene3"] = "Wertpapiere des Anlagevermögens";
             dr["Ebene4"] = "AP-Deckblatt";
             dr["NameTabelle"] = "Positionsdeckblatt5_3_6";
             tblNavigation.Rows.Add(dr);
