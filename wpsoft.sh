@@ -50,6 +50,7 @@ if [ -x stubs/SqlServer/start.sh ]; then
     trap 'for p in "${gestartet[@]}"; do kill "$p" 2>/dev/null || true; done' EXIT
 fi
 
-# DlgEinstellungen reads and writes Einstellungen.txt in the current directory.
+# DlgEinstellungen reads and writes Einstellungen.txt in the current directory. The program reads
+# and writes dates and numbers in the German form, so it runs in the German culture.
 cd "$ordner"
-mono "$exe"
+LANG=de_DE.UTF-8 mono "$exe"
