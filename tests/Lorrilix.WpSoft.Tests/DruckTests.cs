@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Control;
@@ -10,21 +11,27 @@ using DevExpress.XtraReports.UserDesigner;
 using Lorrilix.WeldeNix.Editor;
 using Lorrilix.WeldeNix.Ugabe;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
+using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
+using Lorrilix.WpSoft.V2007001.Einstellungen;
 using Xunit;
 
 namespace Lorrilix.WpSoft.Tests
 {
     /// <summary>
     /// Printing (parts 003 and 004 on the DevExpress stand-in): "Drucken" and "Druck anpassen" of a
-    /// checklist as its buttons call them, with the rules of Editor they rest on. The dialog is a
-    /// small form built here, laid out as the checklists are (table, panels, fields).
+    /// checklist: the jobs through the Abschluss-Memo opened from the main window's menu with a
+    /// client open; the rules of Editor they rest on through a small form built here, laid out as
+    /// the checklists are (table, panels, fields).
     /// </summary>
+    [Collection("Datenbank")]
     public class DruckTests : IDisposable
     {
         private readonly string ordner = Path.Combine(Path.GetTempPath(), "druck-test-" + Guid.NewGuid().ToString("N"));
+        private readonly Datenbankserver _server;
 
-        public DruckTests()
+        public DruckTests(Datenbankserver server)
         {
+            _server = server;
             Directory.CreateDirectory(ordner);
         }
 
@@ -84,29 +91,6 @@ namespace Lorrilix.WpSoft.Tests
             return editor;
         }
 
-        // Wie linkDruckAnpassen_LinkClicked; der Designer wird gespeichert und geschlossen.
-        private static void DruckAnpassen(Form dialog, string pfad, string vorlage)
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                ReportDesignerForm designer = Application.OpenForms.OfType<ReportDesignerForm>().FirstOrDefault();
-                if (designer == null) return;
-                timer.Stop();
-                designer.Speichern();
-                designer.Close();
-            };
-            timer.Start();
-            Ugabe ugabe = new Ugabe();
-            Controls controls = new Controls();
-            controls.AddControlsToPrint(dialog);
-            ugabe.NameVorlage = vorlage;
-            ugabe.PfadVorlage = pfad;
-            ugabe.TblControls = controls.TblControls;
-            new Editor().OpenDesigner(ugabe);
-            timer.Dispose();
-        }
-
         private static string Seitentext(Editor editor)
         {
             PrintControl vorschau = editor.Controls.OfType<PrintControl>().Single();
@@ -133,43 +117,138 @@ namespace Lorrilix.WpSoft.Tests
             return "rpt_DruckTest.repx";
         }
 
+        // Das Hauptfenster mit einem geöffneten Mandanten; die Vorlagen liegen in ordner.
+        private MDI Hauptfenster(string mandant)
+        {
+            _server.MandantAnlegen(mandant);
+            InArbeit.RechteSchreibschutz = false;
+            MDI mdi = new MDI();
+            _server.Verbinden();
+            new Rechner().PfadDruckVorlage = ordner;
+            mdi.Show();
+            mdi.MandantAnzeigen();
+            return mdi;
+        }
+
+        // Das Abschluss-Memo, über das Menü geöffnet, mit einer Stellungnahme und "Ja" bei 6.4.25.
+        private static Form MemoOeffnen(MDI mdi, string stellungnahme)
+        {
+            ToolStripMenuItem kapitel6 = mdi.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text.Replace("&", "") == "VI. Prüfung: Sonstige");
+            kapitel6.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "Abschluss-Memo").PerformClick();
+            Application.DoEvents();
+            Form memo = mdi.MdiChildren.Single();
+            memo.Controls.Find("txtInput6_4_25_Stellungnahme", true).Single().Text = stellungnahme;
+            ((CheckBox)memo.Controls.Find("chkInput6_4_25_Ja", true).Single()).Checked = true;
+            return memo;
+        }
+
+        // Führt aktion aus; jedes dabei offene Fenster der Art T bekommt bedienen.
+        private static void Modal<T>(Action aktion, Action<T> bedienen) where T : Form
+        {
+            Timer takt = new Timer { Interval = 100 };
+            takt.Tick += delegate
+            {
+                foreach (T f in Application.OpenForms.OfType<T>().Where(f => f.Visible).ToList())
+                    bedienen(f);
+            };
+            takt.Start();
+            try { aktion(); }
+            finally { takt.Dispose(); }
+        }
+
+        // Klickt den Knopf oder Link des Dialogs.
+        private static void Klicken(Control dialog, string knopf)
+        {
+            Control c = dialog.Controls.Find(knopf, true).Single();
+            if (c is LinkLabel link)
+                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+            else
+                ((Button)c).PerformClick();
+        }
+
+        // Druckt aus der Vorschau, der Druckdialog wird bestätigt; ohne Drucker schreibt der Druck
+        // die Seiten in WPSOFT_DRUCKORDNER.
+        private string VorschauDrucken(Editor editor)
+        {
+            string druckordner = Path.Combine(ordner, "Drucker");
+            Environment.SetEnvironmentVariable("WPSOFT_DRUCKORDNER", druckordner);
+            try
+            {
+                Modal<Form>(() => editor.Controls.OfType<ToolStrip>().Single().Items["toolStripPrint"].PerformClick(),
+                      f => (f.AcceptButton as Button)?.PerformClick());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("WPSOFT_DRUCKORDNER", null);
+            }
+            return druckordner;
+        }
+
+        // Beendet das Programm; die Frage des Memos nach dem Speichern wird mit Nein beantwortet.
+        private static void Beenden(MDI mdi)
+        {
+            Modal<Form>(() =>
+            {
+                mdi._programmOhneNachfragenBeenden = true;
+                mdi.Close();
+                mdi.Dispose();
+            }, f => f.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "No")?.PerformClick());
+        }
+
         [Fact]
         public void Drucken_WerteDesDialogsStehenAufDerSeite()
         {
-            string vorlage = VorlageMitFeldern();
-            using (Form dialog = DialogErzeugen("Kasse gezaehlt", true, "15012007", true))
-            using (Editor editor = Drucken(dialog, ordner, vorlage))
+            // Die ausgelieferte Vorlage des Memos mit zwei seiner Felder.
+            XtraReport report = new XtraReport();
+            report.LoadState(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Druckvorlagen", "rpt_6Memo.repx"));
+            GroupHeaderBand zeile = new GroupHeaderBand { Name = "groupHeaderBand1", Height = 25 };
+            zeile.Controls.Add(new XRLabel { Name = "txtInput6_4_25_Stellungnahme", Width = 600 });
+            zeile.Controls.Add(new XRCheckBox { Name = "chkInput6_4_25_Ja", Location = new Point(700, 0), Width = 20 });
+            report.Bands.Add(zeile);
+            report.SaveState(Path.Combine(ordner, "rpt_6Memo.repx"));
+
+            MDI mdi = Hauptfenster("Druck Memo GmbH");
+            Form memo = MemoOeffnen(mdi, "Alle Punkte beachtet");
+            Klicken(memo, "btnDrucken");
+            using (Editor editor = Application.OpenForms.OfType<Editor>().Single())
             {
                 string text = Seitentext(editor);
-                Assert.Contains("Kasse gezaehlt", text);
-                Assert.Contains("15.01.2007", text);
-                Assert.Contains("Muster GmbH", text);
-                Assert.Contains("31.12.2006", text);
+                Assert.Contains("Alle Punkte beachtet", text);
+                Assert.Contains("[X]", text);
+                Assert.Contains("Druck Memo GmbH", text);
+                Assert.Contains(new DateTime(2007, 12, 31).ToShortDateString(), text);
+                Assert.NotEmpty(Directory.GetFiles(VorschauDrucken(editor), "*.png"));
             }
+            Beenden(mdi);
         }
 
         [Fact]
         public void DruckAnpassen_LegtDieFelderInDerVorlageAn_DieDruckenFuellt()
         {
-            // Die ausgelieferte, schlichte Vorlage eines Dialogs.
-            string vorlage = "rpt_Wesentlichkeit.repx";
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Druckvorlagen", vorlage), Path.Combine(ordner, vorlage));
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Druckvorlagen", "rpt_6Memo.repx"), Path.Combine(ordner, "rpt_6Memo.repx"));
+            MDI mdi = Hauptfenster("Anpassen Memo GmbH");
+            Form memo = MemoOeffnen(mdi, "Erste Antwort");
+            // Der Designer zeigt die Vorlage mit den Feldern; "Speichern" schreibt sie, dann schließen.
+            Modal<ReportDesignerForm>(() => Klicken(memo, "linkDruckAnpassen"), f =>
+            {
+                ToolStrip leiste = f.Controls.OfType<ToolStrip>().Single();
+                leiste.Items["btnSpeichern"].PerformClick();
+                leiste.Items["btnSchliessen"].PerformClick();
+            });
+            string datei = File.ReadAllText(Path.Combine(ordner, "rpt_6Memo.repx"));
+            Assert.Contains("txtInput6_4_25_Stellungnahme", datei);
+            Assert.Contains("Ereignisse nach dem Abschlussstichtag", datei);
 
-            using (Form dialog = DialogErzeugen("erste Antwort", true, "", false))
-                DruckAnpassen(dialog, ordner, vorlage);
-            string datei = File.ReadAllText(Path.Combine(ordner, vorlage));
-            Assert.Contains("groupHeaderBand0", datei);
-            Assert.Contains("txtInput1", datei);
-            Assert.Contains("Frage 1", datei);
-
-            using (Form dialog = DialogErzeugen("zweite Antwort", true, "", false))
-            using (Editor editor = Drucken(dialog, ordner, vorlage))
+            memo.Controls.Find("txtInput6_4_25_Stellungnahme", true).Single().Text = "Zweite Antwort";
+            Klicken(memo, "btnDrucken");
+            using (Editor editor = Application.OpenForms.OfType<Editor>().Single())
             {
                 string text = Seitentext(editor);
-                Assert.Contains("Frage 1", text);
-                Assert.Contains("zweite Antwort", text);
-                Assert.Contains("Muster GmbH", text);
+                Assert.Contains("Ereignisse nach dem Abschlussstichtag", text);
+                Assert.Contains("Zweite Antwort", text);
+                Assert.Contains("Anpassen Memo GmbH", text);
             }
+            Beenden(mdi);
         }
 
         [Fact]
