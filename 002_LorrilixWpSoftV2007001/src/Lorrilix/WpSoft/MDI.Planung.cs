@@ -15,7 +15,8 @@ namespace Lorrilix.WpSoft
 {
     /// <summary>
     /// Menüeinträge der Kapitel I (Ordnerinhalte), III (Planung: allg. Teil), IV (Planung:
-    /// Gesamt-U), VII (Erweiterung JAP) und VIII (Qualitätssicherung) sowie die Einträge, die
+    /// Gesamt-U), V (Sollvorgaben Prüfungsrisikomodell), VII (Erweiterung JAP) und VIII
+    /// (Qualitätssicherung) sowie die Einträge, die
     /// jedes Prüffeld gemeinsam hat (AP-Deckblatt, Inhärentes Risiko Prüfungsziele, Kontrollrisiko,
     /// Fehlerrisiko, Durchführung Einzelfallprüfung).
     /// </summary>
@@ -33,8 +34,8 @@ namespace Lorrilix.WpSoft
         }
 
         /// <summary>
-        /// Kapitel III (Planung: allg. Teil), IV (Planung: Gesamt-U), VII (Erweiterung JAP) und
-        /// VIII (Qualitätssicherung).
+        /// Kapitel III (Planung: allg. Teil), IV (Planung: Gesamt-U), V (Sollvorgaben
+        /// Prüfungsrisikomodell), VII (Erweiterung JAP) und VIII (Qualitätssicherung).
         /// </summary>
         partial void MenuePlanung()
         {
@@ -55,6 +56,9 @@ namespace Lorrilix.WpSoft
             ChecklisteEintragen("Kommunikation4_1", () => new DlgKommunikation());
             ChecklisteEintragen("ErgebnisKontrollrisiko4_1", () => new DlgErgebnisKontrollrisiko());
             ChecklisteEintragen("ErgebnisGesamtunternehmensebene4_1", () => new DlgErgebnisGesamtunternehmensebene());
+
+            // V. Planung / Prüfung: Prüffeld
+            ChecklisteEintragen("Sollvorgaben5_1", () => new DlgSollvorgaben());
 
             // VII. Erweiterung JAP
             ChecklisteEintragen("ErweiterungJAP8", () => new DlgPruefung());
