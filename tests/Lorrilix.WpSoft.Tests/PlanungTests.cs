@@ -292,7 +292,7 @@ namespace Lorrilix.WpSoft.Tests
             Eintrag(mdi, "InhaerenteRisiken5_9_3");
 
             // Das Fehlerrisiko liest die Sollvorgaben (Gesamtergebnis 5: Schwellwert 5,56 %).
-            SollvorgabenSpeichern("5");
+            SollvorgabenSpeichern(mdi, "5");
             Form dlg = Oeffnen(mdi, "Fehlerrisiko5_9_3", "DlgFehlerrisiko5_9_3");
             Assert.Equal("Gewinnrücklage", Element<Label>(dlg, "lblUschrift2").Text);
             Assert.Equal("0.00 %", Element<Label>(dlg, "lblOutput4_1_7_a").Text.Replace(',', '.'));
@@ -317,24 +317,13 @@ namespace Lorrilix.WpSoft.Tests
             Beenden(mdi);
         }
 
-        /// <summary>Speichert das Gesamtergebnis der Sollvorgaben (Tabelle Sollvorgaben5_1).</summary>
-        private static void SollvorgabenSpeichern(string ergebnis)
+        /// <summary>Wählt das angestrebte Prüfungsrisiko im Dialog der Sollvorgaben (Tabelle Sollvorgaben5_1).</summary>
+        private static void SollvorgabenSpeichern(MDI mdi, string ergebnis)
         {
-            using (Form form = new Form())
-            {
-                TableLayoutPanel tabelle = new TableLayoutPanel();
-                Panel panel = new Panel();
-                panel.Controls.Add(new TextBox { Name = "txtInputChecklistenErgebnis", Text = ergebnis });
-                tabelle.Controls.Add(panel);
-                form.Controls.Add(tabelle);
-                V2007001.Anwendung.Prueffeld.Sollvorgaben5 soll = new V2007001.Anwendung.Prueffeld.Sollvorgaben5();
-                soll.Basis.MandantId = InArbeit.MandantId;
-                soll.Basis.JahresabschlussId = InArbeit.JahresabschlussId;
-                soll.Controls.TabellenName = "Sollvorgaben5_1";
-                soll.Controls.AddControlsToTblControls(form);
-                soll.Controls = new V2007001.Datenbank.Controls().Set.SetDataTableControls(soll.Controls, soll.Basis);
-                Assert.True(soll.Controls.Basis.Fehler.Frei, soll.Controls.Basis.Fehler.Meldung);
-            }
+            Form dlg = Oeffnen(mdi, "Sollvorgaben5_1", "DlgSollvorgaben");
+            Element<RadioButton>(dlg, "rdb" + ergebnis).Checked = true;
+            Klicken(dlg, "btnSpeichern");
+            Schliessen(dlg);
         }
 
         private static IEnumerable<string> Pfad(ToolStripItem eintrag)

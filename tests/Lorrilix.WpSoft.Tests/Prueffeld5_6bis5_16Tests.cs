@@ -105,26 +105,19 @@ namespace Lorrilix.WpSoft.Tests
         }
 
         /// <summary>
-        /// Das Fehlerrisiko liest das Gesamtergebnis der Sollvorgaben (Kapitel V, Tabelle
-        /// Sollvorgaben5_1); wie nach deren Bearbeitung wird es über Datenbank.Controls gespeichert.
+        /// Das Fehlerrisiko liest das angestrebte Prüfungsrisiko der Sollvorgaben (Kapitel V,
+        /// Tabelle Sollvorgaben5_1); es wird im Dialog der Sollvorgaben gewählt und gespeichert.
         /// </summary>
-        private static void SollvorgabenSpeichern()
+        private static void SollvorgabenSpeichern(MDI mdi)
         {
-            using (Form sollvorgaben = new Form())
+            Form dlg = Oeffnen(mdi, "Sollvorgaben5_1", "DlgSollvorgaben");
+            Element<RadioButton>(dlg, "rdb5").Checked = true;
+            Assert.Equal("5", Element<TextBox>(dlg, "txtInputChecklistenErgebnis").Text);
+            using (new Bediener())
             {
-                TableLayoutPanel tabelle = new TableLayoutPanel();
-                Panel panel = new Panel();
-                panel.Controls.Add(new TextBox { Name = "txtInputChecklistenErgebnis", Text = "5" });
-                tabelle.Controls.Add(panel);
-                sollvorgaben.Controls.Add(tabelle);
-                var daten = new V2007001.Anwendung.Vermoegensgegenstaende.Konzessionen.Kontrollrisiken5();
-                daten.Basis.MandantId = InArbeit.MandantId;
-                daten.Basis.JahresabschlussId = InArbeit.JahresabschlussId;
-                daten.Controls.TabellenName = "Sollvorgaben5_1";
-                daten.Controls.AddControlsToTblControls(sollvorgaben);
-                daten.Controls = new V2007001.Datenbank.Controls().Set.SetDataTableControls(daten.Controls, daten.Basis);
-                Assert.True(daten.Controls.Basis.Fehler.Frei, daten.Controls.Basis.Fehler.Meldung);
+                Element<Button>(dlg, "btnSpeichern").PerformClick();
             }
+            Schliessen(dlg);
         }
 
         private static void Schliessen(Form dlg)
@@ -177,7 +170,7 @@ namespace Lorrilix.WpSoft.Tests
             Assert.True(Eintrag(mdi, "Kontrollrisiken5_7_1").Checked);
 
             // "Weiter" speichert nach Rückfrage und öffnet das Fehlerrisiko des Prüffelds.
-            SollvorgabenSpeichern();
+            SollvorgabenSpeichern(mdi);
             using (new Bediener())
             {
                 Element<Button>(dlg, "btnWeiter").PerformClick();
