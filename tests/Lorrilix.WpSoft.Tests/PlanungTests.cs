@@ -322,7 +322,13 @@ namespace Lorrilix.WpSoft.Tests
         {
             Form dlg = Oeffnen(mdi, "Sollvorgaben5_1", "DlgSollvorgaben");
             Element<RadioButton>(dlg, "rdb" + ergebnis).Checked = true;
+            Element<CheckBox>(dlg, "chkInputFertigBearbeitet").Checked = true;
             Klicken(dlg, "btnSpeichern");
+            Assert.True(Eintrag(mdi, "Sollvorgaben5_1").Checked);
+            Schliessen(dlg);
+
+            dlg = Oeffnen(mdi, "Sollvorgaben5_1", "DlgSollvorgaben");
+            Assert.True(Element<RadioButton>(dlg, "rdb" + ergebnis).Checked);
             Schliessen(dlg);
         }
 
