@@ -71,6 +71,38 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld
             }
         }
 
+        /// <summary>
+        /// Handler eines Antwortkästchens: erst nach dem Laden schließt die gewählte Antwort die
+        /// übrigen derselben Frage aus, danach wird ausgewertet.
+        /// </summary>
+        internal static void Beantworten(CheckBox antwort, bool dialogGeladen, Action auswertung)
+        {
+            if (dialogGeladen == false)
+            {
+                return;
+            }
+            Ausschliessen(antwort);
+            auswertung();
+        }
+
+        /// <summary>
+        /// "fertig bearbeitet" wird erst freigegeben, wenn jede der Fragen (je eine Reihe von
+        /// Antwortkästchen) eine Antwort hat; sonst wird es gesperrt und der Haken entfernt.
+        /// </summary>
+        internal static void FertigFreigeben(CheckBox fertigBearbeitet, CheckBox[][] fragen)
+        {
+            foreach (CheckBox[] frage in fragen)
+            {
+                if (!Array.Exists(frage, antwort => antwort.Checked))
+                {
+                    fertigBearbeitet.Checked = false;
+                    fertigBearbeitet.Enabled = false;
+                    return;
+                }
+            }
+            fertigBearbeitet.Enabled = true;
+        }
+
         /// <summary>Texteditor; der Text wird nur mit OK übernommen.</summary>
         internal static void TextBearbeiten(object sender)
         {

@@ -13,16 +13,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Gewinn_Verlustrechnung.Perso
     {
         private void DlgEinzelfallpruefung_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (_dialogSchliessen)
-            {
-                return;
-            }
-            Anwendung.Hilfsklasse.Fehler frage = new Anwendung.Hilfsklasse.Fehler();
-            frage.Frage = "Möchten Sie die Änderungen speichern?";
-            frage.Ueberschrift = "Änderungen speichern";
-            frage.IstFrage = true;
-            frage.ShowFrage();
-            if (frage.Rueckmeldung == "yes")
+            if (!_dialogSchliessen && PrueffeldErgaenzung.SpeichernGewuenscht())
             {
                 Speichern();
             }
@@ -42,18 +33,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Gewinn_Verlustrechnung.Perso
 
         private void btnDrucken_Click(object sender, EventArgs e)
         {
-            Lorrilix.WeldeNix.Editor.Editor editor = new Lorrilix.WeldeNix.Editor.Editor();
-            Lorrilix.WeldeNix.Ugabe.Ugabe ugabe = new Lorrilix.WeldeNix.Ugabe.Ugabe();
-            Anwendung.Hilfsklasse.Controls controls = new Anwendung.Hilfsklasse.Controls();
-            Einstellungen.Rechner rechner = new Einstellungen.Rechner();
-
-            controls.AddControlsToPrint(this);
-            ugabe.NameVorlage = _druckVorlage;
-            ugabe.PfadVorlage = rechner.PfadDruckVorlage;
-            ugabe.TblControls = controls.TblControls;
-            ugabe.MandantName = Anwendung.Statisch.InArbeit.MandantName;
-            ugabe.JahresAbschluss = Anwendung.Statisch.InArbeit.Stichtag;
-            editor.Print(ugabe);
+            PrueffeldErgaenzung.Drucken(this, _druckVorlage);
         }
 
         private void btnSchliessen_Click(object sender, EventArgs e)
@@ -63,27 +43,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Gewinn_Verlustrechnung.Perso
 
         private void btnWeiter_PruefungGoing_Click(object sender, EventArgs e)
         {
-            Anwendung.Hilfsklasse.Fehler frage = new Anwendung.Hilfsklasse.Fehler();
-            frage.Frage = Anwendung.Statisch.Texte.FrageWeiterUndSpeichern;
-            frage.Ueberschrift = "Checkliste speichern und schließen? ";
-            frage.IstFrage = true;
-            frage.ShowFrage();
-            if (frage.Rueckmeldung == "yes")
-            {
-                Speichern();
-            }
-            MDI mdi = (MDI)MdiParent;
-            if (!mdi.dialogeErmitteln("dlgpositionsdeckblatt5_15_2"))
-            {
-                Allgemein.DlgPositionsdeckblatt deckblatt = new Allgemein.DlgPositionsdeckblatt();
-                deckblatt._tabellenName = "Positionsdeckblatt5_15_2";
-                deckblatt.Name = "DlgPositionsdeckblatt5_15_2";
-                deckblatt.lblUschrift2.Text = lblUschrift2.Text;
-                deckblatt.MdiParent = mdi;
-                deckblatt.WindowState = FormWindowState.Maximized;
-                deckblatt.Show();
-            }
-            if (frage.Rueckmeldung == "yes")
+            if (PrueffeldErgaenzung.DeckblattOeffnen(this, _tabellenName, lblUschrift2.Text, Speichern))
             {
                 _dialogSchliessen = true;
                 Close();
@@ -92,96 +52,87 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Gewinn_Verlustrechnung.Perso
 
         private void linkDruckAnpassen_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Lorrilix.WeldeNix.Editor.Editor editor = new Lorrilix.WeldeNix.Editor.Editor();
-            Lorrilix.WeldeNix.Ugabe.Ugabe ugabe = new Lorrilix.WeldeNix.Ugabe.Ugabe();
-            Anwendung.Hilfsklasse.Controls controls = new Anwendung.Hilfsklasse.Controls();
-            Einstellungen.Rechner rechner = new Einstellungen.Rechner();
-
-            controls.AddControlsToPrint(this);
-            ugabe.NameVorlage = _druckVorlage;
-            ugabe.PfadVorlage = rechner.PfadDruckVorlage;
-            ugabe.TblControls = controls.TblControls;
-            editor.OpenDesigner(ugabe);
+            PrueffeldErgaenzung.DruckAnpassen(this, _druckVorlage);
         }
 
         private void txtInput5_21_Ausweis_Click(object sender, EventArgs e)
         {
-            txtInput5_21_Ausweis.Text = txtInput5_21_Ausweis.Text == "" ? "X" : "";
+            PrueffeldErgaenzung.MarkierungUmschalten(txtInput5_21_Ausweis);
         }
 
         private void txtInput5_21_Bestand_Click(object sender, EventArgs e)
         {
-            txtInput5_21_Bestand.Text = txtInput5_21_Bestand.Text == "" ? "X" : "";
+            PrueffeldErgaenzung.MarkierungUmschalten(txtInput5_21_Bestand);
         }
 
         private void txtInput5_21_Bewertung_Click(object sender, EventArgs e)
         {
-            txtInput5_21_Bewertung.Text = txtInput5_21_Bewertung.Text == "" ? "X" : "";
+            PrueffeldErgaenzung.MarkierungUmschalten(txtInput5_21_Bewertung);
         }
 
         private void txtInput5_21_Vollstaendigkeit_Click(object sender, EventArgs e)
         {
-            txtInput5_21_Vollstaendigkeit.Text = txtInput5_21_Vollstaendigkeit.Text == "" ? "X" : "";
+            PrueffeldErgaenzung.MarkierungUmschalten(txtInput5_21_Vollstaendigkeit);
         }
 
         private void txtInput5_22_Ausweis_Click(object sender, EventArgs e)
         {
-            txtInput5_22_Ausweis.Text = txtInput5_22_Ausweis.Text == "" ? "X" : "";
+            PrueffeldErgaenzung.MarkierungUmschalten(txtInput5_22_Ausweis);
         }
 
         private void txtInput5_22_Bestand_Click(object sender, EventArgs e)
         {
-            txtInput5_22_Bestand.Text = txtInput5_22_Bestand.Text == "" ? "X" : "";
+            PrueffeldErgaenzung.MarkierungUmschalten(txtInput5_22_Bestand);
         }
 
         private void txtInput5_22_Bewertung_Click(object sender, EventArgs e)
         {
-            txtInput5_22_Bewertung.Text = txtInput5_22_Bewertung.Text == "" ? "X" : "";
+            PrueffeldErgaenzung.MarkierungUmschalten(txtInput5_22_Bewertung);
         }
 
         private void txtInput5_22_Vollstaendigkeit_Click(object sender, EventArgs e)
         {
-            txtInput5_22_Vollstaendigkeit.Text = txtInput5_22_Vollstaendigkeit.Text == "" ? "X" : "";
+            PrueffeldErgaenzung.MarkierungUmschalten(txtInput5_22_Vollstaendigkeit);
         }
 
         private void txtInput5_23_Ausweis_Click(object sender, EventArgs e)
         {
-            txtInput5_23_Ausweis.Text = txtInput5_23_Ausweis.Text == "" ? "X" : "";
+            PrueffeldErgaenzung.MarkierungUmschalten(txtInput5_23_Ausweis);
         }
 
         private void txtInput5_23_Bestand_Click(object sender, EventArgs e)
         {
-            txtInput5_23_Bestand.Text = txtInput5_23_Bestand.Text == "" ? "X" : "";
+            PrueffeldErgaenzung.MarkierungUmschalten(txtInput5_23_Bestand);
         }
 
         private void txtInput5_23_Bewertung_Click(object sender, EventArgs e)
         {
-            txtInput5_23_Bewertung.Text = txtInput5_23_Bewertung.Text == "" ? "X" : "";
+            PrueffeldErgaenzung.MarkierungUmschalten(txtInput5_23_Bewertung);
         }
 
         private void txtInput5_23_Vollstaendigkeit_Click(object sender, EventArgs e)
         {
-            txtInput5_23_Vollstaendigkeit.Text = txtInput5_23_Vollstaendigkeit.Text == "" ? "X" : "";
+            PrueffeldErgaenzung.MarkierungUmschalten(txtInput5_23_Vollstaendigkeit);
         }
 
         private void txtInput5_24_Ausweis_Click(object sender, EventArgs e)
         {
-            txtInput5_24_Ausweis.Text = txtInput5_24_Ausweis.Text == "" ? "X" : "";
+            PrueffeldErgaenzung.MarkierungUmschalten(txtInput5_24_Ausweis);
         }
 
         private void txtInput5_24_Bestand_Click(object sender, EventArgs e)
         {
-            txtInput5_24_Bestand.Text = txtInput5_24_Bestand.Text == "" ? "X" : "";
+            PrueffeldErgaenzung.MarkierungUmschalten(txtInput5_24_Bestand);
         }
 
         private void txtInput5_24_Bewertung_Click(object sender, EventArgs e)
         {
-            txtInput5_24_Bewertung.Text = txtInput5_24_Bewertung.Text == "" ? "X" : "";
+            PrueffeldErgaenzung.MarkierungUmschalten(txtInput5_24_Bewertung);
         }
 
         private void txtInput5_24_Vollstaendigkeit_Click(object sender, EventArgs e)
         {
-            txtInput5_24_Vollstaendigkeit.Text = txtInput5_24_Vollstaendigkeit.Text == "" ? "X" : "";
+            PrueffeldErgaenzung.MarkierungUmschalten(txtInput5_24_Vollstaendigkeit);
         }
     }
 }
