@@ -172,6 +172,55 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld
             return ugabe;
         }
 
+        /// <summary>
+        /// Speichert die Eingaben einer Einzelfallprüfung in ihre Tabelle (neue Version) und hakt
+        /// das Menü ab. Liefert, ob ohne Fehler gespeichert wurde; dann darf der Dialog schließen.
+        /// </summary>
+        internal static bool Speichern(Form dlg, string tabellenName, ref long version)
+        {
+            Anwendung.Einzelfallpruefung5 einzelfallpruefung = new Anwendung.Einzelfallpruefung5();
+            Datenbank.Controls dbControls = new Datenbank.Controls();
+
+            einzelfallpruefung.Controls.TabellenName = tabellenName;
+            einzelfallpruefung.Basis.MandantId = InArbeit.MandantId;
+            einzelfallpruefung.Basis.JahresabschlussId = InArbeit.JahresabschlussId;
+            einzelfallpruefung.Basis.Version = version;
+            einzelfallpruefung.Controls.AddControlsToTblControls(dlg);
+
+            bool frei = einzelfallpruefung.Basis.Fehler.Frei;
+            if (frei)
+            {
+                einzelfallpruefung.Controls = dbControls.Set.SetDataTableControls(einzelfallpruefung.Controls, einzelfallpruefung.Basis);
+                einzelfallpruefung.Basis = einzelfallpruefung.Controls.Basis;
+                version = einzelfallpruefung.Basis.Version;
+                frei = einzelfallpruefung.Basis.Fehler.Frei;
+            }
+
+            MDI mdi = (MDI)dlg.MdiParent;
+            mdi.FertigBearbeitetImMenueAnzeigen();
+            einzelfallpruefung.Basis.Fehler.Show();
+            return frei;
+        }
+
+        /// <summary>Zeigt die gespeicherten Eingaben einer Einzelfallprüfung im Dialog an.</summary>
+        internal static void Anzeigen(Form dlg, string tabellenName, ref long version)
+        {
+            Anwendung.Einzelfallpruefung5 einzelfallpruefung = new Anwendung.Einzelfallpruefung5();
+            Datenbank.Controls dbControls = new Datenbank.Controls();
+
+            einzelfallpruefung.Basis.MandantId = InArbeit.MandantId;
+            einzelfallpruefung.Basis.JahresabschlussId = InArbeit.JahresabschlussId;
+            einzelfallpruefung.Controls.TabellenName = tabellenName;
+            einzelfallpruefung.Basis.Version = version;
+
+            einzelfallpruefung.Controls = dbControls.Get.GetDataTableControls(einzelfallpruefung.Controls, einzelfallpruefung.Basis);
+            einzelfallpruefung.Basis = einzelfallpruefung.Controls.Basis;
+            version = einzelfallpruefung.Basis.Version;
+            einzelfallpruefung.Controls.SetControlsValues(dlg);
+
+            einzelfallpruefung.Basis.Fehler.Show();
+        }
+
         /// <summary>Fragt, ob die Änderungen gespeichert werden sollen.</summary>
         internal static bool SpeichernGewuenscht()
         {

@@ -13,20 +13,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.Wertpapiere
     {
         private void Anzeigen()
         {
-            Anwendung.Einzelfallpruefung5 einzelfallpruefung = new Anwendung.Einzelfallpruefung5();
-            Datenbank.Controls dbControls = new Datenbank.Controls();
-
-            einzelfallpruefung.Basis.MandantId = Anwendung.Statisch.InArbeit.MandantId;
-            einzelfallpruefung.Basis.JahresabschlussId = Anwendung.Statisch.InArbeit.JahresabschlussId;
-            einzelfallpruefung.Controls.TabellenName = _tabellenName;
-            einzelfallpruefung.Basis.Version = _version;
-
-            einzelfallpruefung.Controls = dbControls.Get.GetDataTableControls(einzelfallpruefung.Controls, einzelfallpruefung.Basis);
-            einzelfallpruefung.Basis = einzelfallpruefung.Controls.Basis;
-            _version = einzelfallpruefung.Basis.Version;
-            einzelfallpruefung.Controls.SetControlsValues(this);
-
-            einzelfallpruefung.Basis.Fehler.Show();
+            PrueffeldErgaenzung.Anzeigen(this, _tabellenName, ref _version);
         }
 
         /// <summary>
