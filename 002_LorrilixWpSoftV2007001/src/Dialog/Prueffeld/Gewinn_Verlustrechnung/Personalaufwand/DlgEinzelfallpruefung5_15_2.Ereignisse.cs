@@ -7,7 +7,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Gewinn_Verlustrechnung.Perso
     /// Ereignisse dieser Einzelfallprüfung, die ihr Designer-Teil verbindet, die aber in keiner
     /// Datei stehen (Laden, Speichern, Auswertung, Ja/Nein, Ergebnis, Texteditor, Drucken,
     /// Kalender, Positionsdeckblatt); geschrieben wie in den vollständigen Einzelfallprüfungen
-    /// (z. B. 5.15.1, 5.16).
+    /// (z. B. 5.15.1, 5.16); die gemeinsamen Abläufe stehen einmal in PrueffeldErgaenzung.
     /// </summary>
     public partial class DlgEinzelfallpruefung5_15_2
     {

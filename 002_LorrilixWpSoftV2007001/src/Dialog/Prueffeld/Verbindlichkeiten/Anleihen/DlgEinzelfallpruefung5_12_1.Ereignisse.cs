@@ -7,7 +7,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Anleihen
     /// Ereignisse dieser Einzelfallprüfung, die ihr Designer-Teil verbindet, die aber in keiner
     /// Datei stehen (Laden, Speichern, Auswertung, Ja/Nein, Ergebnis, Texteditor, Drucken,
     /// Kalender, Positionsdeckblatt); geschrieben wie in den vollständigen Einzelfallprüfungen
-    /// (z. B. 5.15.1, 5.16).
+    /// (z. B. 5.15.1, 5.16); die gemeinsamen Abläufe stehen einmal in PrueffeldErgaenzung.
     /// </summary>
     public partial class DlgEinzelfallpruefung5_12_1
     {
@@ -67,6 +67,13 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Anleihen
             };
 
             PrueffeldErgaenzung.FertigFreigeben(chkInputFertigBearbeitet, fragen);
+        }
+
+        /// <summary>Ergebnis: das Panel zur wesentlichen Feststellung wird nur bei ihr gezeigt.</summary>
+        private void ErgebnisAuswerten()
+        {
+            panel142.Visible = chkInput5_25_WesentlicheFeststellung.Checked;
+            Auswertung();
         }
 
         private void DlgEinzelfallpruefung_FormClosing(object sender, FormClosingEventArgs e)
@@ -193,47 +200,17 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Anleihen
 
         private void chkInput5_25_KeineFeststellung_CheckedChanged(object sender, EventArgs e)
         {
-            if (_dialogGeladen == false)
-            {
-                return;
-            }
-            if (chkInput5_25_KeineFeststellung.Checked)
-            {
-                chkInput5_25_UnwesentlicheFeststellung.Checked = false;
-                chkInput5_25_WesentlicheFeststellung.Checked = false;
-            }
-            panel142.Visible = chkInput5_25_WesentlicheFeststellung.Checked;
-            Auswertung();
+            PrueffeldErgaenzung.Beantworten(chkInput5_25_KeineFeststellung, _dialogGeladen, ErgebnisAuswerten);
         }
 
         private void chkInput5_25_UnwesentlicheFeststellung_CheckedChanged(object sender, EventArgs e)
         {
-            if (_dialogGeladen == false)
-            {
-                return;
-            }
-            if (chkInput5_25_UnwesentlicheFeststellung.Checked)
-            {
-                chkInput5_25_KeineFeststellung.Checked = false;
-                chkInput5_25_WesentlicheFeststellung.Checked = false;
-            }
-            panel142.Visible = chkInput5_25_WesentlicheFeststellung.Checked;
-            Auswertung();
+            PrueffeldErgaenzung.Beantworten(chkInput5_25_UnwesentlicheFeststellung, _dialogGeladen, ErgebnisAuswerten);
         }
 
         private void chkInput5_25_WesentlicheFeststellung_CheckedChanged(object sender, EventArgs e)
         {
-            if (_dialogGeladen == false)
-            {
-                return;
-            }
-            if (chkInput5_25_WesentlicheFeststellung.Checked)
-            {
-                chkInput5_25_KeineFeststellung.Checked = false;
-                chkInput5_25_UnwesentlicheFeststellung.Checked = false;
-            }
-            panel142.Visible = chkInput5_25_WesentlicheFeststellung.Checked;
-            Auswertung();
+            PrueffeldErgaenzung.Beantworten(chkInput5_25_WesentlicheFeststellung, _dialogGeladen, ErgebnisAuswerten);
         }
 
         private void chkInput5_4_Ja_CheckedChanged(object sender, EventArgs e)
