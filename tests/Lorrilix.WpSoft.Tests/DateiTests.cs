@@ -448,7 +448,7 @@ namespace Lorrilix.WpSoft.Tests
             using (bediener)
             {
                 Menue(mdi, "I. Basis-Daten", "Firma");
-                Assert.Single(mdi.MdiChildren);
+                Assert.Single(mdi.MdiChildren, f => f.Name != "DlgHintergrund");
                 bediener.Bei("DlgEinstellungen", dlg =>
                 {
                     Klick(dlg, "Neustart");
@@ -471,15 +471,15 @@ namespace Lorrilix.WpSoft.Tests
             using (new Bediener())
             {
                 Menue(mdi, "I. Basis-Daten", "Firma");
-                Form firma = mdi.MdiChildren.Single();
+                Form firma = mdi.MdiChildren.Single(f => f.Name != "DlgHintergrund");
                 Element<TextBox>(firma, "txtOrt").Text = "Musterstadt";
                 Element<Control>(firma, "txtAktuellerStichtag").Text = "31.12.2025";
                 Klick(firma, "btnSpeichern");
                 firma.Close();
-                Assert.Empty(mdi.MdiChildren);
+                Assert.False(mdi.CheckAlleChecklistenGeschlossen());
 
                 Menue(mdi, "I. Basis-Daten", "Firma");
-                firma = mdi.MdiChildren.Single();
+                firma = mdi.MdiChildren.Single(f => f.Name != "DlgHintergrund");
                 Assert.Equal("Musterstadt", Element<TextBox>(firma, "txtOrt").Text);
                 Assert.Equal(name, Element<TextBox>(firma, "txtMandantName").Text);
                 firma.Close();
@@ -499,7 +499,7 @@ namespace Lorrilix.WpSoft.Tests
                 using (bediener)
                 {
                     Menue(mdi, "I. Basis-Daten", "Firma");
-                    Form firma = mdi.MdiChildren.Single();
+                    Form firma = mdi.MdiChildren.Single(f => f.Name != "DlgHintergrund");
                     Element<TextBox>(firma, "txtOrt").Text = "Gesperrt";
                     Element<Control>(firma, "txtAktuellerStichtag").Text = "31.12.2025";
                     InArbeit.RechteSchreibschutz = true;
@@ -541,15 +541,15 @@ namespace Lorrilix.WpSoft.Tests
             using (new Bediener())
             {
                 Menue(mdi, "I. Basis-Daten", "Prüfungsteam");
-                Form team = mdi.MdiChildren.Single();
+                Form team = mdi.MdiChildren.Single(f => f.Name != "DlgHintergrund");
                 Element<TextBox>(team, "txtPruefer1Nachname").Text = "Mustermann";
                 Element<TextBox>(team, "txtPruefer1Vorname").Text = "Erika";
                 Klick(team, "btnSpeichern");
                 team.Close();
-                Assert.Empty(mdi.MdiChildren);
+                Assert.False(mdi.CheckAlleChecklistenGeschlossen());
 
                 Menue(mdi, "I. Basis-Daten", "Prüfungsteam");
-                team = mdi.MdiChildren.Single();
+                team = mdi.MdiChildren.Single(f => f.Name != "DlgHintergrund");
                 Assert.Equal("Mustermann", Element<TextBox>(team, "txtPruefer1Nachname").Text);
                 Assert.Equal("Erika", Element<TextBox>(team, "txtPruefer1Vorname").Text);
                 team.Close();

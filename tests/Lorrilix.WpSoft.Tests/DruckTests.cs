@@ -133,10 +133,10 @@ namespace Lorrilix.WpSoft.Tests
         // Das Abschluss-Memo, über das Menü geöffnet, mit einer Stellungnahme und "Ja" bei 6.4.25.
         private static Form MemoOeffnen(MDI mdi, string stellungnahme)
         {
-            ToolStripMenuItem kapitel6 = mdi.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text.Replace("&", "") == "VI. Prüfung: Sonstige");
+            ToolStripMenuItem kapitel6 = mdi.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text != null && i.Text.Replace("&", "") == "VI. Prüfung: Sonstige");
             kapitel6.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "Abschluss-Memo").PerformClick();
             Application.DoEvents();
-            Form memo = mdi.MdiChildren.Single();
+            Form memo = mdi.MdiChildren.Single(f => f.Name != "DlgHintergrund");
             memo.Controls.Find("txtInput6_4_25_Stellungnahme", true).Single().Text = stellungnahme;
             ((CheckBox)memo.Controls.Find("chkInput6_4_25_Ja", true).Single()).Checked = true;
             return memo;

@@ -32,12 +32,18 @@ namespace Lorrilix.WpSoft.Tests
                 Application.DoEvents();
 
                 Assert.True(mdi.IsMdiContainer);
-                string[] menues = mdi.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Where(m => m.Available).Select(m => m.Text).ToArray();
+                // Das Systemmenü des maximierten MDI-Kinds (ohne Text) steht vor den Menüs.
+                string[] menues = mdi.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Where(m => m.Available && m.Text != null).Select(m => m.Text).ToArray();
                 Assert.Equal("&Datei", menues.First());
                 Assert.Equal("&Extras", menues.Last());
                 Assert.True(mdi.toolStatusMandant.Visible);
                 Assert.StartsWith("Mandant", mdi.toolStatusMandant.Text);
                 Assert.StartsWith("Stichtag", mdi.toolStatusStichtag.Text);
+                // Der Hintergrund steht als MDI-Kind im Hauptfenster und zählt nicht als Checkliste.
+                Form hintergrund = Assert.Single(mdi.MdiChildren);
+                Assert.IsType<V2007001.Dialog.DlgHintergrund>(hintergrund);
+                Assert.True(hintergrund.Visible);
+                Assert.False(mdi.CheckAlleChecklistenGeschlossen());
                 // Druckvorlagen liegen im Ordner neben der exe.
                 Assert.Equal(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Druckvorlagen"), new Rechner().PfadDruckVorlage);
                 // Die Verbindung kommt aus dem mitgelieferten Einstellungen.txt neben der exe.

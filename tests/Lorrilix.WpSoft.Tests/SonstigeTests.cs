@@ -72,7 +72,7 @@ namespace Lorrilix.WpSoft.Tests
         {
             Eintrag(mdi, pfad).PerformClick();
             Application.DoEvents();
-            return mdi.MdiChildren.Single();
+            return mdi.MdiChildren.Single(f => f.Name != "DlgHintergrund");
         }
 
         private static IEnumerable<T> Alle<T>(Control c) where T : Control

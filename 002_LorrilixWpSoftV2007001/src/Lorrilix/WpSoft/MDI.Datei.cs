@@ -32,6 +32,12 @@ namespace Lorrilix.WpSoft
             ChecklisteEintragen("Mandant", () => new DlgFirma());
             ChecklisteEintragen("Groessenklassen1_1", () => new DlgGroessenklassen());
             ChecklisteEintragen("PruefungsTeam", () => new DlgPruefungsteam());
+
+            // Hintergrund des Hauptfensters: steht als MDI-Kind hinter den Checklisten.
+            // Mono stellt ihn zurück, solange eine maximierte Checkliste offen ist; wird er wieder
+            // aktiv, füllt er das Fenster wieder aus.
+            Load += (s, e) => new DlgHintergrund { MdiParent = this }.Show();
+            MdiChildActivate += (s, e) => { if (ActiveMdiChild is DlgHintergrund) ActiveMdiChild.WindowState = FormWindowState.Maximized; };
         }
 
         partial void MenueExtras()

@@ -203,6 +203,7 @@ namespace Lorrilix.WpSoft
         {
             foreach (Form kind in MdiChildren)
             {
+                if (kind.Name == Hintergrund) continue;
                 if (string.Equals(kind.Name, dialogName, StringComparison.OrdinalIgnoreCase)) return true;
             }
             return false;
@@ -323,13 +324,16 @@ namespace Lorrilix.WpSoft
         }
 
         /// <summary>
-        /// True, solange noch Checklisten (MDI-Kinder) geöffnet sind; die Aufrufer (Neustart aus
+        /// True, solange noch Checklisten (MDI-Kinder außer dem Hintergrund) geöffnet sind; die Aufrufer (Neustart aus
         /// DlgEinstellungen, DlgMandantAuschecken, DlgMandantEinchecken) brechen dann ab.
         /// </summary>
         public bool CheckAlleChecklistenGeschlossen()
         {
-            return MdiChildren.Length > 0;
+            return Array.Exists(MdiChildren, kind => kind.Name != Hintergrund);
         }
+
+        /// <summary>Name des Hintergrunds (DlgHintergrund): ein MDI-Kind, aber keine Checkliste.</summary>
+        private const string Hintergrund = "DlgHintergrund";
 
         /// <summary>
         /// Die Checklisten lassen sich nur öffnen, wenn ein Mandant geöffnet ist.
