@@ -232,5 +232,40 @@ namespace Lorrilix.WpSoft.Tests
             Schliessen(dlg);
             Beenden(mdi);
         }
+
+        /// <summary>
+        /// Die Einzelfallprüfungen, deren letzter Designer-Teil fehlte, geben ihr Layout frei:
+        /// die Tabelle ordnet jedes sichtbare Feld in seine Spalte ein.
+        /// </summary>
+        [Theory]
+        [InlineData("Einzelfallpruefung5_2_1")]
+        [InlineData("Einzelfallpruefung5_2_2")]
+        [InlineData("Einzelfallpruefung5_4_1")]
+        [InlineData("Einzelfallpruefung5_5_1")]
+        public void Einzelfallpruefung_UeberDasMenue_OrdnetIhreTabelleAn(string tabellenName)
+        {
+            MDI mdi = Hauptfenster();
+            Form dlg = Oeffnen(mdi, tabellenName, "Dlg" + tabellenName);
+            TableLayoutPanel tabelle = Element<TableLayoutPanel>(dlg, "tblLayout1");
+            int[] spalten = tabelle.GetColumnWidths();
+            Assert.All(tabelle.Controls.Cast<Control>().Where(c => c.Visible), c =>
+                Assert.Equal(spalten.Take(tabelle.GetPositionFromControl(c).Column).Sum() + c.Margin.Left, c.Left));
+            Schliessen(dlg);
+            Beenden(mdi);
+        }
+
+        [Fact]
+        public void Kontrollrisiken5_5_1_RisikostufenEinerFrageSchliessenSichAus()
+        {
+            MDI mdi = Hauptfenster();
+            Form dlg = Oeffnen(mdi, "Kontrollrisiken5_5_1", "DlgKontrollrisiken5_5_1");
+            Element<CheckBox>(dlg, "chkInput5_8_sehrhoch").Checked = true;
+            Element<CheckBox>(dlg, "chkInput5_9_gering").Checked = true;
+            Element<CheckBox>(dlg, "chkInput5_9_hoch").Checked = true;
+            Assert.False(Element<CheckBox>(dlg, "chkInput5_9_gering").Checked);
+            Assert.Equal("75", Element<TextBox>(dlg, "txtInputChecklistenErgebnisBestand").Text);
+            Schliessen(dlg);
+            Beenden(mdi);
+        }
     }
 }

@@ -235,5 +235,33 @@ namespace Lorrilix.WpSoft.Tests
             Schliessen(dlg);
             Beenden(mdi);
         }
+
+        // Fragen der Kontrollrisiken Anteile an verbundenen Unternehmen: Ausweis 5_4, 5_5, 5_5a,
+        // Bestand 5_8 und 5_10, Vollständigkeit 5_14 bis 5_20, Bewertung 5_25 bis 5_30.
+        private static readonly string[] FragenAnteile =
+            { "5_4", "5_5", "5_5a", "5_10", "5_14", "5_15", "5_16", "5_17", "5_18", "5_19", "5_20", "5_25", "5_26", "5_27", "5_28", "5_29", "5_30" };
+
+        [Fact]
+        public void Kontrollrisiken5_6_1_AlleFragenBeantwortet_BewertungUndFertigBearbeitetFrei()
+        {
+            MDI mdi = HauptfensterMitMandant();
+            Form dlg = Oeffnen(mdi, "Kontrollrisiken5_6_1", "DlgKontrollrisiken5_6_1");
+            foreach (string frage in FragenAnteile)
+            {
+                Element<CheckBox>(dlg, "chkInput" + frage + "_gering").Checked = true;
+            }
+            Element<CheckBox>(dlg, "chkInput5_8_hoch").Checked = true;
+            Assert.NotEqual("--,-- %", Element<Label>(dlg, "label173").Text);
+            Assert.True(Element<CheckBox>(dlg, "chkInputFertigBearbeitet").Enabled);
+            using (new Bediener())
+            {
+                Element<Button>(dlg, "btnSpeichern").PerformClick();
+            }
+            Schliessen(dlg);
+
+            dlg = Oeffnen(mdi, "Kontrollrisiken5_6_1", "DlgKontrollrisiken5_6_1");
+            Assert.True(Element<CheckBox>(dlg, "chkInput5_8_hoch").Checked);
+            Beenden(mdi);
+        }
     }
 }

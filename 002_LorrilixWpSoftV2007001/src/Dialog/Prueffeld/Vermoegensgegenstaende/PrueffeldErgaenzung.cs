@@ -334,6 +334,20 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld
             }
         }
 
+        /// <summary>
+        /// Schluss eines fehlenden letzten Designer-Teils: gibt das Layout frei, das die übrigen
+        /// Teile mit SuspendLayout angehalten haben (jedes Steuerelement, zuletzt das Formular).
+        /// </summary>
+        internal static void LayoutFreigeben(Control eltern)
+        {
+            foreach (Control ctrl in eltern.Controls)
+            {
+                LayoutFreigeben(ctrl);
+            }
+            eltern.ResumeLayout(false);
+            eltern.PerformLayout();
+        }
+
         private static void FormularereignisseVerbinden(Form dlg)
         {
             foreach (MethodInfo methode in dlg.GetType().GetMethods(Felder))

@@ -1380,6 +1380,51 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenBetei
 			// 
 			this.label60.AutoSize = true;
 			this.label60.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.label60.Location = new System.Drawing.Point(6, 26);
+			this.label60.Name = "label60";
+			this.label60.Size = new System.Drawing.Size(37, 14);
+			this.label60.TabIndex = 38;
+			this.label60.Text = "gering";
+			// 
+			// chkInput5_15_hoch
+			// 
+			this.chkInput5_15_hoch.AutoSize = true;
+			this.chkInput5_15_hoch.Location = new System.Drawing.Point(88, 46);
+			this.chkInput5_15_hoch.Name = "chkInput5_15_hoch";
+			this.chkInput5_15_hoch.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_15_hoch.TabIndex = 42;
+			this.chkInput5_15_hoch.UseVisualStyleBackColor = true;
+			this.chkInput5_15_hoch.CheckedChanged += new System.EventHandler(this.chkInput5_15_hoch_CheckedChanged);
+			// 
+			// label61
+			// 
+			this.label61.AutoSize = true;
+			this.label61.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.label61.Location = new System.Drawing.Point(6, 46);
+			this.label61.Name = "label61";
+			this.label61.Size = new System.Drawing.Size(31, 14);
+			this.label61.TabIndex = 39;
+			this.label61.Text = "hoch";
+			// 
+			// chkInput5_15_gering
+			// 
+			this.chkInput5_15_gering.AutoSize = true;
+			this.chkInput5_15_gering.Location = new System.Drawing.Point(88, 26);
+			this.chkInput5_15_gering.Name = "chkInput5_15_gering";
+			this.chkInput5_15_gering.Size = new System.Drawing.Size(15, 14);
+			this.chkInput5_15_gering.TabIndex = 41;
+			this.chkInput5_15_gering.UseVisualStyleBackColor = true;
+			this.chkInput5_15_gering.CheckedChanged += new System.EventHandler(this.chkInput5_15_gering_CheckedChanged);
+			// 
+			// label62
+			// 
+			this.label62.AutoSize = true;
+			this.label62.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.label62.Location = new System.Drawing.Point(6, 66);
+			this.label62.Name = "label62";
+			this.label62.Size = new System.Drawing.Size(56, 14);
+			this.label62.TabIndex = 40;
+			this.label62.Text = "sehr hoch";
 		}
     }
 }

@@ -1395,6 +1395,101 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenLiefe
             // 
             this.chkInput5_9_nichtrelevant.AutoSize = true;
             this.chkInput5_9_nichtrelevant.Location = new System.Drawing.Point(88, 86);
+            this.chkInput5_9_nichtrelevant.Name = "chkInput5_9_nichtrelevant";
+            this.chkInput5_9_nichtrelevant.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_9_nichtrelevant.TabIndex = 45;
+            this.chkInput5_9_nichtrelevant.UseVisualStyleBackColor = true;
+            this.chkInput5_9_nichtrelevant.CheckedChanged += new System.EventHandler(this.chkInput5_9_nichtrelevant_CheckedChanged);
+            // 
+            // label29
+            // 
+            this.label29.AutoSize = true;
+            this.label29.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label29.Location = new System.Drawing.Point(6, 6);
+            this.label29.Name = "label29";
+            this.label29.Size = new System.Drawing.Size(70, 14);
+            this.label29.TabIndex = 36;
+            this.label29.Text = "unbedeutend";
+            // 
+            // label30
+            // 
+            this.label30.AutoSize = true;
+            this.label30.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label30.Location = new System.Drawing.Point(6, 86);
+            this.label30.Name = "label30";
+            this.label30.Size = new System.Drawing.Size(72, 14);
+            this.label30.TabIndex = 44;
+            this.label30.Text = "nicht relevant";
+            // 
+            // chkInput5_9_unbedeutend
+            // 
+            this.chkInput5_9_unbedeutend.AutoSize = true;
+            this.chkInput5_9_unbedeutend.Location = new System.Drawing.Point(88, 6);
+            this.chkInput5_9_unbedeutend.Name = "chkInput5_9_unbedeutend";
+            this.chkInput5_9_unbedeutend.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_9_unbedeutend.TabIndex = 37;
+            this.chkInput5_9_unbedeutend.UseVisualStyleBackColor = true;
+            this.chkInput5_9_unbedeutend.CheckedChanged += new System.EventHandler(this.chkInput5_9_unbedeutend_CheckedChanged);
+            // 
+            // chkInput5_9_sehrhoch
+            // 
+            this.chkInput5_9_sehrhoch.AutoSize = true;
+            this.chkInput5_9_sehrhoch.Location = new System.Drawing.Point(88, 66);
+            this.chkInput5_9_sehrhoch.Name = "chkInput5_9_sehrhoch";
+            this.chkInput5_9_sehrhoch.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_9_sehrhoch.TabIndex = 43;
+            this.chkInput5_9_sehrhoch.UseVisualStyleBackColor = true;
+            this.chkInput5_9_sehrhoch.CheckedChanged += new System.EventHandler(this.chkInput5_9_sehrhoch_CheckedChanged);
+            // 
+            // label31
+            // 
+            this.label31.AutoSize = true;
+            this.label31.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label31.Location = new System.Drawing.Point(6, 26);
+            this.label31.Name = "label31";
+            this.label31.Size = new System.Drawing.Size(37, 14);
+            this.label31.TabIndex = 38;
+            this.label31.Text = "gering";
+            // 
+            // chkInput5_9_hoch
+            // 
+            this.chkInput5_9_hoch.AutoSize = true;
+            this.chkInput5_9_hoch.Location = new System.Drawing.Point(88, 46);
+            this.chkInput5_9_hoch.Name = "chkInput5_9_hoch";
+            this.chkInput5_9_hoch.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_9_hoch.TabIndex = 42;
+            this.chkInput5_9_hoch.UseVisualStyleBackColor = true;
+            this.chkInput5_9_hoch.CheckedChanged += new System.EventHandler(this.chkInput5_9_hoch_CheckedChanged);
+            // 
+            // label32
+            // 
+            this.label32.AutoSize = true;
+            this.label32.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label32.Location = new System.Drawing.Point(6, 46);
+            this.label32.Name = "label32";
+            this.label32.Size = new System.Drawing.Size(31, 14);
+            this.label32.TabIndex = 39;
+            this.label32.Text = "hoch";
+            // 
+            // chkInput5_9_gering
+            // 
+            this.chkInput5_9_gering.AutoSize = true;
+            this.chkInput5_9_gering.Location = new System.Drawing.Point(88, 26);
+            this.chkInput5_9_gering.Name = "chkInput5_9_gering";
+            this.chkInput5_9_gering.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_9_gering.TabIndex = 41;
+            this.chkInput5_9_gering.UseVisualStyleBackColor = true;
+            this.chkInput5_9_gering.CheckedChanged += new System.EventHandler(this.chkInput5_9_gering_CheckedChanged);
+            // 
+            // label33
+            // 
+            this.label33.AutoSize = true;
+            this.label33.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label33.Location = new System.Drawing.Point(6, 66);
+            this.label33.Name = "label33";
+            this.label33.Size = new System.Drawing.Size(56, 14);
+            this.label33.TabIndex = 40;
+            this.label33.Text = "sehr hoch";
         }
 
         #endregion

@@ -1354,6 +1354,87 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.AndereAnlagen
             this.label139.Name = "label139";
             this.label139.Size = new System.Drawing.Size(70, 14);
             this.label139.TabIndex = 36;
+            this.label139.Text = "unbedeutend";
+            // 
+            // label140
+            // 
+            this.label140.AutoSize = true;
+            this.label140.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label140.Location = new System.Drawing.Point(6, 86);
+            this.label140.Name = "label140";
+            this.label140.Size = new System.Drawing.Size(72, 14);
+            this.label140.TabIndex = 44;
+            this.label140.Text = "nicht relevant";
+            // 
+            // chkInput5_29_unbedeutend
+            // 
+            this.chkInput5_29_unbedeutend.AutoSize = true;
+            this.chkInput5_29_unbedeutend.Location = new System.Drawing.Point(88, 6);
+            this.chkInput5_29_unbedeutend.Name = "chkInput5_29_unbedeutend";
+            this.chkInput5_29_unbedeutend.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_29_unbedeutend.TabIndex = 37;
+            this.chkInput5_29_unbedeutend.UseVisualStyleBackColor = true;
+            this.chkInput5_29_unbedeutend.CheckedChanged += new System.EventHandler(this.chkInput5_29_unbedeutend_CheckedChanged);
+            // 
+            // chkInput5_29_sehrhoch
+            // 
+            this.chkInput5_29_sehrhoch.AutoSize = true;
+            this.chkInput5_29_sehrhoch.Location = new System.Drawing.Point(88, 66);
+            this.chkInput5_29_sehrhoch.Name = "chkInput5_29_sehrhoch";
+            this.chkInput5_29_sehrhoch.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_29_sehrhoch.TabIndex = 43;
+            this.chkInput5_29_sehrhoch.UseVisualStyleBackColor = true;
+            this.chkInput5_29_sehrhoch.CheckedChanged += new System.EventHandler(this.chkInput5_29_sehrhoch_CheckedChanged);
+            // 
+            // label141
+            // 
+            this.label141.AutoSize = true;
+            this.label141.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label141.Location = new System.Drawing.Point(6, 26);
+            this.label141.Name = "label141";
+            this.label141.Size = new System.Drawing.Size(37, 14);
+            this.label141.TabIndex = 38;
+            this.label141.Text = "gering";
+            // 
+            // chkInput5_29_hoch
+            // 
+            this.chkInput5_29_hoch.AutoSize = true;
+            this.chkInput5_29_hoch.Location = new System.Drawing.Point(88, 46);
+            this.chkInput5_29_hoch.Name = "chkInput5_29_hoch";
+            this.chkInput5_29_hoch.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_29_hoch.TabIndex = 42;
+            this.chkInput5_29_hoch.UseVisualStyleBackColor = true;
+            this.chkInput5_29_hoch.CheckedChanged += new System.EventHandler(this.chkInput5_29_hoch_CheckedChanged);
+            // 
+            // label142
+            // 
+            this.label142.AutoSize = true;
+            this.label142.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label142.Location = new System.Drawing.Point(6, 46);
+            this.label142.Name = "label142";
+            this.label142.Size = new System.Drawing.Size(31, 14);
+            this.label142.TabIndex = 39;
+            this.label142.Text = "hoch";
+            // 
+            // chkInput5_29_gering
+            // 
+            this.chkInput5_29_gering.AutoSize = true;
+            this.chkInput5_29_gering.Location = new System.Drawing.Point(88, 26);
+            this.chkInput5_29_gering.Name = "chkInput5_29_gering";
+            this.chkInput5_29_gering.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_29_gering.TabIndex = 41;
+            this.chkInput5_29_gering.UseVisualStyleBackColor = true;
+            this.chkInput5_29_gering.CheckedChanged += new System.EventHandler(this.chkInput5_29_gering_CheckedChanged);
+            // 
+            // label143
+            // 
+            this.label143.AutoSize = true;
+            this.label143.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label143.Location = new System.Drawing.Point(6, 66);
+            this.label143.Name = "label143";
+            this.label143.Size = new System.Drawing.Size(56, 14);
+            this.label143.TabIndex = 40;
+            this.label143.Text = "sehr hoch";
         }
     }
 }

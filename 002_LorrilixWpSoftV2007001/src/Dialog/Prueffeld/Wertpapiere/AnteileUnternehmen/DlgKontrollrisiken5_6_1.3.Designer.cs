@@ -851,6 +851,57 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.AnteileUnternehm
             this.chkInput5_8_unbedeutend.Location = new System.Drawing.Point(88, 6);
             this.chkInput5_8_unbedeutend.Name = "chkInput5_8_unbedeutend";
             this.chkInput5_8_unbedeutend.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_8_unbedeutend.TabIndex = 37;
+            this.chkInput5_8_unbedeutend.UseVisualStyleBackColor = true;
+            this.chkInput5_8_unbedeutend.CheckedChanged += new System.EventHandler(this.chkInput5_8_unbedeutend_CheckedChanged);
+            // chkInput5_8_sehrhoch
+            this.chkInput5_8_sehrhoch.AutoSize = true;
+            this.chkInput5_8_sehrhoch.Location = new System.Drawing.Point(88, 66);
+            this.chkInput5_8_sehrhoch.Name = "chkInput5_8_sehrhoch";
+            this.chkInput5_8_sehrhoch.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_8_sehrhoch.TabIndex = 43;
+            this.chkInput5_8_sehrhoch.UseVisualStyleBackColor = true;
+            this.chkInput5_8_sehrhoch.CheckedChanged += new System.EventHandler(this.chkInput5_8_sehrhoch_CheckedChanged);
+            // label27
+            this.label27.AutoSize = true;
+            this.label27.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label27.Location = new System.Drawing.Point(6, 26);
+            this.label27.Name = "label27";
+            this.label27.Size = new System.Drawing.Size(37, 14);
+            this.label27.TabIndex = 38;
+            this.label27.Text = "gering";
+            // chkInput5_8_hoch
+            this.chkInput5_8_hoch.AutoSize = true;
+            this.chkInput5_8_hoch.Location = new System.Drawing.Point(88, 46);
+            this.chkInput5_8_hoch.Name = "chkInput5_8_hoch";
+            this.chkInput5_8_hoch.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_8_hoch.TabIndex = 42;
+            this.chkInput5_8_hoch.UseVisualStyleBackColor = true;
+            this.chkInput5_8_hoch.CheckedChanged += new System.EventHandler(this.chkInput5_8_hoch_CheckedChanged);
+            // label26
+            this.label26.AutoSize = true;
+            this.label26.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label26.Location = new System.Drawing.Point(6, 46);
+            this.label26.Name = "label26";
+            this.label26.Size = new System.Drawing.Size(31, 14);
+            this.label26.TabIndex = 39;
+            this.label26.Text = "hoch";
+            // chkInput5_8_gering
+            this.chkInput5_8_gering.AutoSize = true;
+            this.chkInput5_8_gering.Location = new System.Drawing.Point(88, 26);
+            this.chkInput5_8_gering.Name = "chkInput5_8_gering";
+            this.chkInput5_8_gering.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_8_gering.TabIndex = 41;
+            this.chkInput5_8_gering.UseVisualStyleBackColor = true;
+            this.chkInput5_8_gering.CheckedChanged += new System.EventHandler(this.chkInput5_8_gering_CheckedChanged);
+            // label25
+            this.label25.AutoSize = true;
+            this.label25.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label25.Location = new System.Drawing.Point(6, 66);
+            this.label25.Name = "label25";
+            this.label25.Size = new System.Drawing.Size(56, 14);
+            this.label25.TabIndex = 40;
+            this.label25.Text = "sehr hoch";
         }
     }
 }

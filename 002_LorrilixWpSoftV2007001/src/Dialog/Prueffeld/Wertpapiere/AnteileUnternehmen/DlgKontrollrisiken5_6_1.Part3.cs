@@ -6,10 +6,179 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.AnteileUnternehm
         /// Schluss des Layouts; dieser Teil fehlt in allen Dateien. Nach dem gleich aufgebauten
         /// Dialog DlgKontrollrisiken5_12_3, DlgKontrollrisiken5_6_2, DlgKontrollrisiken5_7_1: die Kopfzeilen, die Textfelder der Frage 5_8 und die
         /// Raster-Tabelle kommen auf den Dialog, der Dialog bekommt Namen, Größe und seine
-        /// Ereignisse, und das Layout wird freigegeben.
+        /// Ereignisse, und das Layout wird freigegeben. Die Zeile 5_29 (panel86 bis panel89) steht
+        /// nur in der älteren Fassung DlgKontrollrisiken5_6_1.2.Designer.cs und ist von dort übernommen.
         /// </summary>
         private void InitializeComponentPart3()
         {
+            // 
+            // panel86
+            // 
+            this.panel86.Controls.Add(this.label138);
+            this.panel86.Location = new System.Drawing.Point(3, 2896);
+            this.panel86.Name = "panel86";
+            this.panel86.Size = new System.Drawing.Size(181, 120);
+            this.panel86.TabIndex = 66;
+            // 
+            // label138
+            // 
+            this.label138.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label138.Location = new System.Drawing.Point(3, 3);
+            this.label138.Name = "label138";
+            this.label138.Size = new System.Drawing.Size(175, 115);
+            this.label138.TabIndex = 1;
+            this.label138.Text = "Liegen Abschreibungen vor, Grund? ";
+            // 
+            // panel87
+            // 
+            this.panel87.Controls.Add(this.chkInput5_29_nichtrelevant);
+            this.panel87.Controls.Add(this.label139);
+            this.panel87.Controls.Add(this.label140);
+            this.panel87.Controls.Add(this.chkInput5_29_unbedeutend);
+            this.panel87.Controls.Add(this.chkInput5_29_sehrhoch);
+            this.panel87.Controls.Add(this.label141);
+            this.panel87.Controls.Add(this.chkInput5_29_hoch);
+            this.panel87.Controls.Add(this.label142);
+            this.panel87.Controls.Add(this.chkInput5_29_gering);
+            this.panel87.Controls.Add(this.label143);
+            this.panel87.Location = new System.Drawing.Point(190, 2896);
+            this.panel87.Name = "panel87";
+            this.panel87.Size = new System.Drawing.Size(107, 120);
+            this.panel87.TabIndex = 67;
+            // 
+            // chkInput5_29_nichtrelevant
+            // 
+            this.chkInput5_29_nichtrelevant.AutoSize = true;
+            this.chkInput5_29_nichtrelevant.Location = new System.Drawing.Point(88, 86);
+            this.chkInput5_29_nichtrelevant.Name = "chkInput5_29_nichtrelevant";
+            this.chkInput5_29_nichtrelevant.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_29_nichtrelevant.TabIndex = 45;
+            this.chkInput5_29_nichtrelevant.UseVisualStyleBackColor = true;
+            this.chkInput5_29_nichtrelevant.CheckedChanged += new System.EventHandler(this.chkInput5_29_nichtrelevant_CheckedChanged);
+            // 
+            // label139
+            // 
+            this.label139.AutoSize = true;
+            this.label139.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label139.Location = new System.Drawing.Point(6, 6);
+            this.label139.Name = "label139";
+            this.label139.Size = new System.Drawing.Size(70, 14);
+            this.label139.TabIndex = 36;
+            this.label139.Text = "unbedeutend";
+            // 
+            // label140
+            // 
+            this.label140.AutoSize = true;
+            this.label140.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label140.Location = new System.Drawing.Point(6, 86);
+            this.label140.Name = "label140";
+            this.label140.Size = new System.Drawing.Size(72, 14);
+            this.label140.TabIndex = 44;
+            this.label140.Text = "nicht relevant";
+            // 
+            // chkInput5_29_unbedeutend
+            // 
+            this.chkInput5_29_unbedeutend.AutoSize = true;
+            this.chkInput5_29_unbedeutend.Location = new System.Drawing.Point(88, 6);
+            this.chkInput5_29_unbedeutend.Name = "chkInput5_29_unbedeutend";
+            this.chkInput5_29_unbedeutend.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_29_unbedeutend.TabIndex = 37;
+            this.chkInput5_29_unbedeutend.UseVisualStyleBackColor = true;
+            this.chkInput5_29_unbedeutend.CheckedChanged += new System.EventHandler(this.chkInput5_29_unbedeutend_CheckedChanged);
+            // 
+            // chkInput5_29_sehrhoch
+            // 
+            this.chkInput5_29_sehrhoch.AutoSize = true;
+            this.chkInput5_29_sehrhoch.Location = new System.Drawing.Point(88, 66);
+            this.chkInput5_29_sehrhoch.Name = "chkInput5_29_sehrhoch";
+            this.chkInput5_29_sehrhoch.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_29_sehrhoch.TabIndex = 43;
+            this.chkInput5_29_sehrhoch.UseVisualStyleBackColor = true;
+            this.chkInput5_29_sehrhoch.CheckedChanged += new System.EventHandler(this.chkInput5_29_sehrhoch_CheckedChanged);
+            // 
+            // label141
+            // 
+            this.label141.AutoSize = true;
+            this.label141.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label141.Location = new System.Drawing.Point(6, 26);
+            this.label141.Name = "label141";
+            this.label141.Size = new System.Drawing.Size(37, 14);
+            this.label141.TabIndex = 38;
+            this.label141.Text = "gering";
+            // 
+            // chkInput5_29_hoch
+            // 
+            this.chkInput5_29_hoch.AutoSize = true;
+            this.chkInput5_29_hoch.Location = new System.Drawing.Point(88, 46);
+            this.chkInput5_29_hoch.Name = "chkInput5_29_hoch";
+            this.chkInput5_29_hoch.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_29_hoch.TabIndex = 42;
+            this.chkInput5_29_hoch.UseVisualStyleBackColor = true;
+            this.chkInput5_29_hoch.CheckedChanged += new System.EventHandler(this.chkInput5_29_hoch_CheckedChanged);
+            // 
+            // label142
+            // 
+            this.label142.AutoSize = true;
+            this.label142.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label142.Location = new System.Drawing.Point(6, 46);
+            this.label142.Name = "label142";
+            this.label142.Size = new System.Drawing.Size(31, 14);
+            this.label142.TabIndex = 39;
+            this.label142.Text = "hoch";
+            // 
+            // chkInput5_29_gering
+            // 
+            this.chkInput5_29_gering.AutoSize = true;
+            this.chkInput5_29_gering.Location = new System.Drawing.Point(88, 26);
+            this.chkInput5_29_gering.Name = "chkInput5_29_gering";
+            this.chkInput5_29_gering.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_29_gering.TabIndex = 41;
+            this.chkInput5_29_gering.UseVisualStyleBackColor = true;
+            this.chkInput5_29_gering.CheckedChanged += new System.EventHandler(this.chkInput5_29_gering_CheckedChanged);
+            // 
+            // label143
+            // 
+            this.label143.AutoSize = true;
+            this.label143.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label143.Location = new System.Drawing.Point(6, 66);
+            this.label143.Name = "label143";
+            this.label143.Size = new System.Drawing.Size(56, 14);
+            this.label143.TabIndex = 40;
+            this.label143.Text = "sehr hoch";
+            // 
+            // panel88
+            // 
+            this.panel88.Controls.Add(this.txtInput5_29_aufbaupruefung);
+            this.panel88.Location = new System.Drawing.Point(303, 2896);
+            this.panel88.Name = "panel88";
+            this.panel88.Size = new System.Drawing.Size(294, 120);
+            this.panel88.TabIndex = 69;
+            // 
+            // txtInput5_29_aufbaupruefung
+            // 
+            this.txtInput5_29_aufbaupruefung.Location = new System.Drawing.Point(3, 3);
+            this.txtInput5_29_aufbaupruefung.Multiline = true;
+            this.txtInput5_29_aufbaupruefung.Name = "txtInput5_29_aufbaupruefung";
+            this.txtInput5_29_aufbaupruefung.Size = new System.Drawing.Size(287, 101);
+            this.txtInput5_29_aufbaupruefung.TabIndex = 4;
+            this.txtInput5_29_aufbaupruefung.DoubleClick += new System.EventHandler(this.txtInput5_29_aufbaupruefung_DoubleClick);
+            // 
+            // panel89
+            // 
+            this.panel89.Controls.Add(this.txtInput5_29_funktionstest);
+            this.panel89.Location = new System.Drawing.Point(603, 2896);
+            this.panel89.Name = "panel89";
+            this.panel89.Size = new System.Drawing.Size(294, 120);
+            this.panel89.TabIndex = 69;
+            // 
+            // txtInput5_29_funktionstest
+            // 
+            this.txtInput5_29_funktionstest.Location = new System.Drawing.Point(3, 3);
+            this.txtInput5_29_funktionstest.Multiline = true;
+            this.txtInput5_29_funktionstest.Name = "txtInput5_29_funktionstest";
+            this.txtInput5_29_funktionstest.Size = new System.Drawing.Size(287, 101);
+            this.txtInput5_29_funktionstest.TabIndex = 4;
+            this.txtInput5_29_funktionstest.DoubleClick += new System.EventHandler(this.txtInput5_29_funktionstest_DoubleClick);
             this.panel85.Controls.Add(this.txtInput5_28_funktionstest);
             this.panel85.Location = new System.Drawing.Point(603, 2342);
             this.panel85.Name = "panel85";
