@@ -18,11 +18,13 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.AndereAnlagen
 
         /// <summary>
         /// Dieser Designer-Teil fehlte: die Steuerelemente, die kein anderer Teil einordnet,
-        /// werden zur Laufzeit angelegt, eingeordnet und mit ihren Handlern verbunden.
+        /// werden zur Laufzeit angelegt, eingeordnet und mit ihren Handlern verbunden; danach
+        /// wird das Layout freigegeben.
         /// </summary>
         private void InitializeComponentPart5()
         {
             Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.PrueffeldErgaenzung.TeilErgaenzen(this, tblLayout1);
+            Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.PrueffeldErgaenzung.LayoutFreigeben(this);
         }
     }
 }
