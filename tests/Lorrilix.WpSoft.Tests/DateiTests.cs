@@ -628,5 +628,115 @@ namespace Lorrilix.WpSoft.Tests
             Assert.Equal("", nichtImWb);
             Beenden(mdi);
         }
+
+        /// <summary>Die Zeilen der Checkliste tabelle des Jahresabschlusses, gelesen wie die Dialoge sie laden.</summary>
+        private static DataTable Zeilen(string tabelle, V2007001.Anwendung.Jahresabschluss jab)
+        {
+            var controls = new V2007001.Anwendung.Hilfsklasse.Controls { TabellenName = tabelle };
+            var basis = new V2007001.Anwendung.Hilfsklasse.Basis { MandantId = jab.MandantId, JahresabschlussId = jab.JahresabschlussId };
+            return new V2007001.Datenbank.Controls().Get.GetDataTableControls(controls, basis).TblControls;
+        }
+
+        /// <summary>Öffnet die Dauerakte über das Menü, kreuzt das Kästchen an, speichert und schließt sie.</summary>
+        private static void DaueraktSpeichern(MDI mdi, string kaestchen)
+        {
+            Menue(mdi, "I. Basis-Daten", "Ordnerinhalte", "Ordner Dauerakte");
+            Form dauerakte = mdi.MdiChildren.Single();
+            Element<CheckBox>(dauerakte, kaestchen).Checked = true;
+            Klick(dauerakte, "btnSpeichern");
+            dauerakte.Close();
+        }
+
+        [Fact]
+        public void MandantLoeschen_Jahresabschluss_LoeschtDieZeilenSeinerChecklisten()
+        {
+            V2007001.Anwendung.Jahresabschluss jab = db.MandantAnlegen();
+            MDI mdi = Hauptfenster();
+            using (new Bediener().Bei("DlgMandantLoeschen", dlg =>
+            {
+                MandantWaehlen(dlg, jab.MandantId, jab.JahresabschlussId);
+                Klick(dlg, "btnLoeschen");
+                Klick(dlg, "btnAbbrechen");
+            }))
+            {
+                DaueraktSpeichern(mdi, "chkInput1_2_2_1");
+                Assert.NotEmpty(Zeilen("Dauerakte", jab).Rows);
+                Menue(mdi, "Datei", "Mandant löschen ...");
+            }
+
+            Assert.Empty(Zeilen("Dauerakte", jab).Rows);
+            Beenden(mdi);
+        }
+
+        [Fact]
+        public void MandantInArbeit_NachLoeschenOderDatenbankwechsel_IstGeschlossen()
+        {
+            V2007001.Anwendung.Jahresabschluss jab = db.MandantAnlegen();
+            MDI mdi = Hauptfenster();
+            mdi.MandantAnzeigen();
+            using (new Bediener().Bei("DlgMandantLoeschen", dlg =>
+            {
+                MandantWaehlen(dlg, jab.MandantId, null);
+                Element<CheckBox>(dlg, "chkMandantLoeschen").Checked = true;
+                Klick(dlg, "btnLoeschen");
+                Klick(dlg, "btnAbbrechen");
+            }))
+            {
+                Menue(mdi, "Datei", "Mandant löschen ...");
+            }
+            Assert.Equal("Mandant: ", mdi.toolStatusMandant.Text);
+            Menue(mdi, "I. Basis-Daten", "Firma");
+            Assert.Empty(mdi.MdiChildren);
+
+            db.MandantAnlegen();
+            mdi.MandantAnzeigen();
+            using (new Bediener().Bei("Datenbankauswahl", dlg =>
+            {
+                Element<CheckBox>(dlg, "chkDatenbankClient").Checked = true;
+                Klick(dlg, "btnStart");
+            }))
+            {
+                Menue(mdi, "Extras", "Datenbankauswahl ...");
+            }
+            Assert.Equal("", InArbeit.MandantId);
+            Assert.Equal("Mandant: ", mdi.toolStatusMandant.Text);
+            Beenden(mdi);
+        }
+
+        [Fact]
+        public void DatenimportAltsystem_NeuAnlegenUndVorhandeneCheckliste_WirdAngelegtUndLaesstSichSpeichern()
+        {
+            // Zuordnung wie im Importdialog, Quellzeilen in der Form, die der Access-Leser liefert.
+            DataTable zuordnung = new DataTable("Dauerakte");
+            zuordnung.Columns.Add("Z_ControlNameText", typeof(string));
+            zuordnung.Columns.Add("Q_TabellenName", typeof(string));
+            zuordnung.Columns.Add("Q_SpaltenNameText", typeof(string));
+            zuordnung.Rows.Add("txtInput1_2_2_3", "Dauerakte", "punkt13t");
+            DataSet tabellen = new DataSet();
+            tabellen.Tables.Add(zuordnung);
+            DataTable quelle = new DataTable();
+            quelle.Columns.Add("PruefungId", typeof(int));
+            quelle.Columns.Add("punkt13t", typeof(string));
+            quelle.Rows.Add(7, "aus der Vorgängerversion");
+            var quellZeilen = new Dictionary<string, DataTable> { { "Dauerakte", quelle } };
+            var import = new V2007001.Datenbank.Hilfsklasse.Datenimport();
+
+            string name = "Import " + Guid.NewGuid().ToString("N");
+            Assert.Equal("", import.DatenimportSchreiben(tabellen, quellZeilen, Guid.Empty.ToString(), Guid.Empty.ToString(), name, "31.12.2006"));
+            Assert.True(MandantVorhanden(name));
+
+            V2007001.Anwendung.Jahresabschluss jab = db.MandantAnlegen();
+            MDI mdi = Hauptfenster();
+            Bediener bediener = new Bediener();
+            using (bediener)
+            {
+                DaueraktSpeichern(mdi, "chkInput1_2_2_1");
+                Assert.Equal("", import.DatenimportSchreiben(tabellen, quellZeilen, jab.MandantId, jab.JahresabschlussId, "", ""));
+                DaueraktSpeichern(mdi, "chkInput1_2_2_2");
+            }
+            Assert.DoesNotContain(bediener.Meldungen, m => m.Contains("anderen User"));
+            Assert.Single(Zeilen("Dauerakte", jab).Select("ControlName = 'chkInput1_2_2_2' AND ControlValueCheckBox = true"));
+            Beenden(mdi);
+        }
     }
 }

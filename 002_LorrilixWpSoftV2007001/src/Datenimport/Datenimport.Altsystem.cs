@@ -43,29 +43,20 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Hilfsklasse
 
         /// <summary>
         /// Liest für jede Zuordnungstabelle die Antworten der Prüfung jahresabschlussIdQuelle aus
-        /// der Access-Datenbank pfad und schreibt sie als Steuerelementwerte in die Checkliste des
-        /// Zielmandanten/-jahresabschlusses. Texte erhalten wie bei der Datenübernahme eine
-        /// Markierung "___Importiert". Liefert "" oder die Fehlermeldung.
+        /// der Access-Datenbank pfad und schreibt sie mit DatenimportSchreiben in die Checklisten
+        /// des Zielmandanten/-jahresabschlusses. Liefert "" oder die Fehlermeldung.
         /// </summary>
-        public string ExecuteDatenimportAltsystem(DataSet tabellen, string pfad, int mandantIdQuelle, int jahresabschlussIdQuelle, string mandantIdZiel, string jahresabschlussIdZiel)
+        public string ExecuteDatenimportAltsystem(DataSet tabellen, string pfad, int mandantIdQuelle, int jahresabschlussIdQuelle, string mandantIdZiel, string jahresabschlussIdZiel, string mandantNameQuelle, string stichtagQuelle)
         {
             OleDbConnection quelle = new OleDbConnection();
-            SqlConnection ziel = new SqlConnection();
-            SqlTransaction transaktion = null;
             Dictionary<string, DataTable> quellZeilen = new Dictionary<string, DataTable>(StringComparer.OrdinalIgnoreCase);
-            long version = DateTime.Now.Ticks;
 
             try
             {
                 quelle.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source = " + pfad;
                 quelle.Open();
-                ziel.ConnectionString = Rechner.SqlConnectionString;
-                ziel.Open();
-                transaktion = ziel.BeginTransaction();
-
                 foreach (DataTable zuordnung in tabellen.Tables)
                 {
-                    string zielTabelle = zielTabellen[zuordnung.TableName];
                     foreach (DataRow z in zuordnung.Rows)
                     {
                         string quellTabelle = z["Q_TabellenName"].ToString();
@@ -77,6 +68,67 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Hilfsklasse
                             new OleDbDataAdapter(lesen).Fill(dt);
                             quellZeilen[quellTabelle] = dt;
                         }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                return "Beim Import aus der Datenbank der Vorgängerversion ist ein Fehler aufgetreten.\r\n\n" + ex.Message;
+            }
+            finally
+            {
+                quelle.Close();
+            }
+            return DatenimportSchreiben(tabellen, quellZeilen, mandantIdZiel, jahresabschlussIdZiel, mandantNameQuelle, stichtagQuelle);
+        }
+
+        /// <summary>
+        /// Schreibt die gelesenen Zeilen der Quelltabellen (quellZeilen, je Tabelle wie sie der
+        /// Access-Leser liefert) als Steuerelementwerte in die Checklisten des Zielmandanten/
+        /// -jahresabschlusses. Texte erhalten wie bei der Datenübernahme eine Markierung
+        /// "___Importiert". Ist das Ziel "Neu anlegen" (Guid.Empty), werden Mandant bzw.
+        /// Jahresabschluss mit Name und Stichtag der Quelle angelegt. Alle Zeilen einer Checkliste
+        /// erhalten die Version des Imports, damit Controls die Checkliste danach speichert.
+        /// Liefert "" oder die Fehlermeldung.
+        /// </summary>
+        public string DatenimportSchreiben(DataSet tabellen, Dictionary<string, DataTable> quellZeilen, string mandantIdZiel, string jahresabschlussIdZiel, string mandantNameQuelle, string stichtagQuelle)
+        {
+            SqlConnection ziel = new SqlConnection();
+            SqlTransaction transaktion = null;
+            long version = DateTime.Now.Ticks;
+
+            if (mandantIdZiel == Guid.Empty.ToString() || jahresabschlussIdZiel == Guid.Empty.ToString())
+            {
+                Anwendung.Mandant mandant = new Anwendung.Mandant();
+                Anwendung.Jahresabschluss neu = new Anwendung.Jahresabschluss();
+                mandant.MandantName = mandantNameQuelle;
+                neu.JahresabschlussDatum = stichtagQuelle;
+                if (mandantIdZiel == Guid.Empty.ToString())
+                {
+                    neu = new Helper.Mandant.MandantSet().SetObjektMandantUndNeuerJahresabschluss(mandant, neu);
+                }
+                else
+                {
+                    neu.MandantId = mandantIdZiel;
+                    neu = new Helper.Jahresabschluss.JahresabschlussSet().SetObjektJahresabschluss(neu);
+                }
+                if (!neu.Fehler.Frei) return neu.Fehler.Meldung;
+                mandantIdZiel = neu.MandantId;
+                jahresabschlussIdZiel = neu.JahresabschlussId;
+            }
+
+            try
+            {
+                ziel.ConnectionString = Rechner.SqlConnectionString;
+                ziel.Open();
+                transaktion = ziel.BeginTransaction();
+
+                foreach (DataTable zuordnung in tabellen.Tables)
+                {
+                    string zielTabelle = zielTabellen[zuordnung.TableName];
+                    foreach (DataRow z in zuordnung.Rows)
+                    {
+                        string quellTabelle = z["Q_TabellenName"].ToString();
                         if (quellZeilen[quellTabelle].Rows.Count == 0) continue;
                         DataRow q = quellZeilen[quellTabelle].Rows[0];
 
@@ -106,7 +158,6 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Hilfsklasse
             }
             finally
             {
-                quelle.Close();
                 ziel.Close();
             }
             return "";
@@ -149,6 +200,10 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Hilfsklasse
             cmd.Parameters.Add("@ControlValueCbo", SqlDbType.UniqueIdentifier).Value = Guid.Empty;
             cmd.Parameters.Add("@ControlValueMaskedText", SqlDbType.NText).Value = "";
             cmd.Parameters.Add("@Version", SqlDbType.BigInt).Value = version;
+            cmd.ExecuteNonQuery();
+
+            // Die übrigen Zeilen der Checkliste erhalten dieselbe Version.
+            cmd.CommandText = "UPDATE [" + tabelle + "] SET Version = @Version WHERE MandantId = @MandantId AND JahresabschlussId = @JahresabschlussId";
             cmd.ExecuteNonQuery();
         }
     }

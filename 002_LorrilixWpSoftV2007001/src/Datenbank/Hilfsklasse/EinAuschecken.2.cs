@@ -31,9 +31,9 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Hilfsklasse
 
         /// <summary>
         /// Die Checklisten-Tabellen eines Jahresabschlusses (wie bei der Datenübernahme), kopiert
-        /// nach MandantId und JahresabschlussId.
+        /// nach MandantId und JahresabschlussId; JahresabschlussDel löscht ihre Zeilen mit.
         /// </summary>
-        private static readonly string[] checklistenTabellen =
+        internal static readonly string[] checklistenTabellen =
         {
             "AGGross6_1", "AGKlein6_1", "AGMittel6_1", "Arbeitspapiere", "Aufdeckungunregelmaessigkeiten",
             "Auftragsplanung3_1", "Beauftragung_2", "Berichtskritiker7_1_1", "Berichtskritiker7_1_2",

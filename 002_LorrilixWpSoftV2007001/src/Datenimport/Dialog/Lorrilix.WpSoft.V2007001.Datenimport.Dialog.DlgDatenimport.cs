@@ -670,6 +670,8 @@ namespace Lorrilix.WpSoft.V2007001.Datenimport.Dialog
 			int jahresabschlussIdQuelle = 0;
 			string mandantIdZiel = "";
 			string jahresabschlussIdZiel = "";
+			string mandantNameQuelle = "";
+			string stichtagQuelle = "";
 
 			// The path is read once here and passed to the importer unchanged.
 			pfad = this.txtPfad.Text;
@@ -878,11 +880,13 @@ namespace Lorrilix.WpSoft.V2007001.Datenimport.Dialog
 			{
 				drv = (System.Data.DataRowView) this.cboJahresabschluss.SelectedItem;
 				jahresabschlussIdQuelle = System.Convert.ToInt32(drv["PruefungId"]);        // Jahresabschluss in Quelle in lokaler Variable codieren
+				stichtagQuelle = System.Convert.ToDateTime(drv["Stichtag"]).ToShortDateString();
 			}
 			if(this.cboMandant.SelectedItem != null)
 			{
 				drv = (System.Data.DataRowView) this.cboMandant.SelectedItem; 
 				mandantIdQuelle = System.Convert.ToInt32(drv["MandantId"]);        // Mandant in Quelle in lokaler Variable codieren
+				mandantNameQuelle = System.Convert.ToString(drv["Name"]);
 			}
 			// The target ids are taken as text, so they work for whatever type the target client
 			// and closing tables store.
@@ -899,7 +903,8 @@ namespace Lorrilix.WpSoft.V2007001.Datenimport.Dialog
 
 			// Only the source side is checked. Zero comes from the "Mandant neu anlegen" row,
 			// whose MandantId is 0, or from an empty closing list that leaves PruefungId unread.
-			// The target ids go on as read, including the id of a "Neu anlegen" row.
+			// For a "Neu anlegen" target (System.Guid.Empty) the importer creates the client or
+			// closing from the source's name and Stichtag.
 			if(mandantIdQuelle == 0 || jahresabschlussIdQuelle == 0)
 			{
 				meldungfehler = "Zum Importieren der Daten ist es notwendig, dass Sie bei der Quelle einen Mandanten und einen Jahresabschluss auswählen.\r\nDer Vorgang wird abgebrochen, da Sie bei der Quelle entweder keinen Mandanten oder eben keinen Jahresabschluss ausgewählt haben.";
@@ -3097,7 +3102,7 @@ namespace Lorrilix.WpSoft.V2007001.Datenimport.Dialog
 
 			// The importer returns a message text. Any non-empty text is shown as an error below;
 			// otherwise the success message follows.
-			meldungfehler = datenimport.ExecuteDatenimportAltsystem(alt_dataDatenbank, pfad,  mandantIdQuelle, jahresabschlussIdQuelle, mandantIdZiel, jahresabschlussIdZiel);
+			meldungfehler = datenimport.ExecuteDatenimportAltsystem(alt_dataDatenbank, pfad,  mandantIdQuelle, jahresabschlussIdQuelle, mandantIdZiel, jahresabschlussIdZiel, mandantNameQuelle, stichtagQuelle);
 
 			if(pfad == "")
 			{

@@ -9,6 +9,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Datei
 {
     public partial class DlgMandantLoeschen : Form
     {
+        public MDI _mdi;
+
         public DlgMandantLoeschen()
         {
             InitializeComponent();
@@ -233,6 +235,12 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Datei
                 erfolg.Ueberschrift = "Löschen erfolgreich";
                 erfolg.IstInformation = true;
                 erfolg.Show();
+                // Ist der Mandant bzw. Jahresabschluss in Arbeit gelöscht, ist keiner mehr geöffnet.
+                if (Objekt.MandantId == Anwendung.Statisch.InArbeit.MandantId && (Objekt.MandantLoeschen
+                    || Objekt.JahresabschlussId == Guid.Empty.ToString() || Objekt.JahresabschlussId == Anwendung.Statisch.InArbeit.JahresabschlussId))
+                {
+                    _mdi.MandantSchliessen();
+                }
                 //Dropdown neu befüllen
                 CboMandantDataBind();
                 CboJahresabschlussDataBind();

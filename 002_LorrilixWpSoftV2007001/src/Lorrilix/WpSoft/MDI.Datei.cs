@@ -4,6 +4,7 @@ using Lorrilix.WpSoft.V2007001.Dialog.Datei;
 using Lorrilix.WpSoft.V2007001.Dialog.Extras;
 using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
 using Lorrilix.WpSoft.V2007001.Datenimport.Dialog;
+using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
 using Lorrilix.WpSoft.V2007001.Einstellungen;
 
 namespace Lorrilix.WpSoft
@@ -18,7 +19,7 @@ namespace Lorrilix.WpSoft
         {
             menuDatei.DropDownItems.Add(new ToolStripMenuItem("&Neuer Mandant ...", null, (s, e) => MandantNeu()));
             menuDatei.DropDownItems.Add(new ToolStripMenuItem("Mandant ö&ffnen ...", null, (s, e) => MandantOeffnen()));
-            menuDatei.DropDownItems.Add(new ToolStripMenuItem("Mandant &löschen ...", null, (s, e) => DialogModal(new DlgMandantLoeschen())));
+            menuDatei.DropDownItems.Add(new ToolStripMenuItem("Mandant &löschen ...", null, (s, e) => DialogModal(new DlgMandantLoeschen { _mdi = this })));
             menuDatei.DropDownItems.Add(new ToolStripSeparator());
             menuDatei.DropDownItems.Add(new ToolStripMenuItem("Mandant &auschecken ...", null, (s, e) => DialogModal(new DlgMandantAuschecken { _mdi = this })));
             menuDatei.DropDownItems.Add(new ToolStripMenuItem("Mandant &einchecken ...", null, (s, e) => DialogModal(new DlgMandantEinchecken { _mdi = this })));
@@ -82,10 +83,11 @@ namespace Lorrilix.WpSoft
 
         /// <summary>
         /// Lässt wählen, ob auf der Datenbank des Servers oder des Clients gearbeitet wird, und
-        /// stellt die Verbindung darauf um.
+        /// stellt die Verbindung darauf um; der geöffnete Mandant wird geschlossen.
         /// </summary>
         internal void DatenbankAuswaehlen()
         {
+            string bisher = Rechner.SqlConnectionString;
             using (Datenbankauswahl dlg = new Datenbankauswahl())
             {
                 if (dlg.ShowDialog(this) != DialogResult.OK) return;
@@ -93,6 +95,21 @@ namespace Lorrilix.WpSoft
                 Rechner.ClientDatenbankInVerwendung = dlg.chkDatenbankClient.Checked;
                 Rechner.SqlConnectionString = dlg.chkDatenbankServer.Checked ? Rechner.SqlConnStringServer : Rechner.SqlConnStringClient;
             }
+            // Der Mandant in Arbeit gehört zur bisherigen Datenbank.
+            if (Rechner.SqlConnectionString != bisher) MandantSchliessen();
+        }
+
+        /// <summary>
+        /// Nach dem Löschen des Mandanten in Arbeit oder dem Wechsel der Datenbank: kein Mandant
+        /// ist mehr in Arbeit, Statusleiste und Menüs zeigen das.
+        /// </summary>
+        internal void MandantSchliessen()
+        {
+            InArbeit.MandantId = "";
+            InArbeit.JahresabschlussId = "";
+            InArbeit.MandantName = "";
+            InArbeit.Stichtag = "";
+            MandantAnzeigen();
         }
     }
 }

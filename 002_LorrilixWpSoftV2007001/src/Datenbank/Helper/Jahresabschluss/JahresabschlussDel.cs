@@ -12,8 +12,9 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Jahresabschluss
         /// <summary>
         /// Löscht den gewählten Jahresabschluss des Mandanten; Guid.Empty steht für alle
         /// Jahresabschlüsse des Mandanten. Mit MandantLoeschen wird der Mandant mit allen
-        /// Jahresabschlüssen gelöscht. Alles läuft in einer Transaktion; Fehler stehen danach in
-        /// objJahresabschluss.Fehler.
+        /// Jahresabschlüssen gelöscht; die Zeilen der Checklisten (EinAuschecken.checklistenTabellen)
+        /// der gelöschten Jahresabschlüsse mit. Alles läuft in einer Transaktion; Fehler stehen
+        /// danach in objJahresabschluss.Fehler.
         /// </summary>
         public Anwendung.Jahresabschluss DelObjektMandantUndJahresabschluss(Anwendung.Jahresabschluss objJahresabschluss)
         {
@@ -41,6 +42,14 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Jahresabschluss
                     cmSql.Parameters.Add("@MandantId", SqlDbType.UniqueIdentifier).Value = new Guid(objJahresabschluss.MandantId);
                     cmSql.Parameters.Add("@JahresabschlussId", SqlDbType.UniqueIdentifier).Value = jahresabschlussId;
                 }
+                // Die Zeilen der Checklisten zuerst, mit derselben Bedingung wie der Jahresabschluss.
+                string jahresabschlussLoeschen = cmSql.CommandText;
+                foreach (string tabelle in Hilfsklasse.EinAuschecken.checklistenTabellen)
+                {
+                    cmSql.CommandText = jahresabschlussLoeschen.Replace("FROM Jahresabschluss", "FROM [" + tabelle + "]");
+                    cmSql.ExecuteNonQuery();
+                }
+                cmSql.CommandText = jahresabschlussLoeschen;
                 cmSql.ExecuteNonQuery();
                 cmSql.Parameters.Clear();
 
