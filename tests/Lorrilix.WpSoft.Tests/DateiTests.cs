@@ -641,7 +641,7 @@ namespace Lorrilix.WpSoft.Tests
         private static void DaueraktSpeichern(MDI mdi, string kaestchen)
         {
             Menue(mdi, "I. Basis-Daten", "Ordnerinhalte", "Ordner Dauerakte");
-            Form dauerakte = mdi.MdiChildren.Single();
+            Form dauerakte = mdi.MdiChildren.Single(f => f.Name != "DlgHintergrund");
             Element<CheckBox>(dauerakte, kaestchen).Checked = true;
             Klick(dauerakte, "btnSpeichern");
             dauerakte.Close();
@@ -686,7 +686,7 @@ namespace Lorrilix.WpSoft.Tests
             }
             Assert.Equal("Mandant: ", mdi.toolStatusMandant.Text);
             Menue(mdi, "I. Basis-Daten", "Firma");
-            Assert.Empty(mdi.MdiChildren);
+            Assert.False(mdi.CheckAlleChecklistenGeschlossen());
 
             db.MandantAnlegen();
             mdi.MandantAnzeigen();
