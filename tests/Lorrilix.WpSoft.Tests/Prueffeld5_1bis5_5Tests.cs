@@ -10,7 +10,7 @@ using Xunit;
 namespace Lorrilix.WpSoft.Tests
 {
     /// <summary>
-    /// Prüffelder 5.1 bis 5.5: Kontrollrisiken (Anteile an verbundenen Unternehmen 5.3.1) und
+    /// Prüffelder 5.1 bis 5.5: inhärentes Risiko und Kontrollrisiken (Anteile an verbundenen Unternehmen 5.3.1) und
     /// Einzelfallprüfung (Eingeforderte Nachschüsse 5.5.5), geöffnet über das Menü des
     /// Hauptfensters, beantwortet, gespeichert und wieder geöffnet gegen den SQL-Server-Ersatz.
     /// </summary>
@@ -229,6 +229,55 @@ namespace Lorrilix.WpSoft.Tests
             nein.First().Checked = false;
             Assert.False(fertig.Enabled);
             Assert.False(fertig.Checked);
+            Schliessen(dlg);
+            Beenden(mdi);
+        }
+
+        [Fact]
+        public void InhaerentesRisiko5_3_1_UeberDasMenue_ZeigtDiePruefungszieleUndGehtInsFehlerrisikoEin()
+        {
+            MDI mdi = Hauptfenster();
+            SollvorgabenSpeichern(mdi);
+            Form dlg = Oeffnen(mdi, "InhaerentesRisiko5_3_1", "DlgInhaerentesRisiko5_3_1");
+            CheckBox fertig = Element<CheckBox>(dlg, "chkInputFertigBearbeitet");
+            Element<CheckBox>(dlg, "chkInput5_5_Hoch").Checked = true;
+            Element<CheckBox>(dlg, "chkInput5_7_SehrHoch").Checked = true;
+            Assert.False(fertig.Enabled);
+            foreach (string frage in new[] { "5_6", "5_8", "5_9", "5_10", "5_11", "5_12", "5_13" })
+            {
+                Element<CheckBox>(dlg, "chkInput" + frage + "_Gering").Checked = true;
+            }
+            // (60 + 90 + 7 * 5) / 9 = 20,56 %
+            decimal inhaerent = Math.Round((60m + 90m + 7 * 5m) / 9, 2);
+            Assert.Equal(inhaerent.ToString(), Element<TextBox>(dlg, "txtInputChecklistenErgebnis").Text);
+            Assert.True(fertig.Enabled);
+            fertig.Checked = true;
+            Speichern(dlg);
+            Schliessen(dlg);
+            Assert.True(Eintrag(mdi, "InhaerentesRisiko5_3_1").Checked);
+
+            // Die Prüfungsziele zeigen die Fragen, die hoch oder sehr hoch eingestuft sind.
+            dlg = Oeffnen(mdi, "InhaerenteRisiken5_3_1", "DlgInhaerenteRisiken5_3_1");
+            Assert.True(Element<CheckBox>(dlg, "chkInput5_5_Ausweis").Visible);
+            Assert.True(Element<CheckBox>(dlg, "chkInput5_7_Ausweis").Visible);
+            Assert.False(Element<CheckBox>(dlg, "chkInput5_6_Ausweis").Visible);
+            Element<CheckBox>(dlg, "chkInput5_5_Ausweis").Checked = true;
+            Speichern(dlg);
+            Schliessen(dlg);
+
+            dlg = Oeffnen(mdi, "Kontrollrisiken5_3_1", "DlgKontrollrisiken5_3_1");
+            foreach (CheckBox gering in Antworten(dlg, "_gering"))
+            {
+                gering.Checked = true;
+            }
+            Speichern(dlg);
+            Schliessen(dlg);
+
+            // Fehlerrisiko = inhärentes Risiko x Kontrollrisiko / 100.
+            dlg = Oeffnen(mdi, "Fehlerrisiko5_3_1", "DlgFehlerrisiko5_3_1");
+            decimal kontroll = decimal.Parse(Element<Label>(dlg, "label5").Text.Replace(" %", ""));
+            Assert.True(kontroll > 0);
+            Assert.Equal(Math.Round(kontroll * inhaerent / 100, 2).ToString("0.00") + " %", Element<Label>(dlg, "lblOutput4_1_7_a").Text);
             Schliessen(dlg);
             Beenden(mdi);
         }

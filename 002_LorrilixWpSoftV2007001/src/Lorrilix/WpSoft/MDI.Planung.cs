@@ -17,8 +17,8 @@ namespace Lorrilix.WpSoft
     /// Menüeinträge der Kapitel I (Ordnerinhalte), III (Planung: allg. Teil), IV (Planung:
     /// Gesamt-U), V (Sollvorgaben Prüfungsrisikomodell), VII (Erweiterung JAP) und VIII
     /// (Qualitätssicherung) sowie die Einträge, die
-    /// jedes Prüffeld gemeinsam hat (AP-Deckblatt, Inhärentes Risiko Prüfungsziele, Kontrollrisiko,
-    /// Fehlerrisiko, Durchführung Einzelfallprüfung).
+    /// jedes Prüffeld gemeinsam hat (AP-Deckblatt, Inhärentes Risiko, Inhärentes Risiko Prüfungsziele,
+    /// Kontrollrisiko, Fehlerrisiko, Durchführung Einzelfallprüfung).
     /// </summary>
     public partial class MDI
     {
@@ -99,7 +99,7 @@ namespace Lorrilix.WpSoft
         /// bereich: Nummer des Prüffeldes wie in den Tabellennamen ("5_1", "5_9_3", ...);
         /// ueberschrift: Text für lblUschrift2 der gemeinsamen Dialoge; kontrollrisiken /
         /// einzelfallpruefung: erzeugen die Dialoge des Prüffeldes (null: kein Eintrag).
-        /// Tabellen: Positionsdeckblatt{bereich}, InhaerenteRisiken{bereich} (liest
+        /// Tabellen: Positionsdeckblatt{bereich}, InhaerentesRisiko{bereich}, InhaerenteRisiken{bereich} (liest
         /// InhaerentesRisiko{bereich}), Kontrollrisiken{bereich}, Fehlerrisiko{bereich},
         /// Einzelfallpruefung{bereich}.
         /// </summary>
@@ -110,6 +110,15 @@ namespace Lorrilix.WpSoft
                 DlgPositionsdeckblatt dlg = new DlgPositionsdeckblatt();
                 dlg._tabellenName = "Positionsdeckblatt" + bereich;
                 dlg.Name = "DlgPositionsdeckblatt" + bereich;
+                dlg.lblUschrift2.Text = ueberschrift;
+                return dlg;
+            });
+
+            ChecklisteEintragen("InhaerentesRisiko" + bereich, () =>
+            {
+                DlgInhaerentesRisiko dlg = new DlgInhaerentesRisiko();
+                dlg._tabellenName = "InhaerentesRisiko" + bereich;
+                dlg.Name = "DlgInhaerentesRisiko" + bereich;
                 dlg.lblUschrift2.Text = ueberschrift;
                 return dlg;
             });
