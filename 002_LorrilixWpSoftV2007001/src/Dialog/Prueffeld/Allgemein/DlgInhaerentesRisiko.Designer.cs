@@ -31,8 +31,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein
 
         /// <summary>
         /// Eine Tabelle mit einer Zeile je Frage (5.5 bis 5.13 mit den vier Stufen, 5.18), dem
-        /// Ergebnis, der Bearbeitung und den Schaltflächen. Die Fragetexte stehen in keiner Datei;
-        /// die Zeilen zeigen die Nummer der Frage.
+        /// Ergebnis, der Bearbeitung und den Schaltflächen. Den Text von 5.18 nennt keine Datei;
+        /// die Zeile zeigt nur die Nummer.
         /// </summary>
         private void InitializeComponent()
         {
@@ -49,29 +49,29 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein
             panUschrift.Controls.AddRange(new Control[] { lblUschrift1, lblUschrift2 });
             tblLayout1.Controls.Add(panUschrift);
 
-            tblLayout1.Controls.Add(Frage("5_5"));
-            tblLayout1.Controls.Add(Frage("5_6"));
-            tblLayout1.Controls.Add(Frage("5_7"));
-            tblLayout1.Controls.Add(Frage("5_8"));
-            tblLayout1.Controls.Add(Frage("5_9"));
-            tblLayout1.Controls.Add(Frage("5_10"));
-            tblLayout1.Controls.Add(Frage("5_11"));
-            tblLayout1.Controls.Add(Frage("5_12"));
-            tblLayout1.Controls.Add(Frage("5_13"));
+            tblLayout1.Controls.Add(Frage("5_5", "Ergeben sich Risiken aus der Wesentlichkeit der Position für den Jahresabschluss?"));
+            tblLayout1.Controls.Add(Frage("5_6", "Ergeben sich Risiken aufgrund von Hinweisen auf Unregelmäßigkeiten in diesem Prüffeld?"));
+            tblLayout1.Controls.Add(Frage("5_7", "Ergeben sich Risiken aufgrund von Transaktionen mit nahe stehenden Personen in diesem Prüffeld?"));
+            tblLayout1.Controls.Add(Frage("5_8", "Ergeben sich Risiken aus der Komplexität der Geschäftsvorfälle in diesem Prüffeld?"));
+            tblLayout1.Controls.Add(Frage("5_9", "Ergeben sich Risiken aus Beurteilungsspielräumen bei Ansatz und Bewertung in diesem Prüffeld?"));
+            tblLayout1.Controls.Add(Frage("5_10", "Ergeben sich Risiken aus ungewöhnlichen oder außerhalb des gewöhnlichen Geschäftsbetriebes anfallenden Geschäftsvorfällen?"));
+            tblLayout1.Controls.Add(Frage("5_11", "Ergeben sich Risiken aus Geschäftsvorfällen, die bedeutsame Routinetransaktionen darstellen und IT-gestützt erfasst und verarbeitet werden?"));
+            tblLayout1.Controls.Add(Frage("5_12", "Ergeben sich Risiken aus dem Umstand, dass die für dieses Prüffeld zuständigen Mitarbeiter nicht über die erforderliche fachliche Kompetenz verfügen?"));
+            tblLayout1.Controls.Add(Frage("5_13", "Ergeben sich Risiken aus Auffälligkeiten im absoluten Vergleich zum Vorjahr?"));
 
-            panel5_18 = new Panel { Name = "panel5_18", Size = new Size(894, 30) };
-            chkInput5_18_Ja = new CheckBox { Name = "chkInput5_18_Ja", Text = "Ja", Location = new Point(160, 6), AutoSize = true };
-            panel5_18.Controls.AddRange(new Control[] { Beschriftung("label5_18", "5.18", 10, 8, 140), chkInput5_18_Ja });
+            panel5_18 = new Panel { Name = "panel5_18", Size = new Size(894, 28) };
+            chkInput5_18_Ja = new CheckBox { Name = "chkInput5_18_Ja", Text = "Ja", Location = new Point(490, 5), AutoSize = true };
+            panel5_18.Controls.AddRange(new Control[] { Beschriftung("label5_18", "5.18", 10, 6, 40), chkInput5_18_Ja });
             tblLayout1.Controls.Add(panel5_18);
 
-            panelErgebnis = new Panel { Name = "panelErgebnis", Size = new Size(894, 30) };
-            lblOutputErgebnis = Beschriftung("lblOutputErgebnis", "--,-- %", 160, 8, 200);
+            panelErgebnis = new Panel { Name = "panelErgebnis", Size = new Size(894, 28) };
+            lblOutputErgebnis = Beschriftung("lblOutputErgebnis", "--,-- %", 160, 6, 200);
             lblOutputErgebnis.Font = new Font("Arial", 9.75F, FontStyle.Bold);
             txtInputChecklistenErgebnis = new TextBox { Name = "txtInputChecklistenErgebnis", Visible = false, ReadOnly = true };
-            panelErgebnis.Controls.AddRange(new Control[] { Beschriftung("labelErgebnis", "Inhärentes Risiko:", 10, 8, 140), lblOutputErgebnis, txtInputChecklistenErgebnis });
+            panelErgebnis.Controls.AddRange(new Control[] { Beschriftung("labelErgebnis", "Inhärentes Risiko:", 10, 6, 140), lblOutputErgebnis, txtInputChecklistenErgebnis });
             tblLayout1.Controls.Add(panelErgebnis);
 
-            panelBearbeitung = new Panel { Name = "panelBearbeitung", Size = new Size(894, 130), Margin = new Padding(3, 15, 3, 3) };
+            panelBearbeitung = new Panel { Name = "panelBearbeitung", Size = new Size(894, 128), Margin = new Padding(3, 9, 3, 3) };
             chkInputFertigBearbeitet = new CheckBox { Name = "chkInputFertigBearbeitet", Location = new Point(160, 10), Size = new Size(15, 14), Enabled = false };
             txtInputApVerweis = new TextBox { Name = "txtInputApVerweis", Location = new Point(160, 38), Size = new Size(516, 20), MaxLength = 3999 };
             cboInputBearbeitetVon = new ComboBox { Name = "cboInputBearbeitetVon", Location = new Point(160, 68), Size = new Size(250, 22), DropDownStyle = ComboBoxStyle.DropDownList };
@@ -112,14 +112,21 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein
             tblLayout1.PerformLayout();
         }
 
-        /// <summary>Zeile einer Frage: Nummer und die vier Stufen chkInput{frage}_Unbedeutend … _SehrHoch.</summary>
-        private Panel Frage(string frage)
+        /// <summary>
+        /// Zeile einer Frage: Nummer, Text (wie in DlgInhaerenteRisiken, das dieselben Fragen mit
+        /// ihren Stufen zeigt) und die vier Stufen chkInput{frage}_Unbedeutend … _SehrHoch.
+        /// </summary>
+        private Panel Frage(string frage, string text)
         {
             Panel panel = new Panel { Name = "panel" + frage, Size = new Size(894, 30) };
-            panel.Controls.Add(Beschriftung("label" + frage, frage.Replace('_', '.'), 10, 8, 140));
+            panel.Controls.Add(Beschriftung("label" + frage, frage.Replace('_', '.'), 10, 2, 40));
+            Label frageText = Beschriftung("labelText" + frage, text, 50, 2, 420);
+            frageText.Font = new Font("Arial", 8.25F);
+            frageText.Height = 28;
+            panel.Controls.Add(frageText);
             for (int i = 0; i < Stufen.Length; i++)
             {
-                CheckBox stufe = new CheckBox { Name = "chkInput" + frage + "_" + Stufen[i], Text = StufenTexte[i], Location = new Point(160 + i * 140, 6), AutoSize = true };
+                CheckBox stufe = new CheckBox { Name = "chkInput" + frage + "_" + Stufen[i], Text = StufenTexte[i], Location = new Point(490 + i * 100, 6), AutoSize = true };
                 stufe.CheckedChanged += chkStufe_CheckedChanged;
                 panel.Controls.Add(stufe);
             }
