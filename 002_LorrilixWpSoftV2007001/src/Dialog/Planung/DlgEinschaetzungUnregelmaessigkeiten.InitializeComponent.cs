@@ -11,6 +11,10 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Planung
         private void InitializeComponent()
         {
             SteuerelementeAnlegen.Anlegen(this);
+            // panel62 bleibt verborgen: "Weiter" zeigt und verbirgt der Dialog mit panel59 (Urteil
+            // Ja); Daten, Druck und "fertig bearbeitet" gehören zur Bearbeitung (panel77).
+            panel59.Controls.Add(btnWeiter_AufdeckungUnregelmaessigkeiten);
+            while (panel62.Controls.Count > 0) panel77.Controls.Add(panel62.Controls[0]);
         }
     }
 }

@@ -40,8 +40,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Planung
             // TabellenName
             _tabellenName = "Unregelmaessigkeiten3_1";
 
-            // The three panels and the Weiter button stay hidden until the overall verdict is
-            // answered. The verdict handlers show them.
+            // panel59, panel60 and the Weiter button (in panel59) stay hidden until the overall
+            // verdict is answered; the verdict handlers show them. panel62 stays hidden.
             panel59.Visible = false;
             panel60.Visible = false;
             panel62.Visible = false;

@@ -1,7 +1,9 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog
@@ -12,8 +14,9 @@ namespace Lorrilix.WpSoft.V2007001.Dialog
 	/// oder deren erster Teil (das Anlegen der Felder) fehlt (DlgVeroeffentlichungen).
 	/// Legt die Steuerelemente an, deren Felder der Dialog deklariert, ordnet sie so an, wie
 	/// Controls.AddControlsToTblControls sie sucht (Tabelle direkt auf dem Formular, darin die
-	/// Panels, darin die Eingaben, in der Reihenfolge ihrer Deklaration) und verbindet die
-	/// Handler nach ihrem Namen (Steuerelement_Ereignis, Dialog_Load, ...).
+	/// Panels, darin jede Eingabe im zuletzt vor ihr deklarierten Panel; sichtbar in Zeilen je
+	/// Nummer im Namen) und verbindet die Handler nach ihrem Namen (Steuerelement_Ereignis,
+	/// Dialog_Load, ...).
 	/// </summary>
 	internal static class SteuerelementeAnlegen
 	{
@@ -89,21 +92,48 @@ namespace Lorrilix.WpSoft.V2007001.Dialog
 				else if (IstPanel(ctrl))
 				{
 					panel = ctrl;
-					panel.Size = new Size(620, 26);
+					panel.Size = new Size(980, 26);
 					tabelle.Controls.Add(panel);
 				}
 				else
 				{
 					Control ziel = panel ?? (Control)tabelle;
-					ctrl.Location = new Point(3, 3 + 26 * ziel.Controls.Count);
 					TextSetzen(e.Name, ctrl);
-					ziel.Controls.Add(ctrl);
-					if (ziel == panel)
+					// Die Fragetexte fehlen: die Nummer aus dem Namen steht vor den Eingaben.
+					string nummer = Nummer(e.Name);
+					if (nummer != null && ziel == panel && !ziel.Controls.ContainsKey("lblNummer" + nummer))
 					{
-						// Feste Höhe statt AutoSize: bei tausend Panels rechnet das Layout sonst
-						// bei jeder Änderung alle neu.
-						panel.Height = 6 + 26 * panel.Controls.Count;
+						ziel.Controls.Add(new Label { Name = "lblNummer" + nummer, Text = nummer.Replace('_', '.'), Size = new Size(60, 20) });
 					}
+					ziel.Controls.Add(ctrl);
+				}
+			}
+			// Leere Panels nähmen nur Platz; die übrigen folgen den Nummern ihrer Eingaben (die
+			// Deklaration folgt nicht den Fragen; ein Panel mit Eingaben ohne Nummer bleibt hinter
+			// dem davor) und ordnen ihre Eingaben in Zeilen, auch wenn eine Beschriftung wächst.
+			foreach (TableLayoutPanel t in tabellen)
+			{
+				var schluessel = new System.Collections.Generic.Dictionary<Control, string>();
+				string letzter = "";
+				foreach (Control p in t.Controls)
+				{
+					var eingaben = p.Controls.Cast<Control>().Where(c => Regex.IsMatch(c.Name, "^(chk|txt|cbo)Input", RegexOptions.IgnoreCase)).Select(c => Sortierbar(c.Name)).ToList();
+					schluessel[p] = letzter = eingaben.Count > 0 && !eingaben.Contains("") ? eingaben.Min() : letzter;
+				}
+				int stelle = 0;
+				foreach (Control p in t.Controls.Cast<Control>().OrderBy(p => schluessel[p]).ToList())
+				{
+					t.Controls.SetChildIndex(p, stelle++);
+				}
+				foreach (Control p in t.Controls.Cast<Control>().Where(IstPanel).ToList())
+				{
+					if (p.Controls.Count == 0)
+					{
+						t.Controls.Remove(p);
+						continue;
+					}
+					Anordnen(p);
+					p.Layout += (s, a) => Anordnen((Control)s);
 				}
 			}
 			// Dock = Top stapelt von unten nach oben: die letzte Tabelle zuerst einfügen.
@@ -137,6 +167,76 @@ namespace Lorrilix.WpSoft.V2007001.Dialog
 			}
 		}
 
+		/// <summary>
+		/// Zeilen nach der Nummer im Namen: was dieselbe Nummer trägt, steht nebeneinander hinter
+		/// ihr (Zeilen nach Nummern, darin nach dem Rest des Namens sortiert: P1 bis P6, Ja, Nein),
+		/// Steuerelemente ohne Nummer in der Zeile davor; Umbruch an der Breite des Panels, das so
+		/// hoch wird wie seine Zeilen.
+		/// </summary>
+		private static void Anordnen(Control panel)
+		{
+			panel.SuspendLayout();
+			var zeilen = new System.Collections.Generic.List<System.Collections.Generic.List<Control>>();
+			var nachNummer = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<Control>>();
+			foreach (Control c in panel.Controls)
+			{
+				string nummer = Nummer(c.Name);
+				if (zeilen.Count == 0 || nummer != null && !nachNummer.ContainsKey(nummer))
+				{
+					zeilen.Add(new System.Collections.Generic.List<Control>());
+					if (nummer != null) nachNummer[nummer] = zeilen[zeilen.Count - 1];
+				}
+				(nummer != null ? nachNummer[nummer] : zeilen[zeilen.Count - 1]).Add(c);
+			}
+			int y = 3;
+			foreach (var zeile in zeilen.OrderBy(z => Sortierbar(z[0].Name)))
+			{
+				int x = 3, hoehe = 0, felder = zeile.Count(c => c is TextBoxBase || c is ComboBox);
+				foreach (Control c in zeile.OrderBy(c => Nummer(c.Name) == null ? "~" : c.Name.Substring(c.Name.IndexOf(Nummer(c.Name)) + Nummer(c.Name).Length).ToLowerInvariant()))
+				{
+					if (c is TextBoxBase || c is ComboBox) c.Width = felder > 2 ? 116 : 600 / felder;
+					if (c is Label && c.Text == "")
+					{
+						// Leere Beschriftung: nimmt erst Platz, wenn sie einen Text bekommt.
+						c.Location = new Point(x, y);
+						continue;
+					}
+					if (x > 3 && x + c.Width > panel.Width - 3)
+					{
+						y += hoehe + 4;
+						x = 3;
+						hoehe = 0;
+					}
+					c.Location = new Point(x, y);
+					x += c.Width + 6;
+					hoehe = Math.Max(hoehe, c.Height);
+				}
+				y += hoehe + 4;
+			}
+			panel.Height = y + 2;
+			panel.ResumeLayout(false);
+		}
+
+		private static readonly System.Collections.Generic.Dictionary<string, string> nummern = new System.Collections.Generic.Dictionary<string, string>();
+
+		/// <summary>Die Nummer im Namen einer Eingabe (3_1_4 in txtInput_P1_3_1_4_a), sonst null.</summary>
+		private static string Nummer(string name)
+		{
+			string nummer;
+			if (!nummern.TryGetValue(name, out nummer))
+			{
+				Match m = Regex.Match(name, @"^(chkInput|txtInput|cboInput|lblNummer).*?(?<![P\d])(\d+(_\d+)+[a-z]?)(?![a-z])", RegexOptions.IgnoreCase);
+				nummern[name] = nummer = m.Success ? m.Groups[2].Value : null;
+			}
+			return nummer;
+		}
+
+		/// <summary>Die Nummer so, dass sie als Text der Zahl nach sortiert (3_1_9 vor 3_1_10); "" ohne Nummer.</summary>
+		private static string Sortierbar(string name)
+		{
+			return Regex.Replace(Nummer(name) ?? "", @"\d+", m => m.Value.PadLeft(4, '0'));
+		}
+
 		private static bool IstPanel(Control ctrl)
 		{
 			return (ctrl is Panel || ctrl is GroupBox) && !(ctrl is TableLayoutPanel);
@@ -152,8 +252,9 @@ namespace Lorrilix.WpSoft.V2007001.Dialog
 			if (ctrl is CheckBox)
 			{
 				((CheckBox)ctrl).AutoSize = true;
-				if (name.EndsWith("_Ja")) ctrl.Text = "Ja";
-				else if (name.EndsWith("_Nein")) ctrl.Text = "Nein";
+				// Die Antwort am Ende des Namens: _Ja, _Nein, _gering, _sehrhoch, FertigBearbeitet.
+				Match antwort = Regex.Match(name, @"(_|^chk(Input|Output))([^_\d][^_]*)$");
+				if (antwort.Success) ctrl.Text = antwort.Groups[3].Value;
 			}
 			else if (ctrl is LinkLabel)
 			{
@@ -167,10 +268,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog
 			else if (ctrl is Button)
 			{
 				ctrl.Text = name == "btnSchliessen" ? "Schließen" : name.Substring(3);
-			}
-			else if (ctrl is TextBoxBase || ctrl is ComboBox)
-			{
-				ctrl.Width = 600;
 			}
 		}
 

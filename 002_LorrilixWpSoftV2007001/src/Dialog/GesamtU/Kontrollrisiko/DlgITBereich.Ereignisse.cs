@@ -23,6 +23,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.GesamtU.Kontrollrisiko
 			CboInputGenehmigtVonDataBind();
 			Anzeigen();
 			_dialogGeladen = true;
+			Auswertung();
 
 			Navigation nav = new Navigation();
 			Text = nav.GetNavigation(_tabellenName, 1);
