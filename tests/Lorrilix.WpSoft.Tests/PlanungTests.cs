@@ -340,6 +340,62 @@ namespace Lorrilix.WpSoft.Tests
         }
 
         [Fact]
+        public void Auftragsplanung_EingabeMitNummerImSichtbarenBlaetterbarenBereich()
+        {
+            MDI mdi = Starten();
+            Form dlg = Oeffnen(mdi, "Auftragsplanung3_1", "DlgAuftragsplanung");
+            // Mono/X11 zeichnet mit 16-Bit-Koordinaten: der ganze Inhalt bleibt weit darunter.
+            Assert.InRange(dlg.DisplayRectangle.Height, dlg.ClientSize.Height, 30000);
+            TextBox eingabe = Element<TextBox>(dlg, "txtInput_P1_3_1_101_a");
+            Label nummer = Element<Label>(dlg, "lblNummer3_1_101");
+            Assert.Equal("3.1.101", nummer.Text);
+            Assert.Equal(nummer.Top, eingabe.Top);
+
+            // Im blätterbaren Bereich und, dorthin geblättert, im sichtbaren.
+            Func<int> oben = () => { int y = 0; for (Control c = eingabe; c != dlg; c = c.Parent) y += c.Top; return y; };
+            Assert.InRange(oben() - dlg.AutoScrollPosition.Y, 0, dlg.DisplayRectangle.Height - eingabe.Height);
+            dlg.AutoScrollPosition = new System.Drawing.Point(0, oben() - dlg.AutoScrollPosition.Y);
+            Assert.InRange(oben(), 0, dlg.ClientSize.Height - eingabe.Height);
+            Beenden(mdi);
+        }
+
+        [Fact]
+        public void Unregelmaessigkeiten_UrteilJa_ZeigtWeiter()
+        {
+            MDI mdi = Starten();
+            Form dlg = Oeffnen(mdi, "Unregelmaessigkeiten3_1", "DlgEinschaetzungUnregelmaessigkeiten");
+            foreach (int frage in new[] { 1, 2, 3, 4, 6, 7, 9, 10, 12, 13, 15, 16, 17, 18, 19, 20 })
+            {
+                Element<CheckBox>(dlg, "chkInput3_7_1_" + frage + "_Nein").Checked = true;
+            }
+            Element<CheckBox>(dlg, "chkInput3_7_1_21_Ja").Checked = true;
+            Assert.True(Element<Button>(dlg, "btnWeiter_AufdeckungUnregelmaessigkeiten").Visible);
+            Assert.True(Element<CheckBox>(dlg, "chkInputFertigBearbeitet").Visible);
+            Beenden(mdi);
+        }
+
+        [Fact]
+        public void ITBereich_ErgebnisNachDemWiederoeffnenGezeigt()
+        {
+            MDI mdi = Starten();
+            Form dlg = Oeffnen(mdi, "KontrollenITBereich4_1", "DlgITBereich");
+            for (int frage = 1; frage <= 18; frage++)
+            {
+                Element<CheckBox>(dlg, "chkInput4_2_4_" + frage + "_gering").Checked = true;
+            }
+            Element<CheckBox>(dlg, "chkInput4_2_4_20_Ja").Checked = true;
+            string ergebnis = Element<Label>(dlg, "lblOutput4_1_7_a").Text;
+            Assert.NotEqual("--,-- %", ergebnis);
+            Klicken(dlg, "btnSpeichern");
+            Schliessen(dlg);
+
+            dlg = Oeffnen(mdi, "KontrollenITBereich4_1", "DlgITBereich");
+            Assert.Equal(ergebnis, Element<Label>(dlg, "lblOutput4_1_7_a").Text);
+            Assert.True(Element<CheckBox>(dlg, "chkOutput4_2_4_19_gering").Checked);
+            Beenden(mdi);
+        }
+
+        [Fact]
         public void Speichern_BeiSchreibschutzUndVeralteterVersion_Abgelehnt()
         {
             MDI mdi = Starten();
