@@ -267,7 +267,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog
 			}
 			else if (ctrl is Button)
 			{
-				ctrl.Text = name == "btnSchliessen" ? "Schließen" : name.Substring(3);
+				ctrl.Text = name == "btnSchliessen" ? "Schließen" : name.Substring(3).Split('_')[0];
 			}
 		}
 
