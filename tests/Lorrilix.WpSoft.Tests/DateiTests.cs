@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -661,11 +662,31 @@ namespace Lorrilix.WpSoft.Tests
             {
                 DaueraktSpeichern(mdi, "chkInput1_2_2_1");
                 Assert.NotEmpty(Zeilen("Dauerakte", jab).Rows);
+                Menue(mdi, "I. Basis-Daten", "Prüfungsteam");
+                Form team = mdi.MdiChildren.Single(f => f.Name == "DlgPruefungsteam");
+                Element<TextBox>(team, "txtPruefer1Nachname").Text = jab.JahresabschlussId;
+                Klick(team, "btnSpeichern");
+                team.Close();
+                Assert.NotEqual(0, TeamUndMitglied(jab));
                 Menue(mdi, "Datei", "Mandant löschen ...");
             }
 
             Assert.Empty(Zeilen("Dauerakte", jab).Rows);
+            Assert.Equal(0, TeamUndMitglied(jab));
             Beenden(mdi);
+        }
+
+        /// <summary>Zählt das Prüfungsteam des Jahresabschlusses und das Mitglied, das dessen Id als Nachnamen trägt.</summary>
+        private static int TeamUndMitglied(V2007001.Anwendung.Jahresabschluss jab)
+        {
+            using (var con = new SqlConnection(Rechner.SqlConnectionString))
+            {
+                con.Open();
+                var cmd = new SqlCommand("SELECT (SELECT COUNT(*) FROM PruefungsTeam WHERE JahresabschlussId = @Id) + (SELECT COUNT(*) FROM PruefungsTeamMitglied WHERE Nachname = @Name)", con);
+                cmd.Parameters.AddWithValue("@Id", new Guid(jab.JahresabschlussId));
+                cmd.Parameters.AddWithValue("@Name", jab.JahresabschlussId);
+                return Convert.ToInt32(cmd.ExecuteScalar());
+            }
         }
 
         [Fact]

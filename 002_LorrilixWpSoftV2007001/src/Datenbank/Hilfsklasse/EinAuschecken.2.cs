@@ -12,14 +12,15 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Hilfsklasse
     public partial class EinAuschecken
     {
         private const string nachMandant = "MandantId = @MandantId";
-        private const string nachJahresabschluss = "MandantId = @MandantId AND JahresabschlussId = @JahresabschlussId";
+        internal const string nachJahresabschluss = "MandantId = @MandantId AND JahresabschlussId = @JahresabschlussId";
 
         /// <summary>
         /// Die Tabellen, die beim Aus- und Einchecken kopiert werden, mit der Bedingung, nach der
         /// ihre Zeilen zum Mandanten bzw. Jahresabschluss gehören. Die Mitglieder stehen vor ihrem
-        /// Team bzw. Ansprechpartner, damit im Ziel noch die alten Zuordnungen gelöscht werden.
+        /// Team bzw. Ansprechpartner, damit im Ziel noch die alten Zuordnungen gelöscht werden;
+        /// JahresabschlussDel löscht mit diesen Bedingungen.
         /// </summary>
-        private static readonly string[,] tabellenKopieren =
+        internal static readonly string[,] tabellenKopieren =
         {
             { "PruefungsTeamMitglied", "PruefungsTeamId IN (SELECT PruefungsTeamId FROM PruefungsTeam WHERE " + nachJahresabschluss + ")" },
             { "PruefungsTeam", nachJahresabschluss },

@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
+using Lorrilix.WpSoft.V2007001.Datenbank.Hilfsklasse;
 
 namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Jahresabschluss
 {
@@ -9,12 +12,19 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Jahresabschluss
     /// </summary>
     public class JahresabschlussDel
     {
+        /// <summary>Die weiteren Tabellen mit MandantId und JahresabschlussId (neben den Checklisten).</summary>
+        private static readonly string[] weitereTabellen =
+        {
+            "Controls", "Auscheckstatus", "ChecklistenErgebnis", "Checkliste4_1", "Unabhaengigkeit2_1",
+            "Einzelfallpruefung_5", "InhaerenteRisiken_5", "InhaerentesRisiko_5",
+        };
+
         /// <summary>
         /// Löscht den gewählten Jahresabschluss des Mandanten; Guid.Empty steht für alle
         /// Jahresabschlüsse des Mandanten. Mit MandantLoeschen wird der Mandant mit allen
-        /// Jahresabschlüssen gelöscht; die Zeilen der Checklisten (EinAuschecken.checklistenTabellen)
-        /// der gelöschten Jahresabschlüsse mit. Alles läuft in einer Transaktion; Fehler stehen
-        /// danach in objJahresabschluss.Fehler.
+        /// Jahresabschlüssen gelöscht; die Zeilen der gelöschten Jahresabschlüsse in allen übrigen
+        /// Tabellen (Prüfungsteam, Ansprechpartner, Controls, Checklisten ...) mit. Alles läuft in
+        /// einer Transaktion; Fehler stehen danach in objJahresabschluss.Fehler.
         /// </summary>
         public Anwendung.Jahresabschluss DelObjektMandantUndJahresabschluss(Anwendung.Jahresabschluss objJahresabschluss)
         {
@@ -42,11 +52,25 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Jahresabschluss
                     cmSql.Parameters.Add("@MandantId", SqlDbType.UniqueIdentifier).Value = new Guid(objJahresabschluss.MandantId);
                     cmSql.Parameters.Add("@JahresabschlussId", SqlDbType.UniqueIdentifier).Value = jahresabschlussId;
                 }
-                // Die Zeilen der Checklisten zuerst, mit derselben Bedingung wie der Jahresabschluss.
+                // Die übrigen Zeilen zuerst, mit derselben Bedingung wie der Jahresabschluss, abhängige vor
+                // ihren Eltern: Prüfungsteam und Ansprechpartner (EinAuschecken.tabellenKopieren ohne Mandant
+                // und Jahresabschluss), ControlsData, die weiteren Tabellen und die Checklisten.
                 string jahresabschlussLoeschen = cmSql.CommandText;
-                foreach (string tabelle in Hilfsklasse.EinAuschecken.checklistenTabellen)
+                string bedingung = jahresabschlussLoeschen.Substring(jahresabschlussLoeschen.IndexOf("WHERE ") + 6);
+                string[,] kopieren = EinAuschecken.tabellenKopieren;
+                List<string> tabellen = new List<string>();
+                for (int i = 0; i < kopieren.GetLength(0); i++)
                 {
-                    cmSql.CommandText = jahresabschlussLoeschen.Replace("FROM Jahresabschluss", "FROM [" + tabelle + "]");
+                    if (kopieren[i, 0] != "Mandant" && kopieren[i, 0] != "Jahresabschluss") tabellen.Add("[" + kopieren[i, 0] + "] WHERE " + kopieren[i, 1]);
+                }
+                tabellen.Add("ControlsData WHERE ControlsId IN (SELECT ControlsId FROM Controls WHERE " + EinAuschecken.nachJahresabschluss + ")");
+                foreach (string tabelle in weitereTabellen.Concat(EinAuschecken.checklistenTabellen))
+                {
+                    tabellen.Add("[" + tabelle + "] WHERE " + EinAuschecken.nachJahresabschluss);
+                }
+                foreach (string tabelle in tabellen)
+                {
+                    cmSql.CommandText = "DELETE FROM " + tabelle.Replace(EinAuschecken.nachJahresabschluss, bedingung);
                     cmSql.ExecuteNonQuery();
                 }
                 cmSql.CommandText = jahresabschlussLoeschen;
