@@ -259,7 +259,10 @@ namespace Lorrilix.WpSoft.Tests
         {
             MDI mdi = Hauptfenster();
             Form dlg = Oeffnen(mdi, "Kontrollrisiken5_5_1", "DlgKontrollrisiken5_5_1");
-            Element<CheckBox>(dlg, "chkInput5_8_sehrhoch").Checked = true;
+            CheckBox sehrHoch = Element<CheckBox>(dlg, "chkInput5_8_sehrhoch");
+            // Das Kästchen steht in seiner Reihe, neben seiner Stufe.
+            Assert.Contains(sehrHoch.Parent.Controls.OfType<Label>(), l => l.Top == sehrHoch.Top && l.Text == "sehr hoch");
+            sehrHoch.Checked = true;
             Element<CheckBox>(dlg, "chkInput5_9_gering").Checked = true;
             Element<CheckBox>(dlg, "chkInput5_9_hoch").Checked = true;
             Assert.False(Element<CheckBox>(dlg, "chkInput5_9_gering").Checked);

@@ -348,6 +348,38 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld
             eltern.PerformLayout();
         }
 
+        /// <summary>
+        /// Schluss eines fehlenden Designer-Teils für ein Panel, das kein Teil füllt: es bekommt die
+        /// Größe eines vollständigen Panels derselben Spalte (Vorlage), jedes Teil Lage, Größe und
+        /// Schrift des Steuerelements an derselben Stelle der Vorlage, ein Beschriftungsfeld ohne
+        /// Text deren Text (Spaltenköpfe, Antwort- und Risikostufen).
+        /// </summary>
+        internal static void Nachbilden(Control vorlage, Control ziel, params Control[] teile)
+        {
+            ziel.Size = vorlage.Size;
+            for (int i = 0; i < teile.Length; i++)
+            {
+                ziel.Controls.Add(teile[i]);
+                if (i >= vorlage.Controls.Count || vorlage.Controls[i].GetType() != teile[i].GetType())
+                {
+                    continue;
+                }
+                Control muster = vorlage.Controls[i];
+                if (teile[i] is Label && teile[i].Text == "")
+                {
+                    teile[i].Text = muster.Text;
+                    ((Label)teile[i]).TextAlign = ((Label)muster).TextAlign;
+                }
+                if (teile[i] is TextBox)
+                {
+                    ((TextBox)teile[i]).Multiline = ((TextBox)muster).Multiline;
+                }
+                teile[i].Font = muster.Font;
+                teile[i].AutoSize = muster.AutoSize;
+                teile[i].Bounds = muster.Bounds;
+            }
+        }
+
         private static void FormularereignisseVerbinden(Form dlg)
         {
             foreach (MethodInfo methode in dlg.GetType().GetMethods(Felder))
