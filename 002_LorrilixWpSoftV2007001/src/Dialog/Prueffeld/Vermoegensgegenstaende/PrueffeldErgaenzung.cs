@@ -365,9 +365,9 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld
                     continue;
                 }
                 Control muster = vorlage.Controls[i];
-                if (teile[i] is Label && teile[i].Text == "")
+                if (teile[i] is Label)
                 {
-                    teile[i].Text = muster.Text;
+                    teile[i].Text = teile[i].Text == "" ? muster.Text : teile[i].Text;
                     ((Label)teile[i]).TextAlign = ((Label)muster).TextAlign;
                 }
                 if (teile[i] is TextBox)
