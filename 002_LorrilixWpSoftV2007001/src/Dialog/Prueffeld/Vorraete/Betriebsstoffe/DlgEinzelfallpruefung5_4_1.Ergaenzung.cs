@@ -51,6 +51,26 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.Betriebsstoffe
         private void InitializeComponentPart6()
         {
             Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.PrueffeldErgaenzung.TeilErgaenzen(this, tblLayout1);
+            // Die Eingaben der Fragen 5.4 bis 5.7 und 5.9, die nur der fehlende Teil einordnete, in ihre
+            // Panels nach den vollständigen Reihen; ihr Text steht in keiner Datei, daher ihre Nummer.
+            label8.Text = "5.4";
+            label10.Text = "5.5";
+            label14.Text = "5.6";
+            label20.Text = "5.7";
+            Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.PrueffeldErgaenzung.Nachbilden(panel184, panel7, label8);
+            Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.PrueffeldErgaenzung.Nachbilden(panel213, panel8, chkInput5_4_Nein, label17, chkInput5_4_Ja, label18);
+            Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.PrueffeldErgaenzung.Nachbilden(panel214, panel9, txtInput5_4_Stellungnahme);
+            Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.PrueffeldErgaenzung.Nachbilden(panel184, panel11, label10);
+            Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.PrueffeldErgaenzung.Nachbilden(panel213, panel12, chkInput5_5_Nein, label11, chkInput5_5_Ja, label12);
+            Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.PrueffeldErgaenzung.Nachbilden(panel214, panel13, txtInput5_5_Stellungnahme);
+            Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.PrueffeldErgaenzung.Nachbilden(panel184, panel15, label14);
+            Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.PrueffeldErgaenzung.Nachbilden(panel213, panel16, chkInput5_6_Nein, label15, chkInput5_6_Ja, label16);
+            Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.PrueffeldErgaenzung.Nachbilden(panel214, panel17, txtInput5_6_Stellungnahme);
+            Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.PrueffeldErgaenzung.Nachbilden(panel184, panel19, label20);
+            Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.PrueffeldErgaenzung.Nachbilden(panel213, panel20, chkInput5_7_Nein, label21, chkInput5_7_Ja, label22);
+            Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.PrueffeldErgaenzung.Nachbilden(panel214, panel21, txtInput5_7_Stellungnahme);
+            Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.PrueffeldErgaenzung.Nachbilden(panel213, panel34, chkInput5_9_Nein, label26, chkInput5_9_Ja, label27);
+            Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.PrueffeldErgaenzung.Nachbilden(panel214, panel35, txtInput5_9_Stellungnahme);
             Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.PrueffeldErgaenzung.LayoutFreigeben(this);
         }
 
