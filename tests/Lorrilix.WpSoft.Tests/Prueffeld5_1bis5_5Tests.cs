@@ -248,8 +248,12 @@ namespace Lorrilix.WpSoft.Tests
             Form dlg = Oeffnen(mdi, tabellenName, "Dlg" + tabellenName);
             TableLayoutPanel tabelle = Element<TableLayoutPanel>(dlg, "tblLayout1");
             int[] spalten = tabelle.GetColumnWidths();
-            Assert.All(tabelle.Controls.Cast<Control>().Where(c => c.Visible), c =>
+            List<Control> sichtbar = tabelle.Controls.Cast<Control>().Where(c => c.Visible).ToList();
+            Assert.All(sichtbar, c =>
                 Assert.Equal(spalten.Take(tabelle.GetPositionFromControl(c).Column).Sum() + c.Margin.Left, c.Left));
+            // Keine Eingabe liegt lose in der Tabelle, keine Reihe über einer anderen.
+            Assert.DoesNotContain(sichtbar, c => c is CheckBox || c is TextBoxBase);
+            Assert.All(sichtbar, c => Assert.Single(sichtbar, d => d.Bounds.IntersectsWith(c.Bounds)));
             Schliessen(dlg);
             Beenden(mdi);
         }
