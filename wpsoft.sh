@@ -54,3 +54,6 @@ fi
 # and writes dates and numbers in the German form, so it runs in the German culture.
 cd "$ordner"
 LANG=de_DE.UTF-8 mono "$exe"
+# Neustart (lorrilix.wp-soft.Restart.exe) starts the program again after it has ended: the
+# stand-in keeps running until no program or restart helper of this folder runs any more.
+while pgrep -f "$ordner.(Lorrilix.WpSoft.V2007001|lorrilix.wp-soft.Restart).exe" >/dev/null; do sleep 1; done

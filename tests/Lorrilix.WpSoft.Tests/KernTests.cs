@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -197,6 +198,61 @@ namespace Lorrilix.WpSoft.Tests
             PropertyInfo[] eigenschaften = RechnerEigenschaften();
             for (int i = 0; i < eigenschaften.Length; i++) eigenschaften[i].SetValue(null, werte[i]);
             InArbeit.DruckAnpassen = (bool)werte[eigenschaften.Length];
+        }
+
+        [Fact]
+        public void ProgrammversionZeigtVersionUndErstelldatumDerExe()
+        {
+            object[] vorher = RechnerSichern();
+            using (MDI mdi = new MDI())
+            using (Timer takt = new Timer { Interval = 50 })
+            {
+                mdi._programmOhneNachfragenBeenden = true;
+                mdi.Show();
+                string[] werte = null;
+                takt.Tick += (s, e) =>
+                {
+                    Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Name == "DlgProgrammversion");
+                    if (dlg == null) return;
+                    werte = new[] { "lblWertHauptversion", "lblWertNebenversion", "lblWertVersionsdatum", "lblDongleId" }.Select(n => dlg.Controls[n].Text).ToArray();
+                    dlg.Close();
+                };
+                takt.Start();
+                ToolStripMenuItem extras = mdi.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Last();
+                extras.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "&Programmversion ...").PerformClick();
+                // V2007001: Hauptversion 2007, Version 1; das Datum ist das der exe.
+                string datum = File.GetLastWriteTime(typeof(MDI).Assembly.Location).ToShortDateString();
+                Assert.Equal(new[] { "2007", "1", datum, InArbeit.SgLogProduktId.ToString() }, werte);
+                mdi.Close();
+            }
+            RechnerWiederherstellen(vorher);
+        }
+
+        [Fact]
+        public void NeustartWartetAufDasProgrammUndStartetEsNeu()
+        {
+            // Die Neustart-Hilfe liegt neben der exe; gestartet mit einer Prozess-Id wartet sie, bis
+            // dieser Prozess endet, und startet dann das Programm aus ihrem Ordner.
+            string ordner = AppDomain.CurrentDomain.BaseDirectory;
+            string programm = Path.Combine(ordner, "Lorrilix.WpSoft.V2007001.exe");
+            using (Process laufend = Process.Start("sleep", "2"))
+            using (Process hilfe = Process.Start(Path.Combine(ordner, "lorrilix.wp-soft.Restart.exe"), laufend.Id.ToString()))
+            {
+                Assert.True(hilfe.WaitForExit(60000));
+                Assert.True(laufend.HasExited);
+            }
+            // Das neu gestartete Programm läuft (mono mit dieser exe) und wird wieder beendet.
+            string ids = "";
+            for (int i = 0; i < 50 && ids == ""; i++)
+            {
+                System.Threading.Thread.Sleep(100);
+                using (Process pgrep = Process.Start(new ProcessStartInfo("pgrep", "-f \"" + programm + "\"") { UseShellExecute = false, RedirectStandardOutput = true }))
+                {
+                    ids = pgrep.StandardOutput.ReadToEnd().Trim();
+                }
+            }
+            Assert.NotEqual("", ids);
+            foreach (string id in ids.Split('\n')) Process.GetProcessById(int.Parse(id)).Kill();
         }
     }
     /// <summary>

@@ -258,7 +258,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Datei
             {
                 // The helper starts before shutdown. The flag is set before Close so the main
                 // window's closing code sees it.
-                System.Diagnostics.Process.Start(restartexe);
+                System.Diagnostics.Process.Start(restartexe, System.Diagnostics.Process.GetCurrentProcess().Id.ToString());
                 _mdi._programmOhneNachfragenBeenden = true;
                 _mdi.Close();
             }

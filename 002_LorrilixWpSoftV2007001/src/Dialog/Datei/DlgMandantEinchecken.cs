@@ -391,7 +391,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Datei
             // the running program. If it is not found there, Process.Start throws.
             string myPath = Environment.CurrentDirectory;
             myPath = myPath + "\\lorrilix.wp-soft.Restart.exe";
-            Process.Start(myPath);
+            Process.Start(myPath, Process.GetCurrentProcess().Id.ToString());
             // Set before Close so the main window shuts down without asking the user again.
             _mdi._programmOhneNachfragenBeenden = true;
             _mdi.Close();

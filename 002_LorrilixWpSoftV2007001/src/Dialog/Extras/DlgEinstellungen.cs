@@ -428,7 +428,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Extras
 			ExeDirectory += @"\" + "lorrilix.wp-soft.Restart.exe";
 			// The restart helper is launched before the main window closes. The flag is set before
 			// Close so the main window's closing logic can see it.
-			System.Diagnostics.Process.Start(ExeDirectory);
+			System.Diagnostics.Process.Start(ExeDirectory, System.Diagnostics.Process.GetCurrentProcess().Id.ToString());
 			_mdi._programmOhneNachfragenBeenden = true;
 			_mdi.Close();
 			return;

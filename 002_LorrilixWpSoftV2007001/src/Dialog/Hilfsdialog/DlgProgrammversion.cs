@@ -18,6 +18,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog
             // The dialog background follows the display settings and replaces the designer color
             // at load.
             this.BackColor = d.FarbeHintergrundDialog;
+
+            lblWertHauptversion.Text = Anwendung.Statisch.InArbeit.HauptVersion;
+            lblWertNebenversion.Text = Anwendung.Statisch.InArbeit.VersionsNummer.ToString();
+            lblWertVersionsdatum.Text = Anwendung.Statisch.InArbeit.VersionsDatum;
+            lblDongleId.Text = Anwendung.Statisch.InArbeit.SgLogProduktId.ToString();
         }
     }
 }

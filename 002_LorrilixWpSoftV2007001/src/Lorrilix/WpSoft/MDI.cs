@@ -49,6 +49,11 @@ namespace Lorrilix.WpSoft
             // abschließendes Trennzeichen, Ugabe setzt "\" davor).
             Fehler fehler = EinstellungenLesen(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Einstellungen.txt"));
             new Rechner().PfadDruckVorlage = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Druckvorlagen");
+            // Programmversion: Assembly-Version (aus dem Namen, V2007001) und Erstelldatum der exe.
+            Version version = typeof(MDI).Assembly.GetName().Version;
+            InArbeit.HauptVersion = version.Major.ToString();
+            InArbeit.VersionsNummer = version.Minor;
+            InArbeit.VersionsDatum = File.GetLastWriteTime(typeof(MDI).Assembly.Location).ToShortDateString();
 
             // Jeder Teil hängt seine Einträge ein; ein Teil, der nicht im Build ist, fehlt einfach.
             MenueDatei();
