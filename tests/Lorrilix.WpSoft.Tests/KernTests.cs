@@ -229,30 +229,57 @@ namespace Lorrilix.WpSoft.Tests
         }
 
         [Fact]
-        public void NeustartWartetAufDasProgrammUndStartetEsNeu()
+        public void NeustartBeendetDasProgrammUndStartetEsNeu()
         {
-            // Die Neustart-Hilfe liegt neben der exe; gestartet mit einer Prozess-Id wartet sie, bis
-            // dieser Prozess endet, und startet dann das Programm aus ihrem Ordner.
+            // Neustart in Einstellungen startet die Neustart-Hilfe neben der exe mit der Prozess-Id des
+            // Programms (hier des Testlaufs; sie wird wieder beendet) und schließt das Hauptfenster.
             string ordner = AppDomain.CurrentDomain.BaseDirectory;
-            string programm = Path.Combine(ordner, "Lorrilix.WpSoft.V2007001.exe");
+            string verzeichnis = Environment.CurrentDirectory;
+            object[] vorher = RechnerSichern();
+            MDI mdi = new MDI();
+            using (Timer takt = new Timer { Interval = 50 })
+            {
+                takt.Tick += (s, e) =>
+                {
+                    Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Name == "DlgEinstellungen");
+                    if (dlg != null) ((Button)dlg.Controls.Find("Neustart", true).Single()).PerformClick();
+                };
+                takt.Start();
+                Environment.CurrentDirectory = ordner;
+                mdi.Show();
+                mdi.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Last().DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "&Einstellungen ...").PerformClick();
+            }
+            Environment.CurrentDirectory = verzeichnis;
+            RechnerWiederherstellen(vorher);
+            foreach (int id in Prozesse("lorrilix.wp-soft.Restart.exe " + Process.GetCurrentProcess().Id + "$")) Process.GetProcessById(id).Kill();
+            Assert.True(mdi.IsDisposed);
+
+            // Gestartet mit einer Prozess-Id wartet sie, bis dieser Prozess endet, und startet dann das
+            // Programm aus ihrem Ordner.
             using (Process laufend = Process.Start("sleep", "2"))
             using (Process hilfe = Process.Start(Path.Combine(ordner, "lorrilix.wp-soft.Restart.exe"), laufend.Id.ToString()))
             {
                 Assert.True(hilfe.WaitForExit(60000));
                 Assert.True(laufend.HasExited);
             }
-            // Das neu gestartete Programm läuft (mono mit dieser exe) und wird wieder beendet.
+            foreach (int id in Prozesse(Path.Combine(ordner, "Lorrilix.WpSoft.V2007001.exe"))) Process.GetProcessById(id).Kill();
+        }
+
+        /// <summary>Ids der Prozesse, deren Befehlszeile auf das Muster passt (pgrep -f); wartet bis
+        /// zu 5 s, bis einer läuft.</summary>
+        private static int[] Prozesse(string muster)
+        {
             string ids = "";
             for (int i = 0; i < 50 && ids == ""; i++)
             {
                 System.Threading.Thread.Sleep(100);
-                using (Process pgrep = Process.Start(new ProcessStartInfo("pgrep", "-f \"" + programm + "\"") { UseShellExecute = false, RedirectStandardOutput = true }))
+                using (Process pgrep = Process.Start(new ProcessStartInfo("pgrep", "-f \"" + muster + "\"") { UseShellExecute = false, RedirectStandardOutput = true }))
                 {
                     ids = pgrep.StandardOutput.ReadToEnd().Trim();
                 }
             }
             Assert.NotEqual("", ids);
-            foreach (string id in ids.Split('\n')) Process.GetProcessById(int.Parse(id)).Kill();
+            return ids.Split('\n').Select(int.Parse).ToArray();
         }
     }
     /// <summary>

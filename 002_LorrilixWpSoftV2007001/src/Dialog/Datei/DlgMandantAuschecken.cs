@@ -256,11 +256,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Datei
 
             else
             {
-                // The helper starts before shutdown. The flag is set before Close so the main
-                // window's closing code sees it.
+                // The helper waits for this process to end. The flag tells the main window to
+                // close, without asking, once this dialog has closed.
                 System.Diagnostics.Process.Start(restartexe, System.Diagnostics.Process.GetCurrentProcess().Id.ToString());
                 _mdi._programmOhneNachfragenBeenden = true;
-                _mdi.Close();
+                Close();
             }
         }
     }

@@ -392,9 +392,9 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Datei
             string myPath = Environment.CurrentDirectory;
             myPath = myPath + "\\lorrilix.wp-soft.Restart.exe";
             Process.Start(myPath, Process.GetCurrentProcess().Id.ToString());
-            // Set before Close so the main window shuts down without asking the user again.
+            // The main window closes, without asking the user again, once this dialog has closed.
             _mdi._programmOhneNachfragenBeenden = true;
-            _mdi.Close();
+            Close();
         }
 
 		#endregion

@@ -426,11 +426,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Extras
 			}
 			String ExeDirectory = System.Environment.CurrentDirectory;
 			ExeDirectory += @"\" + "lorrilix.wp-soft.Restart.exe";
-			// The restart helper is launched before the main window closes. The flag is set before
-			// Close so the main window's closing logic can see it.
+			// The restart helper waits for this process to end. The flag tells the main window to
+			// close, without asking, once this dialog has closed.
 			System.Diagnostics.Process.Start(ExeDirectory, System.Diagnostics.Process.GetCurrentProcess().Id.ToString());
 			_mdi._programmOhneNachfragenBeenden = true;
-			_mdi.Close();
+			Close();
 			return;
 		}
 	}

@@ -47,12 +47,19 @@ namespace Lorrilix.WpSoft
             menuExtras.DropDownItems.Add(new ToolStripMenuItem("&Programmversion ...", null, (s, e) => DialogModal(new DlgProgrammversion())));
         }
 
-        /// <summary>Zeigt einen der modalen Dialoge über dem Hauptfenster.</summary>
+        /// <summary>
+        /// Zeigt einen der modalen Dialoge über dem Hauptfenster. Hat der Dialog
+        /// _programmOhneNachfragenBeenden gesetzt (Neustart), schließt danach das Hauptfenster:
+        /// solange der modale Dialog es sperrt, schließt Mono es nicht.
+        /// </summary>
         internal DialogResult DialogModal(Form dlg)
         {
             using (dlg)
             {
-                return dlg.ShowDialog(this);
+                bool beenden = _programmOhneNachfragenBeenden;
+                DialogResult ergebnis = dlg.ShowDialog(this);
+                if (_programmOhneNachfragenBeenden && !beenden) Close();
+                return ergebnis;
             }
         }
 
