@@ -391,10 +391,10 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Datei
             // the running program. If it is not found there, Process.Start throws.
             string myPath = Environment.CurrentDirectory;
             myPath = myPath + "\\lorrilix.wp-soft.Restart.exe";
-            Process.Start(myPath);
-            // Set before Close so the main window shuts down without asking the user again.
+            Process.Start(myPath, Process.GetCurrentProcess().Id.ToString());
+            // The main window closes, without asking the user again, once this dialog has closed.
             _mdi._programmOhneNachfragenBeenden = true;
-            _mdi.Close();
+            Close();
         }
 
 		#endregion
