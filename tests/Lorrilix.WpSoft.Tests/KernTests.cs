@@ -224,7 +224,7 @@ namespace Lorrilix.WpSoft.Tests
                     dlg.Close();
                 };
                 takt.Start();
-                ToolStripMenuItem extras = mdi.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Last();
+                ToolStripMenuItem extras = mdi.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "&Extras");
                 extras.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "&Programmversion ...").PerformClick();
                 // V2007001: Hauptversion 2007, Version 1; das Datum ist das der exe.
                 string datum = File.GetLastWriteTime(typeof(MDI).Assembly.Location).ToShortDateString();
@@ -253,7 +253,7 @@ namespace Lorrilix.WpSoft.Tests
                 takt.Start();
                 Environment.CurrentDirectory = ordner;
                 mdi.Show();
-                mdi.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Last().DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "&Einstellungen ...").PerformClick();
+                mdi.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "&Extras").DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "&Einstellungen ...").PerformClick();
             }
             Environment.CurrentDirectory = verzeichnis;
             RechnerWiederherstellen(vorher);
