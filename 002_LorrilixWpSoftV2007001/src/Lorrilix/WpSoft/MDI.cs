@@ -122,6 +122,8 @@ namespace Lorrilix.WpSoft
                 menuHaupt.Items.Add(new ToolStripMenuItem(kapitel));
             }
             menuHaupt.Items.Add(menuExtras);
+            // Passen nicht alle Menüs in eine Zeile, bricht die Leiste um, statt sie abzuschneiden.
+            menuHaupt.LayoutStyle = ToolStripLayoutStyle.Flow;
             statusHaupt.Items.Add(toolStatusMandant);
             statusHaupt.Items.Add(toolStatusStichtag);
 
