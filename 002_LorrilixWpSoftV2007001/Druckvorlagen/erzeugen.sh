@@ -1,29 +1,19 @@
 #!/bin/sh
-# Writes the plain print layout (layout file of the DevExpress stand-in, stubs/DevExpress) for
-# every name the dialogs set in _druckVorlage, where none exists yet: a title, an empty detail
-# band and the page footer with client name (lblFooterMandant) and closing date
-# (lblFooterStichtag). "Druck anpassen" (Editor.OpenDesigner) adds the dialog's fields to it.
+# Writes the print layouts (layout files of the DevExpress stand-in, stubs/DevExpress) anew: one
+# for every dialog of the built program that names one in _druckVorlage, holding the dialog's
+# fields as "Druck anpassen" lays them out (Erzeugen.cs, run against the built program). Run it
+# again when a dialog changes:
+#   002_LorrilixWpSoftV2007001/Druckvorlagen/erzeugen.sh
+set -e
 cd "$(dirname "$0")"
-{
-  grep -rhoE '_druckVorlage\s*=\s*"rpt_[^"]+\.repx"' ../src | sed 's/.*"\(.*\)"/\1/'
-  # DlgKontrollrisiken5_12_5 builds its name as "rpt_" + _tabellenName + ".repx".
-  echo rpt_Kontrollrisiken5_12_5.repx
-} | sort -u | while read -r datei; do
-  [ -f "$datei" ] && continue
-  name=${datei%.repx}
-  titel=${name#rpt_}
-  cat > "$datei" <<XML
-<?xml version="1.0" encoding="utf-8"?>
-<XtraReport Name="$name" Landscape="true" Margins="50,50,50,50">
-  <Band Kind="ReportHeader" Name="ReportHeader" Height="40">
-    <XRLabel Name="lblTitel" X="0" Y="0" Width="1069" Height="30" Text="$titel" Font="Arial;12;Bold" />
-  </Band>
-  <Band Kind="Detail" Name="Detail" Height="0" />
-  <Band Kind="PageFooter" Name="PageFooter" Height="30">
-    <XRLine Name="xrLineFooter" X="0" Y="0" Width="1069" Height="5" LineWidth="1" />
-    <XRLabel Name="lblFooterMandant" X="0" Y="8" Width="700" Height="20" />
-    <XRLabel Name="lblFooterStichtag" X="769" Y="8" Width="300" Height="20" TextAlignment="TopRight" />
-  </Band>
-</XtraReport>
-XML
-done
+vorlagen=$(pwd)
+projekt=../Lorrilix.WpSoft.V2007001.csproj
+dotnet build "$projekt" -v q -nologo
+exe=$(dotnet msbuild "$projekt" -getProperty:TargetPath)
+ordner=$(dirname "$exe")
+mcs -nologo -out:"$ordner/DruckvorlagenErzeugen.exe" -r:System.Windows.Forms.dll -r:System.Data.dll \
+    -r:"$exe" -r:"$ordner/Lorrilix.WeldeNix.dll" -r:"$ordner/DevExpress.StandIn.dll" Erzeugen.cs
+find . -maxdepth 1 -type f ! -name erzeugen.sh ! -name Erzeugen.cs -delete
+cd "$ordner"
+MONO_IOMAP=all LANG=de_DE.UTF-8 xvfb-run -a mono DruckvorlagenErzeugen.exe "$vorlagen" "$exe"
+rm -f DruckvorlagenErzeugen.exe

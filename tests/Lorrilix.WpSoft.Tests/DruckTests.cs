@@ -198,14 +198,8 @@ namespace Lorrilix.WpSoft.Tests
         [Fact]
         public void Drucken_WerteDesDialogsStehenAufDerSeite()
         {
-            // Die ausgelieferte Vorlage des Memos mit zwei seiner Felder.
-            XtraReport report = new XtraReport();
-            report.LoadState(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Druckvorlagen", "rpt_6Memo.repx"));
-            GroupHeaderBand zeile = new GroupHeaderBand { Name = "groupHeaderBand1", Height = 25 };
-            zeile.Controls.Add(new XRLabel { Name = "txtInput6_4_25_Stellungnahme", Width = 600 });
-            zeile.Controls.Add(new XRCheckBox { Name = "chkInput6_4_25_Ja", Location = new Point(700, 0), Width = 20 });
-            report.Bands.Add(zeile);
-            report.SaveState(Path.Combine(ordner, "rpt_6Memo.repx"));
+            // Die ausgelieferte Vorlage des Memos, wie sie ist (Druck anpassen aus).
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Druckvorlagen", "rpt_6Memo.repx"), Path.Combine(ordner, "rpt_6Memo.repx"));
 
             MDI mdi = Hauptfenster("Druck Memo GmbH");
             Form memo = MemoOeffnen(mdi, "Alle Punkte beachtet");
@@ -223,9 +217,34 @@ namespace Lorrilix.WpSoft.Tests
         }
 
         [Fact]
+        public void Druckvorlagen_JedeVorlageEinesDialogsLiegtBei()
+        {
+            string vorlagen = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Druckvorlagen");
+            var fehlend = new System.Collections.Generic.List<string>();
+            foreach (Type typ in typeof(MDI).Assembly.GetTypes())
+            {
+                FieldInfo feld = typ.GetField("_druckVorlage", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                if (feld == null || typ.GetConstructor(Type.EmptyTypes) == null)
+                    continue;
+                using (Form dialog = (Form)Activator.CreateInstance(typ))
+                {
+                    string name = (string)feld.GetValue(dialog);
+                    if (!File.Exists(Path.Combine(vorlagen, name ?? "")))
+                        fehlend.Add(typ.Name + ": " + name);
+                }
+            }
+            Assert.Empty(fehlend);
+        }
+
+        [Fact]
         public void DruckAnpassen_LegtDieFelderInDerVorlageAn_DieDruckenFuellt()
         {
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Druckvorlagen", "rpt_6Memo.repx"), Path.Combine(ordner, "rpt_6Memo.repx"));
+            // Eine Vorlage ohne die Felder des Memos.
+            XtraReport leer = new XtraReport { Name = "rpt_6Memo" };
+            Band fuss = new Band(BandKind.PageFooter) { Height = 30 };
+            fuss.Controls.Add(new XRLabel { Name = "lblFooterMandant", Width = 300 });
+            leer.Bands.Add(fuss);
+            leer.SaveState(Path.Combine(ordner, "rpt_6Memo.repx"));
             MDI mdi = Hauptfenster("Anpassen Memo GmbH");
             Form memo = MemoOeffnen(mdi, "Erste Antwort");
             // Der Designer zeigt die Vorlage mit den Feldern; "Speichern" schreibt sie, dann schließen.

@@ -128,7 +128,8 @@ namespace DevExpress.XtraReports.UI
             if (ctrl.HatEigeneSchrift)
             {
                 Font f = ctrl.Font;
-                w.WriteAttributeString("Font", f.Name + ";" + f.SizeInPoints.ToString(Inv) + ";" + f.Style);
+                // The family as asked for (Arial, not the font that stands in for it here).
+                w.WriteAttributeString("Font", (f.OriginalFontName ?? f.Name) + ";" + f.SizeInPoints.ToString(Inv) + (f.Style == FontStyle.Regular ? "" : ";" + f.Style));
             }
             XRLabel lbl = ctrl as XRLabel;
             if (lbl != null)
@@ -136,7 +137,7 @@ namespace DevExpress.XtraReports.UI
                 if (lbl.Multiline) w.WriteAttributeString("Multiline", "true");
                 if (lbl.TextAlignment != TextAlignment.TopLeft) w.WriteAttributeString("TextAlignment", lbl.TextAlignment.ToString());
             }
-            if (ctrl is XRCheckBox) w.WriteAttributeString("Checked", ((XRCheckBox)ctrl).Checked ? "true" : "false");
+            if (ctrl is XRCheckBox && ((XRCheckBox)ctrl).Checked) w.WriteAttributeString("Checked", "true");
             if (ctrl is XRLine) w.WriteAttributeString("LineWidth", ((XRLine)ctrl).LineWidth.ToString(Inv));
             foreach (XRControl kind in ctrl.Controls)
                 Schreiben(w, kind);
