@@ -203,6 +203,9 @@ namespace Lorrilix.WpSoft.Tests
 
             MDI mdi = Hauptfenster("Druck Memo GmbH");
             Form memo = MemoOeffnen(mdi, "Alle Punkte beachtet");
+            // Der Knopf steht in seiner Zelle, auch wo Mono den Dialog auf seine Schrift skaliert.
+            Control drucken = memo.Controls.Find("btnDrucken", true).Single();
+            Assert.True(drucken.Right <= drucken.Parent.ClientSize.Width, drucken.Bounds + " in " + drucken.Parent.ClientSize);
             Klicken(memo, "btnDrucken");
             using (Editor editor = Application.OpenForms.OfType<Editor>().Single())
             {

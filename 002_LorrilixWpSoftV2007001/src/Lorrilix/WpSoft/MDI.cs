@@ -135,6 +135,35 @@ namespace Lorrilix.WpSoft
             Text = "wp-soft";
             ClientSize = new Size(1024, 720);
             WindowState = FormWindowState.Maximized;
+
+            // Mono passt beim Skalieren eines MDI-Kinds auf seine Schrift (AutoScaleMode.Font, die
+            // Dialoge sind für 6 x 13 entworfen) die festen Spalten und Zeilen der TableLayoutPanels
+            // nicht mit an, ihre Inhalte aber schon: Knöpfe am rechten Rand stünden außerhalb ihrer
+            // Zelle. .NET skaliert sie selbst.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                foreach (Control c in Controls)
+                {
+                    if (c is MdiClient client) client.ControlAdded += (s, e) =>
+                    {
+                        if (e.Control is Form kind && kind.AutoScaleMode == AutoScaleMode.Font)
+                            TabellenSkalieren(kind, kind.CurrentAutoScaleDimensions.Width / 6F, kind.CurrentAutoScaleDimensions.Height / 13F);
+                    };
+                }
+            }
+        }
+
+        private static void TabellenSkalieren(Control eltern, float x, float y)
+        {
+            foreach (Control kind in eltern.Controls)
+            {
+                if (kind is TableLayoutPanel tabelle)
+                {
+                    foreach (ColumnStyle spalte in tabelle.ColumnStyles) if (spalte.SizeType == SizeType.Absolute) spalte.Width *= x;
+                    foreach (RowStyle zeile in tabelle.RowStyles) if (zeile.SizeType == SizeType.Absolute) zeile.Height *= y;
+                }
+                TabellenSkalieren(kind, x, y);
+            }
         }
 
         private void MenueBeenden()
