@@ -53,8 +53,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein
             panUschrift.Controls.Add(lblUschrift1);
 
             lblFrage = new Label { Name = "lblFrage", Text = "Angestrebtes Prüfungsrisiko (in %):", Location = new System.Drawing.Point(10, 12), AutoSize = true };
-            rdb5 = new RadioButton { Name = "rdb5", Text = "5 %", Location = new System.Drawing.Point(250, 10), AutoSize = true };
-            rdb10 = new RadioButton { Name = "rdb10", Text = "10 %", Location = new System.Drawing.Point(320, 10), AutoSize = true };
+            rdb5 = new RadioButton { Name = "rdb5", Text = "5 %", Location = new System.Drawing.Point(250, 10), Width = 65 };
+            rdb10 = new RadioButton { Name = "rdb10", Text = "10 %", Location = new System.Drawing.Point(320, 10), Width = 65 };
             txtInputChecklistenErgebnis = new TextBox { Name = "txtInputChecklistenErgebnis", Location = new System.Drawing.Point(400, 9), Width = 50, ReadOnly = true };
             rdb5.CheckedChanged += rdb_CheckedChanged;
             rdb10.CheckedChanged += rdb_CheckedChanged;
