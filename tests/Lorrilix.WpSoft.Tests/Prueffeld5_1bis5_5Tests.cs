@@ -234,7 +234,7 @@ namespace Lorrilix.WpSoft.Tests
         }
 
         /// <summary>
-        /// Die Einzelfallprüfungen, deren letzter Designer-Teil fehlte, geben ihr Layout frei:
+        /// Die Checklisten, deren letzter Designer-Teil fehlte, geben ihr Layout frei:
         /// die Tabelle ordnet jedes sichtbare Feld in seine Spalte ein.
         /// </summary>
         [Theory]
@@ -242,7 +242,8 @@ namespace Lorrilix.WpSoft.Tests
         [InlineData("Einzelfallpruefung5_2_2")]
         [InlineData("Einzelfallpruefung5_4_1")]
         [InlineData("Einzelfallpruefung5_5_1")]
-        public void Einzelfallpruefung_UeberDasMenue_OrdnetIhreTabelleAn(string tabellenName)
+        [InlineData("Kontrollrisiken5_2_1")]
+        public void Checkliste_UeberDasMenue_OrdnetIhreTabelleAn(string tabellenName)
         {
             MDI mdi = Hauptfenster();
             Form dlg = Oeffnen(mdi, tabellenName, "Dlg" + tabellenName);
