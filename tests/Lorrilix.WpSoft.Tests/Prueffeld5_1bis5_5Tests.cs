@@ -243,6 +243,7 @@ namespace Lorrilix.WpSoft.Tests
         [InlineData("Einzelfallpruefung5_4_1")]
         [InlineData("Einzelfallpruefung5_5_1")]
         [InlineData("Kontrollrisiken5_2_1")]
+        [InlineData("Kontrollrisiken5_2_3")]
         public void Checkliste_UeberDasMenue_OrdnetIhreTabelleAn(string tabellenName)
         {
             MDI mdi = Hauptfenster();
