@@ -244,6 +244,7 @@ namespace Lorrilix.WpSoft.Tests
         [InlineData("Einzelfallpruefung5_5_1")]
         [InlineData("Kontrollrisiken5_2_1")]
         [InlineData("Kontrollrisiken5_2_3")]
+        [InlineData("Kontrollrisiken5_5_3")]
         public void Checkliste_UeberDasMenue_OrdnetIhreTabelleAn(string tabellenName)
         {
             MDI mdi = Hauptfenster();
