@@ -245,6 +245,7 @@ namespace Lorrilix.WpSoft.Tests
         [InlineData("Kontrollrisiken5_2_1")]
         [InlineData("Kontrollrisiken5_2_3")]
         [InlineData("Kontrollrisiken5_5_3")]
+        [InlineData("Kontrollrisiken5_5_6")]
         public void Checkliste_UeberDasMenue_OrdnetIhreTabelleAn(string tabellenName)
         {
             MDI mdi = Hauptfenster();
