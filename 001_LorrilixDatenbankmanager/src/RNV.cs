@@ -2042,8 +2042,8 @@ SUBSTRING(Vorgang,1,2) <> 'KO'
  select @summeObligoOblRes = SUM(ObligoOblRes) FROM DatenimportIst  
 WHERE GJahr = @gJahrBeginn AND PSPId = @pspId AND SUBSTRING(Vorgang,1,2) <> 'KO' 
  
- select @summeForecastNeu = ForecastNeu FROM N_ForecastNeu 
-WHERE PSPId = @pspId AND GJahr = @gJahrBeginn 
+ select TOP 1 @summeForecastNeu = ForecastNeu FROM N_ForecastNeu 
+WHERE PSPId = @pspId AND GJahr = @gJahrBeginn ORDER BY Periode DESC, TimeStamp DESC 
  
 
  
