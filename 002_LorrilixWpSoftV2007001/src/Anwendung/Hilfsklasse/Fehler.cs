@@ -60,7 +60,7 @@ namespace Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse
 		public void Clear()
 		{
 			// A fresh instance supplies the defaults so Clear cannot drift from the constructor;
-			// Typ, Ueberschrift, Button and the icon are not reset here.
+			// Typ, Ueberschrift and Button are not reset here; the icon follows IstMeldung below.
 			Fehler fehlerLocal = new Fehler();
 			Beschreibung = fehlerLocal.Beschreibung;
 			Code = fehlerLocal.Code;
@@ -251,6 +251,16 @@ namespace Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse
 				this.fehlerMessageBoxIcon = MessageBoxIcon.None;
 			}
 		}
+		private void alleIstZuruecksetzen()
+		{
+			fehlerIstFehler = false;
+			fehlerIstFrage = false;
+			fehlerIstHinweis = false;
+			fehlerIstMeldung = false;
+			fehlerIstStop = false;
+			fehlerIstWarnung = false;
+			fehlerIstInformation = false;
+		}
 		public string Beschreibung
 		{
 			get{return this.fehlerBeschreibung;} 
@@ -307,39 +317,39 @@ namespace Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse
 		public bool IstInformation
 		{
 			get{return fehlerIstInformation;}
-			// Unlike the other Ist setters this one does not call setKomplementaer, so other flags
-			// and the icon stay as they were.
-			set{fehlerIstInformation = value;}
+			// Like the other Ist setters this one calls setKomplementaer, which clears the other
+			// flags and sets the icon.
+			set{if(value) alleIstZuruecksetzen(); fehlerIstInformation = value;setKomplementaer();}
 		}
 		public bool IstMeldung
 		{
 			get{return fehlerIstMeldung;}
-			set{fehlerIstMeldung = value;setKomplementaer();}
+			set{if(value) alleIstZuruecksetzen(); fehlerIstMeldung = value;setKomplementaer();}
 		}
 		public bool IstStop
 		{
 			get{return fehlerIstStop;}
-			set{fehlerIstStop = value;setKomplementaer();}
+			set{if(value) alleIstZuruecksetzen(); fehlerIstStop = value;setKomplementaer();}
 		}
 		public bool IstWarnung
 		{
 			get{return fehlerIstWarnung;}
-			set{fehlerIstWarnung = value;setKomplementaer();}
+			set{if(value) alleIstZuruecksetzen(); fehlerIstWarnung = value;setKomplementaer();}
 		}
 		public bool IstHinweis
 		{
 			get{return fehlerIstHinweis;}
-			set{fehlerIstHinweis = value;setKomplementaer();}
+			set{if(value) alleIstZuruecksetzen(); fehlerIstHinweis = value;setKomplementaer();}
 		}
 		public bool IstFehler
 		{
 			get{return fehlerIstFehler;}
-			set{fehlerIstFehler = value;setKomplementaer();}
+			set{if(value) alleIstZuruecksetzen(); fehlerIstFehler = value;setKomplementaer();}
 		}
 		public bool IstFrage
 		{
 			get{return fehlerIstFrage;}
-			set{fehlerIstFrage = value;setKomplementaer();}
+			set{if(value) alleIstZuruecksetzen(); fehlerIstFrage = value;setKomplementaer();}
 		}
 		public MessageBoxIcon MessageBoxIcon 
 		{
