@@ -13,7 +13,7 @@ namespace Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld
             // Basis
             this.basis = new Hilfsklasse.Basis();
 
-            // Controls is created here but the Clear method below never resets it.
+            // Controls
             this.controls = new Hilfsklasse.Controls();
         }
 
@@ -25,8 +25,8 @@ namespace Lorrilix.WpSoft.V2007001.Anwendung.Prueffeld
             // Basis
             this.basis.Clear();
 
-            // Basis is cleared twice here while controls keeps its state across Clear.
-            this.basis.Clear();
+            // Controls
+            this.controls.Clear();
         }
 
         #region Variablen/Verweise
