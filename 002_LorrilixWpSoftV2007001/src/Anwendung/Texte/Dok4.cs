@@ -62,6 +62,7 @@ namespace Lorrilix.WpSoft.V2007001.Anwendung.Texte
             // Clear swaps in a new table instead of emptying the old one, so a table obtained
             // earlier through TblText keeps its rows and is no longer linked to this document.
             this.tblText = new DataTable();
+            CreateDataTable();
         }
 
 
