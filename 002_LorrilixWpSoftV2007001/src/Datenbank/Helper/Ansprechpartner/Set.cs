@@ -126,6 +126,9 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Ansprechpartner
 			bool istVorhanden;
 			// Defaults to false, so a client with no Auscheckstatus row counts as writable.
 			bool istSchreibschutz = false;
+			long lngNeueVersion = 0;
+			string strAlteAnsprechpartnerId = objAnsprechpartner.AnsprechpartnerId;
+			string[] strAlteMitgliedIds = { objAnsprechpartner.AnsprechpartnerMitglied1.AnsprechpartnerMitgliedId, objAnsprechpartner.AnsprechpartnerMitglied2.AnsprechpartnerMitgliedId, objAnsprechpartner.AnsprechpartnerMitglied3.AnsprechpartnerMitgliedId };
 
 
 			// Only SqlException is caught here; other exceptions, such as a FormatException from
@@ -223,7 +226,7 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Ansprechpartner
 					// The version is the current tick count; it is stored so the next save can
 					// detect changes made in between. Example: it is saved as 638000000000000000,
 					// and a later save only succeeds while that value is still in the row.
-					objAnsprechpartner.Basis.Version = DateTime.Now.Ticks;
+					lngNeueVersion = DateTime.Now.Ticks;
 
 					// die neue Guid für BearbeitetVonId wird erzeugt, sofern noch nichts vorhanden ist
 					if(objAnsprechpartner.Basis.BearbeitetVonId == "")
@@ -236,7 +239,7 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Ansprechpartner
 					command.Parameters.Add("@FertigBearbeitet", SqlDbType.Bit).Value = objAnsprechpartner.Basis.FertigBearbeitet;
 					command.Parameters.Add("@APVerweis", SqlDbType.NVarChar).Value = objAnsprechpartner.Basis.APVerweis ;
 					command.Parameters.Add("@BearbeitetVonId", SqlDbType.UniqueIdentifier).Value = new Guid(objAnsprechpartner.Basis.BearbeitetVonId);
-					command.Parameters.Add("@Version",SqlDbType.BigInt).Value = objAnsprechpartner.Basis.Version;
+					command.Parameters.Add("@Version",SqlDbType.BigInt).Value = lngNeueVersion;
 					command.Parameters.Add("@IstDatenuebernahme",SqlDbType.Bit).Value = objAnsprechpartner.IstDatenuebernahme;
 
 					// es wird nur das Datum gespeichert, wenn es vorhanden ist
@@ -307,16 +310,16 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Ansprechpartner
 					command.Connection = con;
 					command.Transaction = myTran;
 
-					// The new version is assigned to the object before the UPDATE runs; after a
-					// failed update the object keeps this version even though the row does not.
-					objAnsprechpartner.Basis.Version = DateTime.Now.Ticks;
+					// The new version is assigned to the object only after the transaction has
+					// been committed.
+					lngNeueVersion = DateTime.Now.Ticks;
 
 					// Parameter übergeben
 					command.Parameters.Add("@JahresabschlussId", SqlDbType.UniqueIdentifier).Value = new Guid(objAnsprechpartner.Basis.JahresabschlussId);
 					command.Parameters.Add("@MandantId", SqlDbType.UniqueIdentifier).Value = new Guid(objAnsprechpartner.Basis.MandantId);
 					command.Parameters.Add("@FertigBearbeitet", SqlDbType.Bit).Value = objAnsprechpartner.Basis.FertigBearbeitet;
 					command.Parameters.Add("@BearbeitetVonId", SqlDbType.UniqueIdentifier).Value = new Guid(objAnsprechpartner.Basis.BearbeitetVonId);
-					command.Parameters.Add("@Version",SqlDbType.BigInt).Value = objAnsprechpartner.Basis.Version;
+					command.Parameters.Add("@Version",SqlDbType.BigInt).Value = lngNeueVersion;
 					command.Parameters.Add("@AnsprechpartnerId", SqlDbType.UniqueIdentifier).Value = new Guid(objAnsprechpartner.AnsprechpartnerId);
 					command.Parameters.Add("@APVerweis", SqlDbType.NVarChar).Value = objAnsprechpartner.Basis.APVerweis;
 					command.Parameters.Add("@IstDatenuebernahme", SqlDbType.Bit).Value = objAnsprechpartner.IstDatenuebernahme;
@@ -529,6 +532,11 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Ansprechpartner
 				// die Transaktion wird abgebrochen
 				if(myTran != null)
 					myTran.Rollback();
+				objAnsprechpartner.AnsprechpartnerId = strAlteAnsprechpartnerId;
+				objAnsprechpartner.AnsprechpartnerMitglied1.AnsprechpartnerMitgliedId = strAlteMitgliedIds[0];
+				objAnsprechpartner.AnsprechpartnerMitglied2.AnsprechpartnerMitgliedId = strAlteMitgliedIds[1];
+				objAnsprechpartner.AnsprechpartnerMitglied3.AnsprechpartnerMitgliedId = strAlteMitgliedIds[2];
+				lngNeueVersion = 0;
 				objAnsprechpartner.Basis.Fehler.Meldung = "Beim Speichern der Ansprechpartner ist ein Fehler aufgetreten";
 				objAnsprechpartner.Basis.Fehler.IstFehler = true;
 				objAnsprechpartner.Basis.Fehler.Ueberschrift = "Datenbankfehler";
@@ -544,6 +552,8 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Ansprechpartner
 
 			// The same object is returned in every case; callers must check Basis.Fehler to tell
 			// success, refusal or failure apart.
+			if(lngNeueVersion != 0)
+				objAnsprechpartner.Basis.Version = lngNeueVersion;
 			return objAnsprechpartner;
 			
 
