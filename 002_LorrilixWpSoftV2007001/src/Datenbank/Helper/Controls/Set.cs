@@ -245,11 +245,14 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Controls
                     if (sqlDataReader.Read())
                     {
                         version = Convert.ToInt64(sqlDataReader["Version"]);
-                        // On a version mismatch the method returns without committing and without
-                        // setting Fehler, so the caller sees no sign of the refusal.
+                        // On a version mismatch the method returns without committing and reports
+                        // the refusal in Fehler.
                         if (version != objControls.Basis.Version)
                         {
                             sqlDataReader.Close();
+                            objControls.Basis.Fehler.Meldung = "Die Daten können nicht gespeichert werden, da diese zwischenzeitliche\r\nvon einem anderen User verändert worden sind.";
+                            objControls.Basis.Fehler.IstInformation = true;
+                            objControls.Basis.Fehler.Ueberschrift = "Ungültige Version der Daten";
                             return objControls;
                         }
                     }
@@ -270,9 +273,7 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Controls
                 //neuen Datensatz für Controls anlegen
                 if (objControls.ControlsId == "")
                 {
-                    // Only @ControlsId, @NameCheckliste and @Version are added, so the insert
-                    // needs values for @JahresabschlussId and @MandantId and fails in SQL Server;
-                    // the catch below swallows that failure.
+                    // The client and year ids are taken from Basis.
                     strSql = "INSERT INTO Controls ( ControlsId, NameCheckliste, Version, JahresabschlussId, MandantId ) VALUES ( @ControlsId, @NameCheckliste, @Version, @JahresabschlussId, @MandantId)";
                     objControls.Basis.Version = System.DateTime.Now.Ticks;
                     // The new id is written into objControls before the insert; after a rollback
@@ -284,6 +285,8 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Controls
                     sqlCommand.Parameters.Add("@ControlsId", SqlDbType.UniqueIdentifier).Value = new Guid(objControls.ControlsId);
                     sqlCommand.Parameters.Add("@NameCheckliste", SqlDbType.NVarChar).Value = objControls.ChecklistenName;
                     sqlCommand.Parameters.Add("@Version", SqlDbType.BigInt).Value = objControls.Basis.Version;
+                    sqlCommand.Parameters.Add("@JahresabschlussId", SqlDbType.UniqueIdentifier).Value = new Guid(objControls.Basis.JahresabschlussId);
+                    sqlCommand.Parameters.Add("@MandantId", SqlDbType.UniqueIdentifier).Value = new Guid(objControls.Basis.MandantId);
                     sqlCommand.ExecuteNonQuery();
                     sqlCommand.Parameters.Clear();
                 }
@@ -324,12 +327,16 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Controls
                 }
                 sqlTransaction.Commit();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 if (sqlTransaction != null)
                 {
                     sqlTransaction.Rollback();
                 }
+                objControls.Basis.Fehler.Meldung = "Beim Speichern der Daten ist ein Fehler aufgetreten.";
+                objControls.Basis.Fehler.Ueberschrift = "Datenbankfehler";
+                objControls.Basis.Fehler.IstFehler = true;
+                objControls.Basis.Fehler.Beschreibung = ex.Message;
             }
             finally
             {
