@@ -25,6 +25,7 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Einzelfallpruefung5
             SqlCommand command = new SqlCommand();
             SqlTransaction transaction = null;
             string strSQL = "";
+            string strAlteId = objEinzelfallpruefung.EinzelfallpruefungId;
 
 
             try
@@ -244,8 +245,8 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Einzelfallpruefung5
                     command.Transaction = transaction;
 
                     // The new id is written into the object before the insert runs. The caller
-                    // therefore gets the generated id back on the returned object, and the next
-                    // save of that object takes the update branch.
+                    // therefore gets the generated id back on the returned object, and after a
+                    // successful save the next save of that object takes the update branch.
                     objEinzelfallpruefung.EinzelfallpruefungId = Guid.NewGuid().ToString();
                     // Guid.NewGuid().ToString() gives the 36-character "D" format, so parsing it
                     // back here always succeeds.
@@ -649,6 +650,7 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Einzelfallpruefung5
 
                 // The caller must check Fehler.IstFehler on the returned object, because a
                 // database failure does not throw out of this method.
+                objEinzelfallpruefung.EinzelfallpruefungId = strAlteId;
                 objEinzelfallpruefung.Basis.Fehler.Meldung = "Beim Speichern der Einzelfallprüfung ist ein Fehler aufgetreten.";
                 objEinzelfallpruefung.Basis.Fehler.Beschreibung = ex.Message;
                 objEinzelfallpruefung.Basis.Fehler.IstFehler = true;
