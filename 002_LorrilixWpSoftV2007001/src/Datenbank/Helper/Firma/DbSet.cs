@@ -122,7 +122,7 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Firma
 				Cmd.Connection = CN;
 				Cmd.Transaction = tra; //--> übernimmt die Transaktion in das SQL-Command
 
-				Cmd.Parameters.Add ( "@MandantId", SqlDbType.UniqueIdentifier ).Value = new Guid ( objFirma.Basis.MandantId );
+				Cmd.Parameters.Add ( "@MandantId", SqlDbType.UniqueIdentifier ).Value = ( objFirma.Basis.MandantId != "" && objFirma.Basis.MandantId != null ) ? new Guid ( objFirma.Basis.MandantId ) : Guid.Empty;
 				Cmd.Parameters.Add ( "@JahresabschlussId", SqlDbType.UniqueIdentifier ).Value = new Guid ( objFirma.Basis.JahresabschlussId );
 
 				// The reader must be closed before the next command runs on this connection,
@@ -287,7 +287,7 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Firma
 
 				// The date stored in Mandant is also written here, so the client and the fiscal
 				// year carry the same date after commit.
-				Cmd.Parameters.Add ( "@JahresabschlussDatum", SqlDbType.DateTime ).Value = objFirma.AktuellerStichtag;
+				Cmd.Parameters.Add ( "@JahresabschlussDatum", SqlDbType.DateTime ).Value = objFirma.AktuellerStichtag != "" ? (object) objFirma.AktuellerStichtag : DBNull.Value;
 				Cmd.Parameters.Add ( "@MandantId", SqlDbType.UniqueIdentifier ).Value = new Guid ( objFirma.Basis.MandantId );
 				Cmd.Parameters.Add ( "@JahresabschlussId", SqlDbType.UniqueIdentifier ).Value = new Guid ( objFirma.Basis.JahresabschlussId );
 
