@@ -27,6 +27,8 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.InhaerentesRisiko5
             // Stays null until BeginTransaction succeeds, so the catch block can tell whether
             // there is anything to roll back.
             SqlTransaction objSqlTransaction = null;
+            // Id as passed in, restored if the write fails so a retry takes the same path again.
+            string strAlteId = objInhaerentesRisiko.InhaerentesRisikoId5;
 
             string strSqlCommand = "";
 
@@ -451,6 +453,7 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.InhaerentesRisiko5
                 {
                     objSqlTransaction.Rollback();
                 }
+                objInhaerentesRisiko.InhaerentesRisikoId5 = strAlteId;
                 // Only SqlException is turned into an error on the object. The user sees the
                 // German message text, and Beschreibung carries the server's own message.
                 objInhaerentesRisiko.Basis.Fehler.Meldung = "Beim Speichern des Inhärenten Risikos ist ein " + "Fehler aufgetreten.";
