@@ -1014,16 +1014,15 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.PruefungsTeam
 						objCmd.Parameters.Add("@PruefungsTeamId", System.Data.SqlDbType.UniqueIdentifier).Value = new Guid(objPruefungsTeam.PruefungsTeamId);
 						objCmd.Parameters.Add("@Nachname", System.Data.SqlDbType.NVarChar).Value = objPruefungsTeam.Pruefer7Nachname;
 						objCmd.Parameters.Add("@Vorname", System.Data.SqlDbType.NVarChar).Value = objPruefungsTeam.Pruefer7Vorname;
-						// On update, slot 7 stores the four audit roles as false and
-						// Berichtskritiker as true, whatever the object's Pruefer7Berichtskritiker
-						// holds.
+						// On update, slot 7 stores the four audit roles as false and takes
+						// Berichtskritiker from the object's Pruefer7Berichtskritiker.
 						objCmd.Parameters.Add("@FunktionAssistent", System.Data.SqlDbType.Bit).Value = false;
 						objCmd.Parameters.Add("@FunktionPruefungsleiter", System.Data.SqlDbType.Bit).Value = false;
 						objCmd.Parameters.Add("@FunktionPruefer", System.Data.SqlDbType.Bit).Value = false;
 						objCmd.Parameters.Add("@FunktionVerantwortlicherWP", System.Data.SqlDbType.Bit).Value = false;
 						objCmd.Parameters.Add("@PruefungsTeamMitgliedId", System.Data.SqlDbType.UniqueIdentifier).Value = new Guid (objPruefungsTeam.Pruefer7PruefungsTeamMitgliedId);
 						objCmd.Parameters.Add("@PrueferNummer", System.Data.SqlDbType.Int).Value = 7;
-						objCmd.Parameters.Add("@FunktionBerichtskritiker", System.Data.SqlDbType.Bit).Value = true;
+						objCmd.Parameters.Add("@FunktionBerichtskritiker", System.Data.SqlDbType.Bit).Value = objPruefungsTeam.Pruefer7Berichtskritiker;
 						objCmd.Parameters.Add("@FunktionQualitaetssicherer", System.Data.SqlDbType.Bit).Value = false;
 						objCmd.ExecuteNonQuery();
 						objCmd.Parameters.Clear();
