@@ -28,6 +28,7 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Unabhaengigkeit
             SqlTransaction objSqlTransaction = null; // Die Sql-Transaction
             string strSql = ""; // Ein SQl-Statement
             bool ausgecheckt = false;
+            string strAlteId = objUnabhaengigkeit.UnabhaengigkeitId; // Id vor dem Speichern
             try
             {
                 objSqlConnection.ConnectionString = Einstellungen.Rechner.SqlConnectionString;
@@ -502,6 +503,7 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Unabhaengigkeit
                 {
                     objSqlTransaction.Rollback();
                 }
+                objUnabhaengigkeit.UnabhaengigkeitId = strAlteId;
                 // The user sees a fixed message. The server text goes into Beschreibung for
                 // details. IstFehler marks a real failure, unlike the IstInformation notice used
                 // for a checked-out file.
@@ -517,8 +519,8 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Unabhaengigkeit
                 // nor rolled back.
                 objSqlConnection.Close();
             }
-            // After a SqlException the object may still hold the id created for the INSERT, even
-            // though the row was rolled back.
+            // After a SqlException the object holds the id it had before the call, so a rolled-back
+            // INSERT is tried again as an INSERT on the next save.
             return objUnabhaengigkeit;
         }
     }
