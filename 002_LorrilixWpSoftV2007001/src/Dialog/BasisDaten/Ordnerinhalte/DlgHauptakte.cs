@@ -45,11 +45,19 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.BasisDaten.Ordnerinhalte
             {
                 // On any failure during loading, both connections are closed and set to null, so
                 // the later null checks skip them.
-                dbConnectionRead.closeDB();
-                dbConnectionRead = null;
-                dbConnectionWrite.closeDB();
-                dbConnectionWrite = null;
                 MessageBox.Show("Fehler beim Laden der Seite!:" + ex.Message);
+                try
+                {
+                    if (dbConnectionRead != null)
+                        dbConnectionRead.closeDB();
+                    dbConnectionRead = null;
+                }
+                finally
+                {
+                    if (dbConnectionWrite != null)
+                        dbConnectionWrite.closeDB();
+                    dbConnectionWrite = null;
+                }
                 return;
             }
         }
