@@ -133,6 +133,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Datei
             {
                 dt.Columns.Add("JahresabschlussId", typeof(string));
                 dt.Columns.Add("JahresabschlussDatum", typeof(string));
+                dt.Columns.Add("Sort", typeof(string));
                 dr = dt.NewRow();
                 dr["JahresabschlussId"] = System.Guid.Empty;
                 dr["JahresabschlussDatum"] = "Bitte wählen";
@@ -240,8 +241,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Datei
         private void btnNeustart_Click(object sender, EventArgs e)
         {
             bool openCheckList=false;
-            string exFull = System.IO.Path.GetFullPath(System.IO.Directory.GetCurrentDirectory());
-            // Resolved against the current working directory, so the helper must be there at click
+            string exFull = System.IO.Path.GetFullPath(System.Windows.Forms.Application.StartupPath);
+            // Resolved against the application's startup folder, so the helper must be there at click
             // time.
             string restartexe = exFull + "\\lorrilix.wp-soft.Restart.exe";
             string message = "";
