@@ -387,9 +387,9 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Datei
                 return;
             }
             
-            // The restart program is looked up in the current working directory, not the folder of
-            // the running program. If it is not found there, Process.Start throws.
-            string myPath = Environment.CurrentDirectory;
+            // The restart program is looked up in the folder of the running program.
+            // If it is not found there, Process.Start throws.
+            string myPath = Application.StartupPath;
             myPath = myPath + "\\lorrilix.wp-soft.Restart.exe";
             Process.Start(myPath, Process.GetCurrentProcess().Id.ToString());
             // The main window closes, without asking the user again, once this dialog has closed.
