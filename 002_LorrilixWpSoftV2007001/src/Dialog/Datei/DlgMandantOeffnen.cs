@@ -320,12 +320,16 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Datei
         Anwendung.Statisch.InArbeit.MandantId = objAwMandant.MandantId;
         Anwendung.Statisch.InArbeit.Stichtag = objAwJahr.JahresabschlussDatum;
         Anwendung.Statisch.InArbeit.MandantName = objAwMandant.MandantName;
+
+        DialogResult = DialogResult.OK;
       }
 
       objAwFehler.Show();
 
-      DialogResult = DialogResult.OK;
-      Close();
+      if (DialogResult == DialogResult.OK)
+      {
+        Close();
+      }
 	  }
 
 	  /// <summary>
