@@ -852,8 +852,9 @@ namespace Lorrilix.WpSoft.V2007001.Dialog
 
             anwDaten.Basis.Version = this._version;
 
-            // Set before the save attempt, so after a failed save a later close no longer asks.
-            this._dialogSchliessen = true;
+            // Cleared before the save attempt and set only after a successful write, so after a
+            // failed save a later close still asks.
+            this._dialogSchliessen = false;
 
             // Every check above writes into the same Fehler object, so any collected error skips
             // the database write.
@@ -868,6 +869,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog
             {
                 Statisch.InArbeit.Stichtag = anwDaten.AktuellerStichtag;
                 Statisch.InArbeit.MandantName = anwDaten.MandantName;
+                this._dialogSchliessen = true;
             }
 
             // The dialog has to run as an MDI child of MDI. Otherwise mdiMain is null and the next
@@ -1131,6 +1133,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog
             if (objFehler.Rueckmeldung == "yes")
             {
                 Speichern();
+                this._dialogSchliessen = true;
                 this.Close();
                 return;
             }
