@@ -282,7 +282,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Extras
             #endregion
 
             # region --- Datenbank anhängen ---
-            // An SqlException from attaching is caught without a message, so the login step below
+            // An SqlException from attaching is caught and its message kept, and the login step below
             // still runs.
             try
             {
@@ -302,8 +302,12 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Extras
                 cmd.Connection = conn;
                 cmd.ExecuteNonQuery();
             }
-            catch(System.Data.SqlClient.SqlException )
+            catch(System.Data.SqlClient.SqlException e1)
             {
+                f.Meldung = "Beim Anhängen der Datenbank ist ein Fehler aufgetreten";
+                f.Meldung += "\r\n\n" + e1.Message;
+                f.Ueberschrift = "Datenbankfehler";
+                f.IstFehler = true;
             }
             finally
             {
@@ -355,7 +359,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Extras
             }
             #endregion
 
-            // Only the login block fills Meldung, so a failed attach alone still ends in the
+            // The attach and login blocks fill Meldung on failure, so only a clean run ends in the
             // success message.
             if(f.Meldung != "")
             {
