@@ -2843,7 +2843,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog
                             // reports it and the success message is skipped.
                             if (einaus.Basis.Fehler.Meldung != "")
                             {
-                                dateuberanwendung.Basis.Fehler = dateuberanwendung.Basis.Fehler.CopyAndClear(einaus.Basis.Fehler);
+                                dateuberanwendung.Basis.Fehler = einaus.Basis.Fehler.CopyAndClear(dateuberanwendung.Basis.Fehler);
                                 break;
                             }
                         }
