@@ -227,10 +227,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog
 
 				while (inbstr == true)
 				{
-					// Finds the next occurrence of the word at or after intSelectionStart. If a
+					// Finds the next occurrence of the word at or after its own match position
+					// and intSelectionStart. If a
 					// letter follows it, the match is only the start of a longer word. The search
 					// then retries one character further on.
-					intWortInBearbeitungMarkierungsBeginn = txtText1.Text.IndexOf(strWort,intSelectionStart);
+					intWortInBearbeitungMarkierungsBeginn = txtText1.Text.IndexOf(strWort,Math.Max(intSelectionStart, mc[i].Index));
 					if (intWortInBearbeitungMarkierungsBeginn != -1) 
 					{
 						// Looks ahead only when at least one character follows the match. Example:
@@ -291,6 +292,10 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog
 						blnIstNummer = true;
 					}
 					catch (System.FormatException)
+					{
+						blnIstNummer = false;
+					}
+					catch (System.OverflowException)
 					{
 						blnIstNummer = false;
 					}
