@@ -283,6 +283,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Planung
                 // Unchecking 18 here fires its CheckedChanged handlers, which call this method
                 // again. The count is still short, so the nested call takes this same branch,
                 // finds both boxes already clear, and the recursion ends.
+                chkInputFertigBearbeitet.Checked = false;
                 chkInputFertigBearbeitet.Enabled = false;
 
                 chkInput3_8_1_18_Ja.Checked = false;
