@@ -851,7 +851,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Planung
                this.linkKalenderBearbeitetVon.TabStop = true;
                this.linkKalenderBearbeitetVon.Text = "Kalender";
                this.linkKalenderBearbeitetVon.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkKalenderBearbeitetVon_LinkClicked);
-               this.linkKalenderBearbeitetVon.Click += new System.EventHandler(this.linkKalenderBearbeitetVon_Click);
                // 
                // txtInputReviewedVon
                // 
@@ -1622,6 +1621,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Planung
                     label19.Text = "";
                     label41.Text = "";
                     label44.Text = "";
+                    this.lblWesentlichkeitBetrag.Text = "";
+                    this.lblWesentlichkeitErgebnis.Text = "";
                }
                
                // Runs in both branches, so the de minimis amount is recomputed whenever the
