@@ -323,7 +323,14 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein {
 				error = appS.Basis.Fehler.CopyAndClear(error);
 			}
 			appS.Controls.TblControls.DefaultView.RowFilter = "ControlName = 'txtInputChecklistenErgebnis'";
-			decimal InherentesRisikoChecklisteGesamtergebnis = Convert.ToDecimal(appS.Controls.TblControls.DefaultView[0]["ControlValueTextBox"]);
+			decimal InherentesRisikoChecklisteGesamtergebnis = 0;
+			if (appS.Controls.TblControls.DefaultView.Count == 1) {
+				try {
+					InherentesRisikoChecklisteGesamtergebnis = Convert.ToDecimal(appS.Controls.TblControls.DefaultView[0]["ControlValueTextBox"]);
+				}
+				catch (FormatException) {
+				}
+			}
 			// Only a total of exactly 5 or 10 sets a threshold (5.56 % or 11.11 %). Any other
 			// total leaves the threshold at 0, so every positive error risk then counts as above
 			// it.
