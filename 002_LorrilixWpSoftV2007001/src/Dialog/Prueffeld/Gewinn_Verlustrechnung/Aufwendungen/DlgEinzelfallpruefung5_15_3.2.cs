@@ -373,20 +373,20 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Gewinn_Verlustrechnung.Aufwe
          if (!_checklistenErgebnis)
          {
             // The base of 1 stands for question 5_4, which is counted whatever the risks. Ausweis
-            // adds 5; without Ausweis, Bestand or Vollständigkeit adds 3; Bewertung adds 4 without
-            // Vollständigkeit and 1 with it. Example: only Ausweis gives 1 + 5 = 6 (5_4 and 5_9 to
+            // adds 5; without Ausweis, Bestand or Vollständigkeit adds 3; Bewertung adds 4 as the
+            // only risk and 1 otherwise. Example: only Ausweis gives 1 + 5 = 6 (5_4 and 5_9 to
             // 5_13); only Bestand gives 1 + 3 = 4 (5_4, 5_11, 5_12, 5_13); only Bewertung gives 1
             // + 4 = 5 (5_4, 5_11 to 5_13, 5_15); no risk gives 1, so answering 5_4 alone is
             // enough.
             _intRisiko = 1;
 
-            if(_risikoJaBewertung && !_risikoJaVollstaendigkeit)
+            if(_risikoJaBewertung && !_risikoJaVollstaendigkeit && !_risikoJaAusweis && !_risikoJaBestand)
             {
                _intRisiko = _intRisiko + 4;
             }
             else if(_risikoJaBewertung)
             {
-               if (_risikoJaVollstaendigkeit)
+               if (_risikoJaVollstaendigkeit || _risikoJaAusweis || _risikoJaBestand)
                {
                   _intRisiko = _intRisiko + 1;
                }
