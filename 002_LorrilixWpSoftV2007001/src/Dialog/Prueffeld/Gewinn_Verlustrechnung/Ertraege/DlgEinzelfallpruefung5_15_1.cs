@@ -198,12 +198,12 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Gewinn_Verlustrechnung.Ertra
             // so only 5_4 is needed.
             if (!Risiko2) {
                 IstWerte++;
-                // Bewertung without Vollstaendigkeit adds the three questions 5_11 to 5_13 plus
-                // 5_15. With Vollstaendigkeit, only 5_15 is added here, because the +3 below
-                // already covers 5_11 to 5_13.
-                if (Bewertung && !Vollstaendigkeit) {
+                // Bewertung alone adds the three questions 5_11 to 5_13 plus 5_15. With
+                // Ausweis, Bestand or Vollstaendigkeit, only 5_15 is added here, because the
+                // +3 or +5 below already covers 5_11 to 5_13.
+                if (Bewertung && !Vollstaendigkeit && !Ausweis && !Bestand) {
                     IstWerte = IstWerte + 4;
-                } else if (Bewertung && Vollstaendigkeit) {
+                } else if (Bewertung) {
                     IstWerte++;
                 }
                 // When Ausweis is not set, Bestand or Vollstaendigkeit adds the three questions
