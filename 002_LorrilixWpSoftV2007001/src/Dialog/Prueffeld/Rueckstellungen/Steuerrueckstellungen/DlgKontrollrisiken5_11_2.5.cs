@@ -59,11 +59,18 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Rueckstellungen.Steuerruecks
             }
         }
 
+        private bool _texteditorSchreibtZurueck;
+
         //Notiz - Funktionstests
         private void txtInput5_5a_funktionstest_TextChanged(object sender, System.EventArgs e)
         {
-            // Runs on every text change, so assigning the edited text back raises this event again
-            // and reopens the editor.
+            // Runs on every text change; while the edited text is assigned back the flag keeps
+            // this event from reopening the editor.
+            if (_texteditorSchreibtZurueck)
+            {
+                return;
+            }
+
             WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor texteditor = new WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
 
             texteditor.txtText1.Text = txtInput5_5a_funktionstest.Text;
@@ -72,7 +79,15 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Rueckstellungen.Steuerruecks
             // Cancelling the editor leaves the note unchanged.
             if (texteditor.DialogResult == System.Windows.Forms.DialogResult.OK)
             {
-                txtInput5_5a_funktionstest.Text = texteditor.txtText1.Text;
+                _texteditorSchreibtZurueck = true;
+                try
+                {
+                    txtInput5_5a_funktionstest.Text = texteditor.txtText1.Text;
+                }
+                finally
+                {
+                    _texteditorSchreibtZurueck = false;
+                }
             }
         }
 
