@@ -2353,6 +2353,7 @@ WHERE 1 = 1 " + sSAQL;
 
                 try
                 {
+                    mappe.SaveAs(ClsGesellschaftWpSfot.WpPfad + "\\Ausgabe" + @"\" + System.IO.Path.GetFileName(fipath));
                     #region OptionExcl-ExpandElemente Anzeige köntrollieren
                     try
                     {
@@ -2374,7 +2375,6 @@ WHERE 1 = 1 " + sSAQL;
                 catch (Exception exp)
                 {
                     WpSoft.ShowMessage(exp.Message.ToString());
-                    mappe.Save(); //überschreiben
                     return false;
                 }
             }
