@@ -278,8 +278,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 
         /// <summary>
         /// Item 99 uses the same exclusive-tick logic as the other items. This handler and its two
-        /// siblings do not call Auswertung, so a change here is only picked up when some other item
-        /// triggers an evaluation.
+        /// siblings call Auswertung, so a change here is evaluated straight away.
         /// </summary>
         private void chkInput6_1_2_99_Ja_CheckedChanged(object sender, EventArgs e)
         {
@@ -290,10 +289,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
                 chkInput6_1_2_99_Nein.Checked = false;
                 chkInput6_1_2_99_entfaellt.Checked = false;
             }
+            Auswertung();
         }
 
         /// <summary>
-        /// Clears the Ja and entfaellt boxes of item 99 when Nein is ticked. No evaluation runs
+        /// Clears the Ja and entfaellt boxes of item 99 when Nein is ticked. Auswertung then runs
         /// from this handler.
         /// </summary>
         private void chkInput6_1_2_99_Nein_CheckedChanged(object sender, EventArgs e)
@@ -305,10 +305,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
                 chkInput6_1_2_99_Ja.Checked = false;
                 chkInput6_1_2_99_entfaellt.Checked = false;
             }
+            Auswertung();
         }
 
         /// <summary>
-        /// Clears the Ja and Nein boxes of item 99 when entfaellt is ticked. No evaluation runs
+        /// Clears the Ja and Nein boxes of item 99 when entfaellt is ticked. Auswertung then runs
         /// from this handler.
         /// </summary>
         private void chkInput6_1_2_99_entfaellt_CheckedChanged(object sender, EventArgs e)
@@ -320,6 +321,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
                 chkInput6_1_2_99_Nein.Checked = false;
                 chkInput6_1_2_99_Ja.Checked = false;
             }
+            Auswertung();
         }
 
         /// <summary>
