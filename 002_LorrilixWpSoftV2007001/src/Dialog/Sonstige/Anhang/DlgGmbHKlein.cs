@@ -414,7 +414,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 			this.chkInput6_1_1_26a_Nein.Size = new System.Drawing.Size(15, 14);
 			this.chkInput6_1_1_26a_Nein.TabIndex = 13;
 			this.chkInput6_1_1_26a_Nein.UseVisualStyleBackColor = true;
-			this.chkInput6_1_1_26a_Nein.CheckedChanged += new System.EventHandler(this.chkInput6_1_1_26_Nein_CheckedChanged);
+			this.chkInput6_1_1_26a_Nein.CheckedChanged += new System.EventHandler(this.chkInput6_1_1_26a_Nein_CheckedChanged);
 			this.label464.AutoSize = true;
 			this.label464.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.label464.Location = new System.Drawing.Point(10, 30);
