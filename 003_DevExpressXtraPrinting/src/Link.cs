@@ -358,6 +358,7 @@ namespace DevExpress.XtraPrinting
 			// Only the page header/footer edit command is handled here; every other command goes
 			// to the base class, which also decides whether it is handled.
 			if(command == PrintingSystemCommand.EditPageHF) {
+				handled = true;
 				// This casts the PageHeaderFooter property, not the field. A subclass that
 				// overrides the property with a non-IPageHeaderFooter value would make this cast
 				// fail.
