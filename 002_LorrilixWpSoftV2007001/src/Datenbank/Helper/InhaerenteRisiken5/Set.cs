@@ -16,6 +16,8 @@ using Lorrilix.WpSoft.V2007001.Einstellungen;
             SqlCommand objSqlCommand = new SqlCommand();
             SqlTransaction objSqlTransaction = null;
             String strSqlCommand = "";
+            // Id as passed in, restored if the write fails so a retry takes the same path again.
+            string strAlteId = objInhaerenteRisiken.InhaerenteRisikenId;
             try {
                 objSqlConnection.ConnectionString = Rechner.SqlConnectionString;
                 objSqlConnection.Open();
@@ -32,8 +34,8 @@ using Lorrilix.WpSoft.V2007001.Einstellungen;
                     objSqlCommand.Connection = objSqlConnection;
                     objSqlCommand.Transaction = objSqlTransaction;
                     // The new ID is written to the object before the insert runs. If the insert
-                    // then fails, the returned object still carries this ID, so the next save of
-                    // the same object takes the update path.
+                    // then fails, the catch block puts the old ID back, so the next save of the
+                    // same object takes the insert path again.
                     objInhaerenteRisiken.InhaerenteRisikenId = Guid.NewGuid().ToString();
                     // The string ID is turned back into a Guid so the parameter matches the
                     // uniqueidentifier column. A string that is not a valid Guid throws
@@ -307,6 +309,7 @@ using Lorrilix.WpSoft.V2007001.Einstellungen;
                 if (objSqlTransaction != null) {
                     objSqlTransaction.Rollback();
                 }
+                objInhaerenteRisiken.InhaerenteRisikenId = strAlteId;
                 // The user-facing message stays generic, and the server's own text goes into
                 // Beschreibung. IstFehler is what callers test.
                 objInhaerenteRisiken.Basis.Fehler.Meldung = "Beim Speichern der Inhärenten Risiken ist ein Fehler aufgetreten.";
