@@ -539,7 +539,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog
             firma.Basis.JahresabschlussId = Anwendung.Statisch.InArbeit.JahresabschlussId;
 
             firma = dbFirma.Get.GetObjektFirma(firma);
-            myFehler = firma.Basis.Fehler.CopyAndClear(firma.Basis.Fehler);
+            myFehler = firma.Basis.Fehler.CopyAndClear(myFehler);
 
             //Neugründung holen
 
