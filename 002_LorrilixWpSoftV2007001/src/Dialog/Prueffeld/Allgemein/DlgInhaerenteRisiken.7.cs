@@ -2981,7 +2981,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein
             linkDruckAnpassen.TabIndex = 5;
             linkDruckAnpassen.TabStop = true;
             linkDruckAnpassen.Text = "Druck anpassen";
-            linkDruckAnpassen.Click += new EventHandler(linkDruckAnpassen_Click);
             linkDruckAnpassen.LinkClicked += new LinkLabelLinkClickedEventHandler(linkDruckAnpassen_LinkClicked);
             // 
             // btnWeiter_PruefungGoing
