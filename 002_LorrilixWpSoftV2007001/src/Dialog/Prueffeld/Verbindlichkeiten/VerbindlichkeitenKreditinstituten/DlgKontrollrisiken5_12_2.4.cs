@@ -265,17 +265,28 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
             }
         }
 
+        private bool _texteditorSchreibtZurueck;
+
         /// <summary>
         /// Unlike the other fields, this one opens the editor on every text change, not on
-        /// double-click.
+        /// double-click; while the edited text is assigned back the flag keeps it from reopening.
         /// </summary>
         private void txtInput5_5a_funktionstest_TextChanged(object sender, System.EventArgs e) {
+            if (_texteditorSchreibtZurueck) {
+                return;
+            }
             Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor dlgText =
                                    new Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog.DlgTexteditor();
             dlgText.txtText1.Text = txtInput5_5a_funktionstest.Text;
             dlgText.ShowDialog();
             if (dlgText.DialogResult == System.Windows.Forms.DialogResult.OK) {
-                txtInput5_5a_funktionstest.Text = dlgText.txtText1.Text;
+                _texteditorSchreibtZurueck = true;
+                try {
+                    txtInput5_5a_funktionstest.Text = dlgText.txtText1.Text;
+                }
+                finally {
+                    _texteditorSchreibtZurueck = false;
+                }
             }
         }
 
