@@ -953,7 +953,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang {
       this.chkInput6_1_1_26a_Nein.Size = new System.Drawing.Size(15, 14);
       this.chkInput6_1_1_26a_Nein.TabIndex = 13;
       this.chkInput6_1_1_26a_Nein.UseVisualStyleBackColor = true;
-      this.chkInput6_1_1_26a_Nein.CheckedChanged += new System.EventHandler(this.chkInput6_1_1_26_Nein_CheckedChanged);
+      this.chkInput6_1_1_26a_Nein.CheckedChanged += new System.EventHandler(this.chkInput6_1_1_26a_Nein_CheckedChanged);
 
       // 
       // label464
