@@ -31,6 +31,8 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Controls
             // Basis is attached first so that the checks and refusal messages below use the
             // caller's Basis.
             objControls.Basis = objBasis;
+            // The loaded version goes back after a rollback, so the next save is not refused.
+            long alteVersion = objControls.Basis.Version;
 
             //Überprüfung auf Vollständigkeit
             if (objControls.Basis.MandantId == "")
@@ -203,6 +205,7 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Controls
                 {
                     sqlTransaction.Rollback();
                 }
+                objControls.Basis.Version = alteVersion;
                 objControls.Basis.Fehler.Meldung = "Beim Speichern der Daten ist ein Fehler aufgetreten.";
                 objControls.Basis.Fehler.Ueberschrift = "Datenbankfehler";
                 objControls.Basis.Fehler.IstFehler = true;
