@@ -627,6 +627,21 @@ namespace Lorrilix.WpSoft.Tests
                 editor.ShowDialog(mdi);
             }
             Assert.Equal("", nichtImWb);
+
+            // Eine Zahl über den Int32-Bereich hinaus bricht die Prüfung nicht ab; sie wird gemeldet.
+            nichtImWb = null;
+            using (new Bediener().Bei("DlgTexteditor", dlg =>
+            {
+                Klick(dlg, "Rechtschreibung");
+                nichtImWb = Element<TextBox>(dlg, "txtNichtImWb").Text;
+                ((ToolStrip)Element<ToolStrip>(dlg, "toolStrip")).Items["printPreviewToolStripButton"].PerformClick();
+            }))
+            using (DlgTexteditor editor = new DlgTexteditor())
+            {
+                editor.txtText1.Text = "12345678901234 " + wort;
+                editor.ShowDialog(mdi);
+            }
+            Assert.Equal("12345678901234", nichtImWb);
             Beenden(mdi);
         }
 

@@ -280,6 +280,20 @@ namespace Lorrilix.WpSoft.Tests
         }
 
         [Fact]
+        public void Fehlerrisiko5_3_1_OhneGespeicherteSollvorgaben_OeffnetSich()
+        {
+            MDI mdi = Hauptfenster();
+            Form dlg;
+            using (new Bediener())
+            {
+                dlg = Oeffnen(mdi, "Fehlerrisiko5_3_1", "DlgFehlerrisiko5_3_1");
+            }
+            Assert.True(dlg.Visible);
+            Schliessen(dlg);
+            Beenden(mdi);
+        }
+
+        [Fact]
         public void InhaerentesRisiko5_3_1_UeberDasMenue_ZeigtDiePruefungszieleUndGehtInsFehlerrisikoEin()
         {
             MDI mdi = Hauptfenster();

@@ -263,5 +263,33 @@ namespace Lorrilix.WpSoft.Tests
             Assert.True(Element<CheckBox>(dlg, "chkInput5_8_hoch").Checked);
             Beenden(mdi);
         }
+
+        [Fact]
+        public void Einzelfallpruefung5_15_1_AusweisUndBewertung_AlleFragenBeantwortet_FeststellungFrei()
+        {
+            MDI mdi = HauptfensterMitMandant();
+            Form dlg = Oeffnen(mdi, "Fehlerrisiko5_15_1", "DlgFehlerrisiko5_15_1");
+            Element<CheckBox>(dlg, "chkInputChecklistenErgebnisRisikoMittelOderHochAusweis").Checked = true;
+            Element<CheckBox>(dlg, "chkInputChecklistenErgebnisRisikoMittelOderHochBewertung").Checked = true;
+            using (new Bediener())
+            {
+                Element<Button>(dlg, "btnSpeichern").PerformClick();
+            }
+            Schliessen(dlg);
+
+            // Jede gezeigte Frage beantwortet (5_4, Ausweis 5_9 und 5_10, 5_11 bis 5_13, Bewertung
+            // 5_15): die Feststellung und danach "fertig bearbeitet" sind frei.
+            dlg = Oeffnen(mdi, "einzelfallpruefung5_15_1", "DlgEinzelfallpruefung5_15_1");
+            foreach (string frage in new[] { "5_4", "5_9", "5_10", "5_11", "5_12", "5_13", "5_15" })
+            {
+                Element<CheckBox>(dlg, "chkInput" + frage + "_Ja").Checked = true;
+            }
+            CheckBox keineFeststellung = Element<CheckBox>(dlg, "chkInput5_25_KeineFeststellung");
+            Assert.True(keineFeststellung.Enabled);
+            keineFeststellung.Checked = true;
+            Assert.True(Element<CheckBox>(dlg, "chkInputFertigBearbeitet").Enabled);
+            Schliessen(dlg);
+            Beenden(mdi);
+        }
     }
 }
