@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Anleihen
 {
-    // InitializeComponent aus DlgKontrollrisiken5_12_1.2.cs; der Rest jener Datei ist eine
+    // InitializeComponent aus DlgKontrollrisiken5_12_1.FruehereFassung.cs; der Rest jener Datei ist eine
     // andere Fassung des Dialogs (ADODB, WPSoftLib) und nicht im Build.
     public partial class DlgKontrollrisiken5_12_1
     {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.Betriebsstoffe
 {
-    // InitializeComponent dieses Dialogs stand nur in DlgEinzelfallpruefung5_4_1.4.cs, einer Fassung
+    // InitializeComponent dieses Dialogs stand nur in DlgEinzelfallpruefung5_4_1.Dialog.FruehereFassung.cs, einer Fassung
     // aus einer anderen Programmversion, die nicht gebaut wird; die Methode ist hierher übernommen.
     public partial class DlgEinzelfallpruefung5_4_1
     {

@@ -1,6 +1,6 @@
 namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.Wertpapiere
 {
-	// InitializeComponentPart4 aus DlgKontrollrisiken5_6_3.6.cs; der Rest jener Datei ist eine
+	// InitializeComponentPart4 aus DlgKontrollrisiken5_6_3.Dialog.FruehereFassung.cs; der Rest jener Datei ist eine
 	// andere Fassung des Dialogs (Datenbankmanager, eigene Datenverbindung) und nicht im Build.
 	public partial class DlgKontrollrisiken5_6_3
 	{

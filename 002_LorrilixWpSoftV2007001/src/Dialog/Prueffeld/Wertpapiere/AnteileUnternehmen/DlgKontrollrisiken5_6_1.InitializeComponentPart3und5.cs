@@ -7,7 +7,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.AnteileUnternehm
         /// Dialog DlgKontrollrisiken5_12_3, DlgKontrollrisiken5_6_2, DlgKontrollrisiken5_7_1: die Kopfzeilen, die Textfelder der Frage 5_8 und die
         /// Raster-Tabelle kommen auf den Dialog, der Dialog bekommt Namen, Größe und seine
         /// Ereignisse, und das Layout wird freigegeben. Die Zeile 5_29 (panel86 bis panel89) steht
-        /// nur in der älteren Fassung DlgKontrollrisiken5_6_1.2.Designer.cs und ist von dort übernommen.
+        /// nur in der älteren Fassung DlgKontrollrisiken5_6_1.InitializeComponent.FruehereFassung.Designer.cs und ist von dort übernommen.
         /// </summary>
         private void InitializeComponentPart3()
         {
