@@ -12,7 +12,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.BasisDaten.Ordnerinhalte
     {
 #if DLGHAUPTAKTE_FRUEHERE_FASSUNG
         // Frühere Fassung (Verbindungen readD/writeD, Klassen, die es nirgends gibt); dieselben
-        // Member stehen vollständiger in DlgHauptakte.2.cs, das gebaut wird.
+        // Member stehen vollständiger in DlgHauptakte.Ereignisse.cs, das gebaut wird.
         private WpHauptakte3 hauptakte3 = new WpHauptakte3();
         readD dbConnectionRead = null;
         writeD dbConnectionWrite = null;
