@@ -9,7 +9,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 
-projekt=002_LorrilixWpSoftV2007001/Lorrilix.WpSoft.V2007001.csproj
+projekt=Lorrilix.WpSoft.V2007001/Lorrilix.WpSoft.V2007001.csproj
 stub=$(ls stubs/SqlServer/*.csproj 2>/dev/null | head -n1 || true)
 
 if [ "${1:-}" = "test" ]; then

@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Stand-in for Microsoft SQL Server (not part of wp-soft): builds the stand-in if needed, starts
 # it in the background on 127.0.0.1:PORT with its SQLite files in DATADIR, creates the program's
-# databases with the schema (002_LorrilixWpSoftV2007001/sql/WpSoft.sql) when they don't exist
+# databases with the schema (Lorrilix.WpSoft.V2007001/sql/WpSoft.sql) when they don't exist
 # yet, and waits until it accepts connections. The process id is written to
 # DATADIR/standin-PORT.pid, its output to DATADIR/standin-PORT.log.
 #
@@ -16,7 +16,7 @@ DATADIR="$(mkdir -p "$1" && cd "$1" && pwd)"
 PORT="$2"
 # the output of a plain `dotnet build stubs/SqlServer/SqlServer.csproj` (Directory.Build.props)
 if [ -n "${WPSOFT_BUILDDIR:-}" ]; then OUT="$WPSOFT_BUILDDIR/SqlServer/bin/Debug/net10.0"; else OUT="$DIR/bin/Debug/net10.0"; fi
-SCHEMA="$ROOT/002_LorrilixWpSoftV2007001/sql/WpSoft.sql"
+SCHEMA="$ROOT/Lorrilix.WpSoft.V2007001/sql/WpSoft.sql"
 DATENBANKEN="${SQLSTANDIN_DATENBANKEN:-WpSoft3-Client WpSoft3-Server}"
 
 # already running on this port?

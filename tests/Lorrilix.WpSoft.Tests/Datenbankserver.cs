@@ -76,7 +76,7 @@ namespace Lorrilix.WpSoft.Tests
                 try { new SqlCommand("CREATE DATABASE [" + name + "]", con).ExecuteNonQuery(); }
                 catch (SqlException ex) when (ex.Number == 1801) { return; }
             }
-            string schema = File.ReadAllText(Path.Combine(Wurzel(), "002_LorrilixWpSoftV2007001", "sql", "WpSoft.sql"));
+            string schema = File.ReadAllText(Path.Combine(Wurzel(), "Lorrilix.WpSoft.V2007001", "sql", "WpSoft.sql"));
             using (var con = new SqlConnection(Verbindung(name)))
             {
                 con.Open();

@@ -3,7 +3,7 @@
 # for every dialog of the built program that names one in _druckVorlage, holding the dialog's
 # fields as "Druck anpassen" lays them out (Erzeugen.cs, run against the built program). Run it
 # again when a dialog changes:
-#   002_LorrilixWpSoftV2007001/Druckvorlagen/erzeugen.sh
+#   Lorrilix.WpSoft.V2007001/Druckvorlagen/erzeugen.sh
 set -e
 cd "$(dirname "$0")"
 vorlagen=$(pwd)
