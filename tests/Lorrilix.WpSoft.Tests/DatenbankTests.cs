@@ -9,7 +9,7 @@ using Xunit;
 namespace Lorrilix.WpSoft.Tests
 {
     /// <summary>
-    /// Datenklassen des Programms (Datenbank/*) und die Datenbankwartung der Bibliothek 001 gegen
+    /// Datenklassen des Programms (Datenbank/*) und die Datenbankwartung der Bibliothek Lorrilix.Datenbankmanager gegen
     /// den SQL-Server-Stand-in.
     /// </summary>
     [Collection("Datenbank")]

@@ -18,7 +18,7 @@ using Xunit;
 namespace Lorrilix.WpSoft.Tests
 {
     /// <summary>
-    /// Printing (parts 003 and 004 on the DevExpress stand-in): "Drucken" and "Druck anpassen" of a
+    /// Printing (DevExpress.XtraPrinting and Lorrilix.WeldeNix on the DevExpress stand-in): "Drucken" and "Druck anpassen" of a
     /// checklist: the jobs through the Abschluss-Memo opened from the main window's menu with a
     /// client open; the rules of Editor they rest on through a small form built here, laid out as
     /// the checklists are (table, panels, fields).
