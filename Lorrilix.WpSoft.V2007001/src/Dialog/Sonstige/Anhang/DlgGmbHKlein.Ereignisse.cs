@@ -137,7 +137,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
             f.IstFrage = true;
             f.ShowFrage();
 
-            // On "yes" the form saves before closing. The flag is not set on this path.
+            // On "yes" the form saves before closing. Speichern sets the flag, so the nested
+            // Close does not ask again.
             if (f.Rueckmeldung == "yes")
             {
                 Speichern();

@@ -104,8 +104,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 			else
 			{
 				// Only the unchecked path touches panel259, and it only hides it. Checking
-				// Wesentliche never makes the panel visible from this handler, so whatever shows
-				// it again must run elsewhere, likely inside Auswertung.
+				// Wesentliche shows it again through Auswertung.
 				panel259.Visible = false;
 			}
 			Auswertung();

@@ -297,10 +297,10 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.Grundstuecke
         }
 		
 		/// <summary>
-		/// Close button: asks once whether to save, then closes. On "yes" it saves and calls Close
-		/// without setting _dialogSchliessen, so FormClosing asks the same question a second time;
-		/// any other answer sets the flag first so FormClosing lets the close through without
-		/// asking again.
+		/// Close button: asks once whether to save, then closes. On "yes" Speichern sets
+		/// _dialogSchliessen after a save without errors, so FormClosing asks again only after a
+		/// failed save; any other answer sets the flag first so FormClosing lets the close through
+		/// without asking again.
 		/// </summary>
 		private void btnSchliessen_Click(object sender, System.EventArgs e)
 		{
@@ -337,8 +337,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.Grundstuecke
 			dlgFehler.Ueberschrift = "Änderungen speichern";
 			dlgFehler.IstFrage = true;
 			dlgFehler.ShowFrage();
-			// On "yes" the flag stays false and Close is called again from inside the closing
-			// handler, so the save question can come up again before the form actually closes.
+			// On "yes" Speichern sets the flag only after a save without errors. After a failed
+			// save the nested Close comes back here, so the save question comes up again.
 			// Keep this in mind before changing the order of Speichern, the flag and Close.
 			if (dlgFehler.Rueckmeldung == "yes")
 			{

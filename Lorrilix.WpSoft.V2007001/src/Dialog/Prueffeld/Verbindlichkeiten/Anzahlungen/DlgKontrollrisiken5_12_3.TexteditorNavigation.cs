@@ -257,8 +257,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Anzahlunge
             // counts as discarding the changes.
             if (f.Rueckmeldung == "yes")
             {
-               // The flag is still false here, so the Close below runs FormClosing, which asks the
-               // save question again.
+               // Speichern sets the flag after a save without errors. After a failed save the
+               // Close below runs FormClosing, which asks the save question again.
                Speichern();
               Close();
             }
@@ -289,8 +289,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Anzahlunge
             f.ShowFrage();
             if (f.Rueckmeldung == "yes")
             {
-                // The flag is not set on this path, so the nested Close re-enters this handler and
-                // asks once more.
+                // Speichern sets the flag after a save without errors. After a failed save the
+                // nested Close re-enters this handler and asks once more.
                 Speichern();
                 Close();
             }

@@ -278,8 +278,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Wechselver
             else
             {
                 // Setting the flag before Close() tells FormClosing that the question has already
-                // been answered and the form may close without saving. The yes branch leaves the
-                // flag false, so FormClosing runs with it still unset.
+                // been answered and the form may close without saving. In the yes branch Speichern
+                // sets it after a save without errors.
                 _dialogSchliessen = true;
                 Close();
             }

@@ -286,9 +286,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vermoegensgegenstaende.Konze
           if ( fehler.Rueckmeldung == "yes" 
              )
           {
-           // Here the flag is not set before Close(), so the nested Close() raises FormClosing
-           // again, asks the save question a second time and may save a second time. Setting
-           // _dialogSchliessen before this Close(), as the "no" branch does, stops the repeat.
+           // Speichern sets _dialogSchliessen after a save without errors, so the nested Close()
+           // asks nothing. Only after a failed save does it ask the save question again.
            Speichern() ;
            Close() ;
            return ;

@@ -61,9 +61,9 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.Anzahlungen
 		void DlgKontrollrisiken_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			// Close() inside the handlers calls FormClosing again, so the flag must be set before
-			// that second call or the save question would be asked in a loop. The "yes" paths do
-			// not set it here, so they depend on the nested Close() being ignored while a close is
-			// already under way.
+			// that second call or the save question would be asked in a loop. On the "yes" paths
+			// Speichern sets it after a save without errors; after a failed save the question
+			// comes again.
 			if(_dialogSchliessen == true)
 			{
 				return;
