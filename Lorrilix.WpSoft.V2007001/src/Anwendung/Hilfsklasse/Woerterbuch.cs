@@ -128,6 +128,7 @@ namespace Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse
                     }
                 }
             }
+            tblVorschlaege.DefaultView.RowFilter = "";
         }
 
         public DataTable TblIgnorieren
