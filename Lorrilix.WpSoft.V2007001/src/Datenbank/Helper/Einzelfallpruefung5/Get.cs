@@ -74,8 +74,9 @@ namespace Lorrilix.WpSoft.V2007001.Datenbank.Helper.Einzelfallpruefung5
                     objEinzelfallpruefung.Input5_7.Ja = Convert.ToBoolean(dbReader["Input5_7_Ja"]);
                     objEinzelfallpruefung.Input5_7.Nein = Convert.ToBoolean(dbReader["Input5_7_Nein"]);
                     objEinzelfallpruefung.Input5_7.Stellungnahme = Convert.ToString(dbReader["Input5_7_Stellungnahme"]);
-                    // The source has no Input5_8 block: the numbering steps straight from 5_7 to
-                    // 5_9.
+                    objEinzelfallpruefung.Input5_8.Ja = Convert.ToBoolean(dbReader["Input5_8_Ja"]);
+                    objEinzelfallpruefung.Input5_8.Nein = Convert.ToBoolean(dbReader["Input5_8_Nein"]);
+                    objEinzelfallpruefung.Input5_8.Stellungnahme = Convert.ToString(dbReader["Input5_8_Stellungnahme"]);
                     objEinzelfallpruefung.Input5_9.Ja = Convert.ToBoolean(dbReader["Input5_9_Ja"]);
                     objEinzelfallpruefung.Input5_9.Nein = Convert.ToBoolean(dbReader["Input5_9_Nein"]);
                     objEinzelfallpruefung.Input5_9.Stellungnahme = Convert.ToString(dbReader["Input5_9_Stellungnahme"]);
