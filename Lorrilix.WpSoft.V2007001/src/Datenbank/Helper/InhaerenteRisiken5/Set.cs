@@ -29,7 +29,7 @@ using Lorrilix.WpSoft.V2007001.Einstellungen;
                 // A null ID is not equal to "" and falls through to the update path, where new
                 // Guid(null) throws.
                 if (objInhaerenteRisiken.InhaerenteRisikenId == "") {
-                    strSqlCommand = "INSERT INTO InhaerenteRisiken_5 ( InhaerenteRisikenId_5, JahresabschlussId, MandantId, Input5_5_Unbedeutend, Input5_5_Gering, Input5_5_Hoch, Input5_5_SehrHoch, Input5_5_Ausweis, Input5_5_Bestand, Input5_5_Vollstaendigkeit, Input5_5_Wert, Input5_6_Unbedeutend, Input5_6_Gering, Input5_6_Hoch, Input5_6_SehrHoch, Input5_6_Ausweis, Input5_6_Bestand, Input5_6_Vollstaendigkeit, Input5_6_Wert, Input5_7_Unbedeutend, Input5_7_Gering, Input5_7_Hoch, Input5_7_SehrHoch, Input5_7_Ausweis, Input5_7_Bestand, Input5_7_Vollstaendigkeit, Input5_7_Wert, Input5_8_Unbedeutend, Input5_8_Gering, Input5_8_Hoch, Input5_8_SehrHoch, Input5_8_Ausweis, Input5_8_Bestand, Input5_8_Vollstaendigkeit, Input5_8_Wert, Input5_9_Unbedeutend, Input5_9_Gering, Input5_9_Hoch, Input5_9_SehrHoch, Input5_9_Ausweis, Input5_9_Bestand, Input5_9_Vollstaendigkeit, Input5_9_Wert, Input5_10_Unbedeutend, Input5_10_Gering, Input5_10_Hoch, Input5_10_SehrHoch, Input5_10_Ausweis, Input5_10_Bestand, Input5_10_Vollstaendigkeit, Input5_10_Wert, Input5_11_Unbedeutend, Input5_11_Gering, Input5_11_Hoch, Input5_11_SehrHoch, Input5_11_Ausweis, Input5_11_Bestand, Input5_11_Vollstaendigkeit, Input5_11_Wert, Input5_12_Unbedeutend, Input5_12_Gering, Input5_12_Hoch, Input5_12_SehrHoch, Input5_12_Ausweis, Input5_12_Bestand, Input5_12_Vollstaendigkeit, Input5_12_Wert, Input5_13_Unbedeutend, Input5_13_Gering, Input5_13_Hoch, Input5_13_SehrHoch, Input5_13_Ausweis, Input5_13_Bestand, Input5_13_Vollstaendigkeit, Input5_13_Wert, FertigBearbeitet, BearbeitetVonId, GenehmigtVonId, ReviewedVon, BearbeitetAm, GenehmigtAm, Bereich, ApVerweis, ReviewedAm ) VALUES ( @InhaerenteRisikenId_5, @JahresabschlussId, @MandantId, @Input5_5_Unbedeutend, @Input5_5_Gering, @Input5_5_Hoch, @Input5_5_SehrHoch, @Input5_5_Ausweis, @Input5_5_Bestand, @Input5_5_Vollstaendigkeit, @Input5_5_Wert, @Input5_6_Unbedeutend, @Input5_6_Gering, @Input5_6_Hoch, @Input5_6_SehrHoch, @Input5_6_Ausweis, @Input5_6_Bestand, @Input5_6_Vollstaendigkeit, @Input5_6_Wert, @Input5_7_Unbedeutend, @Input5_7_Gering, @Input5_7_Hoch, @Input5_7_SehrHoch, @Input5_7_Ausweis, @Input5_7_Bestand, @Input5_7_Vollstaendigkeit, @Input5_7_Wert, @Input5_8_Unbedeutend, @Input5_8_Gering, @Input5_8_Hoch, @Input5_8_SehrHoch, @Input5_8_Ausweis, @Input5_8_Bestand, @Input5_8_Vollstaendigkeit, @Input5_8_Wert, @Input5_9_Unbedeutend, @Input5_9_Gering, @Input5_9_Hoch, @Input5_9_SehrHoch, @Input5_9_Ausweis, @Input5_9_Bestand, @Input5_9_Vollstaendigkeit, @Input5_9_Wert, @Input5_10_Unbedeutend, @Input5_10_Gering, @Input5_10_Hoch, @Input5_10_SehrHoch, @Input5_10_Ausweis, @Input5_10_Bestand, @Input5_10_Vollstaendigkeit, @Input5_10_Wert, @Input5_11_Unbedeutend, @Input5_11_Gering, @Input5_11_Hoch, @Input5_11_SehrHoch, @Input5_11_Ausweis, @Input5_11_Bestand, @Input5_11_Vollstaendigkeit, @Input5_11_Wert, @Input5_12_Unbedeutend, @Input5_12_Gering, @Input5_12_Hoch, @Input5_12_SehrHoch, @Input5_12_Ausweis, @Input5_12_Bestand, @Input5_12_Vollstaendigkeit, @Input5_12_Wert, @Input5_13_Unbedeutend, @Input5_13_Gering, @Input5_13_Hoch, @Input5_13_SehrHoch, @Input5_13_Ausweis, @Input5_13_Bestand, @Input5_13_Vollstaendigkeit, @Input5_13_Wert, @FertigBearbeitet, @BearbeitetVonId, @GenehmigtVonId, @ReviewedVon, @BearbeitetAm, @GenehmigtAm, @Bereich, @ApVerweis, @ReviewedAm)";
+                    strSqlCommand = "INSERT INTO InhaerenteRisiken_5 ( InhaerenteRisikenId_5, JahresabschlussId, MandantId, Input5_5_Unbedeutend, Input5_5_Gering, Input5_5_Hoch, Input5_5_SehrHoch, Input5_5_Ausweis, Input5_5_Bestand, Input5_5_Vollstaendigkeit, Input5_5_Wert, Input5_5_Stellungnahme, Input5_6_Unbedeutend, Input5_6_Gering, Input5_6_Hoch, Input5_6_SehrHoch, Input5_6_Ausweis, Input5_6_Bestand, Input5_6_Vollstaendigkeit, Input5_6_Wert, Input5_6_Stellungnahme, Input5_7_Unbedeutend, Input5_7_Gering, Input5_7_Hoch, Input5_7_SehrHoch, Input5_7_Ausweis, Input5_7_Bestand, Input5_7_Vollstaendigkeit, Input5_7_Wert, Input5_7_Stellungnahme, Input5_8_Unbedeutend, Input5_8_Gering, Input5_8_Hoch, Input5_8_SehrHoch, Input5_8_Ausweis, Input5_8_Bestand, Input5_8_Vollstaendigkeit, Input5_8_Wert, Input5_8_Stellungnahme, Input5_9_Unbedeutend, Input5_9_Gering, Input5_9_Hoch, Input5_9_SehrHoch, Input5_9_Ausweis, Input5_9_Bestand, Input5_9_Vollstaendigkeit, Input5_9_Wert, Input5_9_Stellungnahme, Input5_10_Unbedeutend, Input5_10_Gering, Input5_10_Hoch, Input5_10_SehrHoch, Input5_10_Ausweis, Input5_10_Bestand, Input5_10_Vollstaendigkeit, Input5_10_Wert, Input5_10_Stellungnahme, Input5_11_Unbedeutend, Input5_11_Gering, Input5_11_Hoch, Input5_11_SehrHoch, Input5_11_Ausweis, Input5_11_Bestand, Input5_11_Vollstaendigkeit, Input5_11_Wert, Input5_11_Stellungnahme, Input5_12_Unbedeutend, Input5_12_Gering, Input5_12_Hoch, Input5_12_SehrHoch, Input5_12_Ausweis, Input5_12_Bestand, Input5_12_Vollstaendigkeit, Input5_12_Wert, Input5_12_Stellungnahme, Input5_13_Unbedeutend, Input5_13_Gering, Input5_13_Hoch, Input5_13_SehrHoch, Input5_13_Ausweis, Input5_13_Bestand, Input5_13_Vollstaendigkeit, Input5_13_Wert, Input5_13_Stellungnahme, FertigBearbeitet, BearbeitetVonId, GenehmigtVonId, ReviewedVon, BearbeitetAm, GenehmigtAm, Bereich, ApVerweis, ReviewedAm ) VALUES ( @InhaerenteRisikenId_5, @JahresabschlussId, @MandantId, @Input5_5_Unbedeutend, @Input5_5_Gering, @Input5_5_Hoch, @Input5_5_SehrHoch, @Input5_5_Ausweis, @Input5_5_Bestand, @Input5_5_Vollstaendigkeit, @Input5_5_Wert, @Input5_5_Stellungnahme, @Input5_6_Unbedeutend, @Input5_6_Gering, @Input5_6_Hoch, @Input5_6_SehrHoch, @Input5_6_Ausweis, @Input5_6_Bestand, @Input5_6_Vollstaendigkeit, @Input5_6_Wert, @Input5_6_Stellungnahme, @Input5_7_Unbedeutend, @Input5_7_Gering, @Input5_7_Hoch, @Input5_7_SehrHoch, @Input5_7_Ausweis, @Input5_7_Bestand, @Input5_7_Vollstaendigkeit, @Input5_7_Wert, @Input5_7_Stellungnahme, @Input5_8_Unbedeutend, @Input5_8_Gering, @Input5_8_Hoch, @Input5_8_SehrHoch, @Input5_8_Ausweis, @Input5_8_Bestand, @Input5_8_Vollstaendigkeit, @Input5_8_Wert, @Input5_8_Stellungnahme, @Input5_9_Unbedeutend, @Input5_9_Gering, @Input5_9_Hoch, @Input5_9_SehrHoch, @Input5_9_Ausweis, @Input5_9_Bestand, @Input5_9_Vollstaendigkeit, @Input5_9_Wert, @Input5_9_Stellungnahme, @Input5_10_Unbedeutend, @Input5_10_Gering, @Input5_10_Hoch, @Input5_10_SehrHoch, @Input5_10_Ausweis, @Input5_10_Bestand, @Input5_10_Vollstaendigkeit, @Input5_10_Wert, @Input5_10_Stellungnahme, @Input5_11_Unbedeutend, @Input5_11_Gering, @Input5_11_Hoch, @Input5_11_SehrHoch, @Input5_11_Ausweis, @Input5_11_Bestand, @Input5_11_Vollstaendigkeit, @Input5_11_Wert, @Input5_11_Stellungnahme, @Input5_12_Unbedeutend, @Input5_12_Gering, @Input5_12_Hoch, @Input5_12_SehrHoch, @Input5_12_Ausweis, @Input5_12_Bestand, @Input5_12_Vollstaendigkeit, @Input5_12_Wert, @Input5_12_Stellungnahme, @Input5_13_Unbedeutend, @Input5_13_Gering, @Input5_13_Hoch, @Input5_13_SehrHoch, @Input5_13_Ausweis, @Input5_13_Bestand, @Input5_13_Vollstaendigkeit, @Input5_13_Wert, @Input5_13_Stellungnahme, @FertigBearbeitet, @BearbeitetVonId, @GenehmigtVonId, @ReviewedVon, @BearbeitetAm, @GenehmigtAm, @Bereich, @ApVerweis, @ReviewedAm)";
                     objSqlCommand.CommandText = strSqlCommand;
                     objSqlCommand.Connection = objSqlConnection;
                     objSqlCommand.Transaction = objSqlTransaction;
@@ -60,6 +60,7 @@ using Lorrilix.WpSoft.V2007001.Einstellungen;
                     objSqlCommand.Parameters.Add("@Input5_5_Bestand", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_5.Detail.Bestand;
                     objSqlCommand.Parameters.Add("@Input5_5_Vollstaendigkeit", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_5.Detail.Vollstaendigkeit;
                     objSqlCommand.Parameters.Add("@Input5_5_Wert", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_5.Detail.Wert;
+                    objSqlCommand.Parameters.Add("@Input5_5_Stellungnahme", SqlDbType.NVarChar).Value = objInhaerenteRisiken.Input5_5.Stellungnahme;
                     objSqlCommand.Parameters.Add("@Input5_6_Unbedeutend", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_6.Unbedeutend;
                     objSqlCommand.Parameters.Add("@Input5_6_Gering", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_6.Gering;
                     objSqlCommand.Parameters.Add("@Input5_6_Hoch", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_6.Hoch;
@@ -68,6 +69,7 @@ using Lorrilix.WpSoft.V2007001.Einstellungen;
                     objSqlCommand.Parameters.Add("@Input5_6_Bestand", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_6.Detail.Bestand;
                     objSqlCommand.Parameters.Add("@Input5_6_Vollstaendigkeit", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_6.Detail.Vollstaendigkeit;
                     objSqlCommand.Parameters.Add("@Input5_6_Wert", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_6.Detail.Wert;
+                    objSqlCommand.Parameters.Add("@Input5_6_Stellungnahme", SqlDbType.NVarChar).Value = objInhaerenteRisiken.Input5_6.Stellungnahme;
                     objSqlCommand.Parameters.Add("@Input5_7_Unbedeutend", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_7.Unbedeutend;
                     objSqlCommand.Parameters.Add("@Input5_7_Gering", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_7.Gering;
                     objSqlCommand.Parameters.Add("@Input5_7_Hoch", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_7.Hoch;
@@ -76,6 +78,7 @@ using Lorrilix.WpSoft.V2007001.Einstellungen;
                     objSqlCommand.Parameters.Add("@Input5_7_Bestand", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_7.Detail.Bestand;
                     objSqlCommand.Parameters.Add("@Input5_7_Vollstaendigkeit", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_7.Detail.Vollstaendigkeit;
                     objSqlCommand.Parameters.Add("@Input5_7_Wert", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_7.Detail.Wert;
+                    objSqlCommand.Parameters.Add("@Input5_7_Stellungnahme", SqlDbType.NVarChar).Value = objInhaerenteRisiken.Input5_7.Stellungnahme;
                     objSqlCommand.Parameters.Add("@Input5_8_Unbedeutend", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_8.Unbedeutend;
                     objSqlCommand.Parameters.Add("@Input5_8_Gering", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_8.Gering;
                     objSqlCommand.Parameters.Add("@Input5_8_Hoch", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_8.Hoch;
@@ -84,6 +87,7 @@ using Lorrilix.WpSoft.V2007001.Einstellungen;
                     objSqlCommand.Parameters.Add("@Input5_8_Bestand", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_8.Detail.Bestand;
                     objSqlCommand.Parameters.Add("@Input5_8_Vollstaendigkeit", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_8.Detail.Vollstaendigkeit;
                     objSqlCommand.Parameters.Add("@Input5_8_Wert", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_8.Detail.Wert;
+                    objSqlCommand.Parameters.Add("@Input5_8_Stellungnahme", SqlDbType.NVarChar).Value = objInhaerenteRisiken.Input5_8.Stellungnahme;
                     objSqlCommand.Parameters.Add("@Input5_9_Unbedeutend", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_9.Unbedeutend;
                     objSqlCommand.Parameters.Add("@Input5_9_Gering", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_9.Gering;
                     objSqlCommand.Parameters.Add("@Input5_9_Hoch", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_9.Hoch;
@@ -92,6 +96,7 @@ using Lorrilix.WpSoft.V2007001.Einstellungen;
                     objSqlCommand.Parameters.Add("@Input5_9_Bestand", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_9.Detail.Bestand;
                     objSqlCommand.Parameters.Add("@Input5_9_Vollstaendigkeit", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_9.Detail.Vollstaendigkeit;
                     objSqlCommand.Parameters.Add("@Input5_9_Wert", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_9.Detail.Wert;
+                    objSqlCommand.Parameters.Add("@Input5_9_Stellungnahme", SqlDbType.NVarChar).Value = objInhaerenteRisiken.Input5_9.Stellungnahme;
                     objSqlCommand.Parameters.Add("@Input5_10_Unbedeutend", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_10.Unbedeutend;
                     objSqlCommand.Parameters.Add("@Input5_10_Gering", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_10.Gering;
                     objSqlCommand.Parameters.Add("@Input5_10_Hoch", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_10.Hoch;
@@ -100,6 +105,7 @@ using Lorrilix.WpSoft.V2007001.Einstellungen;
                     objSqlCommand.Parameters.Add("@Input5_10_Bestand", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_10.Detail.Bestand;
                     objSqlCommand.Parameters.Add("@Input5_10_Vollstaendigkeit", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_10.Detail.Vollstaendigkeit;
                     objSqlCommand.Parameters.Add("@Input5_10_Wert", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_10.Detail.Wert;
+                    objSqlCommand.Parameters.Add("@Input5_10_Stellungnahme", SqlDbType.NVarChar).Value = objInhaerenteRisiken.Input5_10.Stellungnahme;
                     objSqlCommand.Parameters.Add("@Input5_11_Unbedeutend", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_11.Unbedeutend;
                     objSqlCommand.Parameters.Add("@Input5_11_Gering", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_11.Gering;
                     objSqlCommand.Parameters.Add("@Input5_11_Hoch", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_11.Hoch;
@@ -108,6 +114,7 @@ using Lorrilix.WpSoft.V2007001.Einstellungen;
                     objSqlCommand.Parameters.Add("@Input5_11_Bestand", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_11.Detail.Bestand;
                     objSqlCommand.Parameters.Add("@Input5_11_Vollstaendigkeit", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_11.Detail.Vollstaendigkeit;
                     objSqlCommand.Parameters.Add("@Input5_11_Wert", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_11.Detail.Wert;
+                    objSqlCommand.Parameters.Add("@Input5_11_Stellungnahme", SqlDbType.NVarChar).Value = objInhaerenteRisiken.Input5_11.Stellungnahme;
                     objSqlCommand.Parameters.Add("@Input5_12_Unbedeutend", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_12.Unbedeutend;
                     objSqlCommand.Parameters.Add("@Input5_12_Gering", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_12.Gering;
                     objSqlCommand.Parameters.Add("@Input5_12_Hoch", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_12.Hoch;
@@ -116,6 +123,7 @@ using Lorrilix.WpSoft.V2007001.Einstellungen;
                     objSqlCommand.Parameters.Add("@Input5_12_Bestand", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_12.Detail.Bestand;
                     objSqlCommand.Parameters.Add("@Input5_12_Vollstaendigkeit", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_12.Detail.Vollstaendigkeit;
                     objSqlCommand.Parameters.Add("@Input5_12_Wert", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_12.Detail.Wert;
+                    objSqlCommand.Parameters.Add("@Input5_12_Stellungnahme", SqlDbType.NVarChar).Value = objInhaerenteRisiken.Input5_12.Stellungnahme;
                     objSqlCommand.Parameters.Add("@Input5_13_Unbedeutend", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_13.Unbedeutend;
                     objSqlCommand.Parameters.Add("@Input5_13_Gering", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_13.Gering;
                     objSqlCommand.Parameters.Add("@Input5_13_Hoch", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_13.Hoch;
@@ -124,6 +132,7 @@ using Lorrilix.WpSoft.V2007001.Einstellungen;
                     objSqlCommand.Parameters.Add("@Input5_13_Bestand", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_13.Detail.Bestand;
                     objSqlCommand.Parameters.Add("@Input5_13_Vollstaendigkeit", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_13.Detail.Vollstaendigkeit;
                     objSqlCommand.Parameters.Add("@Input5_13_Wert", SqlDbType.Bit).Value = objInhaerenteRisiken.Input5_13.Detail.Wert;
+                    objSqlCommand.Parameters.Add("@Input5_13_Stellungnahme", SqlDbType.NVarChar).Value = objInhaerenteRisiken.Input5_13.Stellungnahme;
                     // FertigBearbeitet is stored as a bit like the risk flags.
                     objSqlCommand.Parameters.Add("@FertigBearbeitet", SqlDbType.Bit).Value = objInhaerenteRisiken.Basis.FertigBearbeitet;
                     // BearbeitetVonId and GenehmigtVonId are parsed as Guids with no check for
@@ -164,9 +173,6 @@ using Lorrilix.WpSoft.V2007001.Einstellungen;
                     // comes from the top-level object, not from Basis.
                     objSqlCommand.Parameters.Add("@Bereich", SqlDbType.NVarChar).Value = objInhaerenteRisiken.Bereich;
                     objSqlCommand.Parameters.Add("@ApVerweis", SqlDbType.NVarChar).Value = objInhaerenteRisiken.Basis.APVerweis;
-                    // The INSERT does not list the Stellungnahme columns, so a new record never
-                    // saves the item comments. They are written only by a later update of the same
-                    // record.
                     objSqlCommand.ExecuteNonQuery();
                 }
                 else {
