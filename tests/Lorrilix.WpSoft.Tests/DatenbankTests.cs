@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
 using Lorrilix.Datenbankmanager;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
@@ -145,6 +146,77 @@ namespace Lorrilix.WpSoft.Tests
             gelesen = new V2007001.Datenbank.Helper.Controls.Get().GetDataTableControls(gelesen, BasisInArbeit(0));
             gelesen.TblControls.DefaultView.RowFilter = "ControlName = 'txtInputBemerkung'";
             Assert.Equal("zweite Fassung", gelesen.TblControls.DefaultView[0]["ControlValueTextBox"]);
+        }
+
+        /// <summary>Mandant und Jahresabschluss in Arbeit, ohne Bearbeiter, wie die Dialoge ohne Auswahl speichern.</summary>
+        private static void Kennung(Basis basis)
+        {
+            basis.MandantId = InArbeit.MandantId;
+            basis.JahresabschlussId = InArbeit.JahresabschlussId;
+            basis.BearbeitetVonId = Guid.Empty.ToString();
+            basis.GenehmigtVonId = Guid.Empty.ToString();
+        }
+
+        [Fact]
+        public void Prueffeld5DatenklassenLesenWiederWasSieSchreiben()
+        {
+            _server.MandantAnlegen();
+
+            // Einzelfallprüfung: Frage 5_8 kommt beim Lesen zurück wie 5_7 und 5_9.
+            var pruefung = new V2007001.Anwendung.Einzelfallpruefung5 { Bereich = "5_5_1" };
+            Kennung(pruefung.Basis);
+            pruefung.Input5_8.Ja = true;
+            pruefung.Input5_8.Stellungnahme = "Saldenbestätigungen liegen vor";
+            var dbPruefung = new V2007001.Datenbank.Einzelfallpruefung5();
+            pruefung = dbPruefung.Set.SetObjektEinzelfallpruefung5(pruefung);
+            Assert.True(pruefung.Basis.Fehler.Frei, pruefung.Basis.Fehler.Beschreibung);
+            var gelesen = new V2007001.Anwendung.Einzelfallpruefung5 { Bereich = "5_5_1" };
+            Kennung(gelesen.Basis);
+            gelesen = dbPruefung.Get.GetObjektEinzelfallpruefungById(gelesen);
+            Assert.Equal(pruefung.EinzelfallpruefungId, gelesen.EinzelfallpruefungId);
+            Assert.True(gelesen.Input5_8.Ja);
+            Assert.Equal("Saldenbestätigungen liegen vor", gelesen.Input5_8.Stellungnahme);
+
+            // Inhärente Risiken: ein neuer Datensatz behält seine Stellungnahmen.
+            var risiken = new V2007001.Anwendung.InhaerenteRisiken5 { Bereich = "5_5_1" };
+            Kennung(risiken.Basis);
+            risiken.Input5_5.Hoch = true;
+            risiken.Input5_5.Stellungnahme = "Viele Einzelposten";
+            risiken.Input5_13.Stellungnahme = "Neuer Großkunde";
+            var dbRisiken = new V2007001.Datenbank.InhaerenteRisiken5();
+            risiken = dbRisiken.Set.SetObjektInhaerenteRisiken5(risiken);
+            Assert.True(risiken.Basis.Fehler.Frei, risiken.Basis.Fehler.Beschreibung);
+            var risikenGelesen = new V2007001.Anwendung.InhaerenteRisiken5 { Bereich = "5_5_1" };
+            Kennung(risikenGelesen.Basis);
+            risikenGelesen = dbRisiken.Get.GetObjektInhaerenteRisiken5ById(risikenGelesen);
+            Assert.Equal(risiken.InhaerenteRisikenId, risikenGelesen.InhaerenteRisikenId);
+            Assert.True(risikenGelesen.Input5_5.Hoch);
+            Assert.Equal("Viele Einzelposten", risikenGelesen.Input5_5.Stellungnahme);
+            Assert.Equal("Neuer Großkunde", risikenGelesen.Input5_13.Stellungnahme);
+        }
+
+        [Fact]
+        public void RechtschreibungZeigtJedenVorschlagImTexteditor()
+        {
+            // Drei Wörter des Wörterbuchs entstehen aus dem falsch geschriebenen Wort durch Weglassen.
+            string stamm = "Zq" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var wb = new Woerterbuch();
+            foreach (string wort in new[] { stamm + "b", stamm, stamm + "a" })
+                wb.TblWoerterbuch.Rows.Add(null, wort, V2007001.Anwendung.Enums.Rechtschreibung.Vorgang.Neu);
+            wb = new V2007001.Datenbank.Hilfsklasse.Woerterbuch().SetWoerterbuch(wb);
+            Assert.True(wb.Fehler.Frei, wb.Fehler.Meldung);
+
+            using (var editor = new V2007001.Dialog.Hilfsdialog.DlgTexteditor())
+            {
+                editor.txtText1.Text = stamm + "ab";
+                editor.Show();
+                ((System.Windows.Forms.Button)editor.Controls.Find("Rechtschreibung", true)[0]).PerformClick();
+                var liste = (System.Windows.Forms.ListView)editor.Controls.Find("lvVorschlaege", true)[0];
+                Assert.Equal(stamm + "ab", editor.txtNichtImWb.Text);
+                Assert.Equal(new[] { stamm, stamm + "a", stamm + "b" },
+                    liste.Items.Cast<System.Windows.Forms.ListViewItem>().Select(i => i.SubItems[1].Text));
+                ((System.Windows.Forms.ToolStrip)editor.Controls.Find("toolStrip", true)[0]).Items["printPreviewToolStripButton"].PerformClick();
+            }
         }
 
         private static DataTable Wartung(params (int version, string beschreibung, string sql)[] skripte)
