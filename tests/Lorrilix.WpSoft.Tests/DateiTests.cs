@@ -559,6 +559,28 @@ namespace Lorrilix.WpSoft.Tests
         }
 
         [Fact]
+        public void Pruefungsteam_OhneVorname_WirdNichtGespeichertUndVervollstaendigtEinmal()
+        {
+            V2007001.Anwendung.Jahresabschluss jab = db.MandantAnlegen();
+            MDI mdi = Hauptfenster();
+            Bediener bediener = new Bediener();
+            using (bediener)
+            {
+                Menue(mdi, "I. Basis-Daten", "Prüfungsteam");
+                Form team = mdi.MdiChildren.Single(f => f.Name == "DlgPruefungsteam");
+                Element<TextBox>(team, "txtPruefer1Nachname").Text = jab.JahresabschlussId;
+                Klick(team, "btnSpeichern");
+                Assert.Equal(0, TeamUndMitglied(jab));
+                Element<TextBox>(team, "txtPruefer1Vorname").Text = "Erika";
+                Klick(team, "btnSpeichern");
+                team.Close();
+            }
+            Assert.Contains(bediener.Meldungen, m => m.Contains("Bitte geben Sie bei Prüfer 1 einen Vornamen ein"));
+            Assert.Equal(2, TeamUndMitglied(jab));
+            Beenden(mdi);
+        }
+
+        [Fact]
         public void Datenbanksicherung_UeberDasMenue_SchreibtDieSicherungsdatei()
         {
             string ziel = Path.Combine(Path.GetTempPath(), "wpsoft-sicherung-" + Guid.NewGuid().ToString("N"));
@@ -680,6 +702,7 @@ namespace Lorrilix.WpSoft.Tests
                 Menue(mdi, "I. Basis-Daten", "Prüfungsteam");
                 Form team = mdi.MdiChildren.Single(f => f.Name == "DlgPruefungsteam");
                 Element<TextBox>(team, "txtPruefer1Nachname").Text = jab.JahresabschlussId;
+                Element<TextBox>(team, "txtPruefer1Vorname").Text = "Erika";
                 Klick(team, "btnSpeichern");
                 team.Close();
                 Assert.NotEqual(0, TeamUndMitglied(jab));

@@ -2000,10 +2000,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog
             item.Pruefer8Berichtskritiker = false;
             item.Pruefer8PruefungsTeamMitgliedId = _pruefer8PruefungsTeamMitgliedId;
 
-            item = cls.DbSet.SetObjektPruefungsTeam(item);
-
-
-            fehler = item.Fehler.CopyAndClear(fehler);
+            if (fehler.Frei)
+            {
+                item = cls.DbSet.SetObjektPruefungsTeam(item);
+                fehler = item.Fehler.CopyAndClear(fehler);
+            }
 
             if (fehler.Frei)
             {
