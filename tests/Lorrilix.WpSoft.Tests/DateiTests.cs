@@ -243,6 +243,26 @@ namespace Lorrilix.WpSoft.Tests
         }
 
         [Fact]
+        public void MandantOeffnen_OhneAuswahl_LaesstDieRechteDesOffenenMandanten()
+        {
+            MDI mdi = Hauptfenster();
+            InArbeit.RechteSchreibschutz = true;
+            Bediener bediener = new Bediener();
+            using (bediener.Bei("DlgMandantOeffnen", dlg =>
+            {
+                Klick(dlg, "btnOeffnen");
+                Klick(dlg, "btnAbbrechen");
+            }))
+            {
+                Menue(mdi, "Datei", "Mandant öffnen ...");
+            }
+
+            Assert.Contains(bediener.Meldungen, m => m.Contains("Bitte wählen Sie den Mandanten aus"));
+            Assert.True(InArbeit.RechteSchreibschutz);
+            Beenden(mdi);
+        }
+
+        [Fact]
         public void MandantLoeschen_UeberDasMenue_EntferntMandantMitJahresabschluessen()
         {
             string name = "Löschen " + Guid.NewGuid().ToString("N");

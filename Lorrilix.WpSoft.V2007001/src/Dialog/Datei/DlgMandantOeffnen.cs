@@ -273,15 +273,15 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Datei
       // Rechteprüfung und evtl. schreibgeschützt öffnen!
 
       Datenbank.Hilfsklasse.EinAuschecken dbHlEinAusCheck = new Datenbank.Hilfsklasse.EinAuschecken();
-      // Both check-out states are read before validation is evaluated, so the read-only flag below
-      // is set even when the selection is incomplete.
+      // The rights below are set only when the selection is complete; otherwise the Mandant that
+      // stays open keeps its rights.
       bool blnAktuellAusgechekt = dbHlEinAusCheck.GetAuscheckstatus(objAwMandant.MandantId, objAwJahr.JahresabschlussId);
       bool blnSchreibGeschuetzt = dbHlEinAusCheck.GetAuscheckstatusSchreibschutz(objAwMandant.MandantId, objAwJahr.JahresabschlussId);
 
       // Without the right to work on checked-out data, a checked-out Mandant opens read-only with
       // a notice. With the right, it opens writable and the write-protect state only triggers a
       // warning.
-      if (Anwendung.Statisch.InArbeit.RechteAusgechecktArbeiten == false)
+      if (objAwFehler.Frei == true && Anwendung.Statisch.InArbeit.RechteAusgechecktArbeiten == false)
       {
         if (blnAktuellAusgechekt == true)
         {
@@ -298,7 +298,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Datei
           Anwendung.Statisch.InArbeit.RechteSchreibschutz = false;
         }
       }
-      else
+      else if (objAwFehler.Frei == true)
       {
         Anwendung.Statisch.InArbeit.RechteSchreibschutz = false;
 
