@@ -521,6 +521,7 @@ namespace Lorrilix.WpSoft.Tests
                 {
                     Menue(mdi, "I. Basis-Daten", "Firma");
                     Form firma = mdi.MdiChildren.Single(f => f.Name != "DlgHintergrund");
+                    string status = mdi.toolStatusMandant.Text + mdi.toolStatusStichtag.Text;
                     Element<TextBox>(firma, "txtOrt").Text = "Gesperrt";
                     Element<Control>(firma, "txtAktuellerStichtag").Text = "31.12.2025";
                     InArbeit.RechteSchreibschutz = true;
@@ -535,6 +536,7 @@ namespace Lorrilix.WpSoft.Tests
                     auschecken = new V2007001.Datenbank.Hilfsklasse.EinAuschecken().GetAuscheckenEinchecken(auschecken);
                     Assert.True(auschecken.Basis.Fehler.Frei, auschecken.Basis.Fehler.Beschreibung);
                     Klick(firma, "btnSpeichern");
+                    Assert.Equal(status, mdi.toolStatusMandant.Text + mdi.toolStatusStichtag.Text);
                     firma.Close();
                 }
                 Assert.Contains(bediener.Meldungen, m => m.Contains("mit Schreibschutz geöffnet"));

@@ -873,13 +873,16 @@ namespace Lorrilix.WpSoft.V2007001.Dialog
             }
 
             // The dialog has to run as an MDI child of MDI. Otherwise mdiMain is null and the next
-            // line throws. The status bar shows the entered name and date even when the save
-            // failed.
+            // line throws. The status bar, like InArbeit, takes the name and date only from a
+            // good save.
             MDI mdiMain = (MDI)this.MdiParent;
             mdiMain.Menu6AnhandMenu1Anpassen();
             mdiMain.FertigBearbeitetImMenueAnzeigen();
-            mdiMain.toolStatusMandant.Text = "Mandant: " + anwDaten.MandantName;
-            mdiMain.toolStatusStichtag.Text = "Stichtag: " + anwDaten.AktuellerStichtag;
+            if (anwDaten.Basis.Fehler.Frei)
+            {
+                mdiMain.toolStatusMandant.Text = "Mandant: " + anwDaten.MandantName;
+                mdiMain.toolStatusStichtag.Text = "Stichtag: " + anwDaten.AktuellerStichtag;
+            }
         }
 
         /// <summary>
