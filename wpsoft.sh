@@ -50,8 +50,9 @@ if [ -x stubs/SqlServer/start.sh ]; then
     trap 'for p in "${gestartet[@]}"; do kill "$p" 2>/dev/null || true; done' EXIT
 fi
 
-# DlgEinstellungen reads and writes Einstellungen.txt in the current directory. The program reads
-# and writes dates and numbers in the German form, so it runs in the German culture.
+# DlgEinstellungen reads and writes Einstellungen.txt next to the exe, where the main window reads
+# it. The program reads and writes dates and numbers in the German form, so it runs in the German
+# culture.
 cd "$ordner"
 LANG=de_DE.UTF-8 mono "$exe"
 # Neustart (lorrilix.wp-soft.Restart.exe) starts the program again after it has ended: the

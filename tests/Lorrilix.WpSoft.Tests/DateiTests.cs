@@ -390,9 +390,11 @@ namespace Lorrilix.WpSoft.Tests
             Directory.CreateDirectory(temp);
             string clientName = Rechner.ClientRechnername, clientPort = Rechner.ClientPort;
             string serverName = Rechner.ServerRechnername, serverPort = Rechner.ServerPort;
+            Action wiederherstellen = KernTests.NebenDieExe("Einstellungen.txt");
             MDI mdi = Hauptfenster();
             try
             {
+                // Aus einem anderen Ordner gestartet: gelesen und geschrieben wird neben der exe.
                 Environment.CurrentDirectory = temp;
                 Bediener bediener = new Bediener();
                 using (bediener.Bei("DlgEinstellungen", dlg =>
@@ -424,9 +426,12 @@ namespace Lorrilix.WpSoft.Tests
                     Menue(mdi, "Extras", "Einstellungen ...");
                 }
                 Assert.Equal("zentrale:1502 notebook:1501", gelesen);
+                Assert.Contains("zentrale", File.ReadAllLines(Path.Combine(Application.StartupPath, "Einstellungen.txt")));
+                Assert.False(File.Exists(Path.Combine(temp, "Einstellungen.txt")));
             }
             finally
             {
+                wiederherstellen();
                 Environment.CurrentDirectory = verzeichnis;
                 Rechner.ClientRechnername = clientName; Rechner.ClientPort = clientPort;
                 Rechner.ServerRechnername = serverName; Rechner.ServerPort = serverPort;

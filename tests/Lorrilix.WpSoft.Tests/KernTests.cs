@@ -206,6 +206,19 @@ namespace Lorrilix.WpSoft.Tests
             InArbeit.DruckAnpassen = (bool)werte[eigenschaften.Length];
         }
 
+        /// <summary>
+        /// Legt Dateien des Ausgabeordners neben die exe des laufenden Prozesses
+        /// (Application.StartupPath, wo Einstellungen und Neustart sie suchen; unter dotnet test der
+        /// Ordner des Testhosts) und liefert, was den Ordner wiederherstellt.
+        /// </summary>
+        internal static Action NebenDieExe(params string[] dateien)
+        {
+            string[] ziele = dateien.Select(d => Path.Combine(Application.StartupPath, d)).ToArray();
+            byte[][] vorher = ziele.Select(z => File.Exists(z) ? File.ReadAllBytes(z) : null).ToArray();
+            for (int i = 0; i < ziele.Length; i++) File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dateien[i]), ziele[i], true);
+            return () => { for (int i = 0; i < ziele.Length; i++) if (vorher[i] == null) File.Delete(ziele[i]); else File.WriteAllBytes(ziele[i], vorher[i]); };
+        }
+
         [Fact]
         public void ProgrammversionZeigtVersionUndErstelldatumDerExe()
         {
@@ -237,28 +250,40 @@ namespace Lorrilix.WpSoft.Tests
         [Fact]
         public void NeustartBeendetDasProgrammUndStartetEsNeu()
         {
-            // Neustart in Einstellungen startet die Neustart-Hilfe neben der exe mit der Prozess-Id des
-            // Programms (hier des Testlaufs; sie wird wieder beendet) und schließt das Hauptfenster.
+            // Neustart in Einstellungen startet, auch aus einem anderen Ordner gestartet, die
+            // Neustart-Hilfe neben der exe mit der Prozess-Id des Programms (hier des Testlaufs; sie
+            // wird wieder beendet) und schließt das Hauptfenster.
             string ordner = AppDomain.CurrentDomain.BaseDirectory;
             string verzeichnis = Environment.CurrentDirectory;
+            Action wiederherstellen = NebenDieExe("Einstellungen.txt", "lorrilix.wp-soft.Restart.exe");
             object[] vorher = RechnerSichern();
             MDI mdi = new MDI();
-            using (Timer takt = new Timer { Interval = 50 })
+            try
             {
-                takt.Tick += (s, e) =>
+                using (Timer takt = new Timer { Interval = 50 })
                 {
-                    Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Name == "DlgEinstellungen");
-                    if (dlg != null) ((Button)dlg.Controls.Find("Neustart", true).Single()).PerformClick();
-                };
-                takt.Start();
-                Environment.CurrentDirectory = ordner;
-                mdi.Show();
-                mdi.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "&Extras").DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "&Einstellungen ...").PerformClick();
+                    takt.Tick += (s, e) =>
+                    {
+                        // Sucht der Dialog seine Dateien anderswo, meldet er beim Öffnen einen Fehler
+                        // und Neustart wirft; der Dialog wird dann geschlossen, das Hauptfenster bleibt.
+                        Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm")?.Controls.OfType<Button>().First().PerformClick();
+                        Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Name == "DlgEinstellungen");
+                        if (dlg != null) try { ((Button)dlg.Controls.Find("Neustart", true).Single()).PerformClick(); } catch (Exception) { dlg.Close(); }
+                    };
+                    takt.Start();
+                    Environment.CurrentDirectory = Path.GetTempPath();
+                    mdi.Show();
+                    mdi.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "&Extras").DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "&Einstellungen ...").PerformClick();
+                }
+                Assert.True(mdi.IsDisposed);
+                foreach (int id in Prozesse("lorrilix.wp-soft.Restart.exe " + Process.GetCurrentProcess().Id + "$")) Process.GetProcessById(id).Kill();
             }
-            Environment.CurrentDirectory = verzeichnis;
-            RechnerWiederherstellen(vorher);
-            foreach (int id in Prozesse("lorrilix.wp-soft.Restart.exe " + Process.GetCurrentProcess().Id + "$")) Process.GetProcessById(id).Kill();
-            Assert.True(mdi.IsDisposed);
+            finally
+            {
+                Environment.CurrentDirectory = verzeichnis;
+                RechnerWiederherstellen(vorher);
+                wiederherstellen();
+            }
 
             // Gestartet mit einer Prozess-Id wartet sie, bis dieser Prozess endet, und startet dann das
             // Programm aus ihrem Ordner.

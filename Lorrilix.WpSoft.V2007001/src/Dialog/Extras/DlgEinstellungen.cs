@@ -277,7 +277,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Extras
 			string ExeDirectory = ""; 
 			string EinstellungenPfadUndName = ""; 
 
-			ExeDirectory = System.Environment.CurrentDirectory; 
+			ExeDirectory = Application.StartupPath; 
 			EinstellungenPfadUndName = ExeDirectory+"\\"+"Einstellungen.txt";
 
 			Einstellungen.Rechner.ClientRechnername = this.txtClientRechnerName.Text.Trim();
@@ -363,9 +363,9 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Extras
 			string EinstellungenPfadUndName = ""; 
 			string ZeilenInhalt = "";
 			
-			// Resolved against the current working directory rather than the executable's folder;
-			// save, load and the restart helper all depend on it staying unchanged.
-			ExeDirectory = System.Environment.CurrentDirectory;	 
+			// Resolved against the program's folder, where the main window reads the file at start;
+			// save, load and the restart helper all look there.
+			ExeDirectory = Application.StartupPath;	 
 			EinstellungenPfadUndName = ExeDirectory + "\\" + "Einstellungen.txt"; 
 			
 			try
@@ -424,7 +424,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Extras
 				System.Windows.Forms.MessageBox.Show(Meldungstext, "Neustart nicht möglich", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
 				return;
 			}
-			String ExeDirectory = System.Environment.CurrentDirectory;
+			String ExeDirectory = Application.StartupPath;
 			ExeDirectory += @"\" + "lorrilix.wp-soft.Restart.exe";
 			// The restart helper waits for this process to end. The flag tells the main window to
 			// close, without asking, once this dialog has closed.
