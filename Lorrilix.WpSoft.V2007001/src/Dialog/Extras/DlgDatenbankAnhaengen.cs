@@ -272,11 +272,10 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Extras
             }
             else
             {
-                // Without a path, the file is looked for in the process working directory, which
-                // need not be the program folder.
-                datei = System.Environment.CurrentDirectory;
+                // Without a path, the file is looked for in the program folder.
+                datei = Application.StartupPath;
                 datei = datei + "\\WpSoft_Data.MDF";
-                dateilog = System.Environment.CurrentDirectory;
+                dateilog = Application.StartupPath;
                 dateilog = dateilog + "\\WpSoft_Log.LDF";
             }
             #endregion
