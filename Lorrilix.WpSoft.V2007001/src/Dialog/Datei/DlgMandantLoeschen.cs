@@ -213,7 +213,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Datei
             if (Objekt.JahresabschlussId == "")
             {
                 Fehler.Meldung = "Bitte wählen Sie den Jahresabschluss aus, welchen Sie löschen möchten.";
-                Fehler.IstInformation = true;
+                Fehler.Ueberschrift = "Unvollständige Eingabe";
                 Fehler.IstInformation = true;
             }
             // This flag tells the data layer to delete the client together with all its closings
