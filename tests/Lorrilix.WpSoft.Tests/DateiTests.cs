@@ -790,6 +790,24 @@ namespace Lorrilix.WpSoft.Tests
         }
 
         [Fact]
+        public void InhaerenteRisiken5_15_3_JederMenueeintrag_OeffnetEinenDialog()
+        {
+            db.MandantAnlegen();
+            MDI mdi = Hauptfenster();
+            using (new Bediener())
+            {
+                foreach (string[] eintrag in new[] { new[] { "Inhärentes Risiko", "DlgInhaerentesRisiko5_15_3" }, new[] { "Inhärentes Risiko Prüfungsziele", "DlgInhaerenteRisiken5_15_3" } })
+                {
+                    Menue(mdi, "V. Planung / Prüfung: Prüffeld", "Gewinn- und Verlustrechnung", "Sonstige betriebliche Aufwendungen", eintrag[0]);
+                    Form dlg = mdi.MdiChildren.Single(f => f.Name != "DlgHintergrund");
+                    Assert.Equal(eintrag[1], dlg.Name);
+                    dlg.Close();
+                }
+            }
+            Beenden(mdi);
+        }
+
+        [Fact]
         public void DatenimportAltsystem_NeuAnlegenUndVorhandeneCheckliste_WirdAngelegtUndLaesstSichSpeichern()
         {
             // Zuordnung wie im Importdialog, Quellzeilen in der Form, die der Access-Leser liefert.

@@ -2881,7 +2881,7 @@ namespace Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse
             dr["Ebene1"] = "V. Planung / Prüfung: Prüffeld";
             dr["Ebene2"] = "Gewinn- und Verlustrechnung";
             dr["Ebene3"] = "Sonstige betriebliche Aufwendungen";
-            dr["Ebene4"] = "Inhärentes Risiko";
+            dr["Ebene4"] = "Inhärentes Risiko Prüfungsziele";
             dr["NameTabelle"] = "InhaerenteRisiken5_15_3";
             tblNavigation.Rows.Add(dr);
 
