@@ -230,12 +230,16 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Planung
             }
             else
             {
-                // The finished flag is enabled only once a verdict exists. It is never disabled
-                // here when the verdict is cleared later, so it can stay enabled without a
-                // verdict.
+                // The finished flag is enabled only once a verdict exists. Without one it is
+                // unticked as well as disabled, so no earlier tick survives.
                 if (chkInput3_7_1_21_Ja.Checked || chkInput3_7_1_21_Nein.Checked)
                 {
                     chkInputFertigBearbeitet.Enabled = true;
+                }
+                else
+                {
+                    chkInputFertigBearbeitet.Checked = false;
+                    chkInputFertigBearbeitet.Enabled = false;
                 }
                 chkInput3_7_1_21_Ja.Enabled = true;
                 chkInput3_7_1_21_Nein.Enabled = true;
