@@ -2417,7 +2417,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Planung
                          this.chkInput3_12_3_Nein.Checked = true;
                     }
                }
-               this.BerechnungZeile1();
+               this.BerechnungZeile3();
                Auswertung();
           }
 
