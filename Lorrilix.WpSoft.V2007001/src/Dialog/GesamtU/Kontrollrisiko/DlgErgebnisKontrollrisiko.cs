@@ -1846,7 +1846,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.GesamtU.Kontrollrisiko
             // already exist.
             this.DesignAnpassen();
 
-            // Both panels stay hidden until Auswertung shows them for a Nein answer.
+            // Both panels stay hidden until Auswertung shows them for a Ja (panel42) or Nein answer.
             panel42.Visible = false;//ab hier soll (noch) nichts eingebbar sein und deshalb ausgeblendet sein
             panel50.Visible = false;//ab hier soll (noch) nichts eingebbar sein und deshalb ausgeblendet sein
         }
@@ -2358,9 +2358,18 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.GesamtU.Kontrollrisiko
             }
             else
             {
-                // Without all five results, the label shows the placeholder, and the shown and
-                // hidden boxes keep their earlier state.
+                // Without all five results, the label shows the placeholder, the shown and hidden
+                // boxes are cleared, and "fertig bearbeitet" is unticked and locked.
+                chkInputFertigBearbeitet.Checked = false;
+                chkInputFertigBearbeitet.Enabled = false;
                 lblOutput4_1_7_a.Text = "--,-- %";
+                chkOutput4_2_6_6_Gering.Checked = false;
+                chkOutput4_2_6_6_Mittel.Checked = false;
+                chkOutput4_2_6_6_Hoch.Checked = false;
+                chkInputChecklistenErgebnis_RisikoGering.Checked = false;
+                chkInputChecklistenErgebnis_RisikoMittel.Checked = false;
+                chkInputChecklistenErgebnis_RisikoHoch.Checked = false;
+                chkInputChecklistenErgebnis_RisikoSehrHoch.Checked = false;
             }
 
             #region Benutzereingabe Risiko Einschätzung
@@ -2430,9 +2439,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.GesamtU.Kontrollrisiko
             #endregion
 
             #region Akrobatik
-            // This block runs last on every evaluation, so the final visibility of both panels
-            // depends only on the Nein box. Anything the CheckedChanged handlers set before
-            // calling Auswertung lasts only until here.
+            // This block runs last on every evaluation: the Folge panel shows under Ja or Nein,
+            // the rating panel only under Nein.
             if (chkInput4_2_6_7_Nein.Checked)
             {
                 panel42.Visible = true;
@@ -2441,7 +2449,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.GesamtU.Kontrollrisiko
             else
             {
                 panel50.Visible = false;//ab hier soll (noch) nichts eingebbar sein und deshalb ausgeblendet sein
-                panel42.Visible = false;//ab hier soll (noch) nichts eingebbar sein und deshalb ausgeblendet sein
+                panel42.Visible = chkInput4_2_6_7_Ja.Checked;
             }
             #endregion
         }
