@@ -275,7 +275,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.GesamtU
             // The result of the other table is stored under the control name of this dialog's
             // hidden result box, so that name is the lookup key. Unless exactly one row matches,
             // the label keeps its placeholder and the hidden box stays empty, which the evaluation
-            // treats as 0.
+            // counts as missing.
             t3.Controls.TblControls.DefaultView.RowFilter = "ControlName = '" + txtInputChecklistenErgebnis.Name + "'";
             if (t3.Controls.TblControls.DefaultView.Count == 1)
             {
@@ -421,23 +421,37 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.GesamtU
 
             // Both inputs are percentages, so their product is divided by 100. Example: 40 × 50 =
             // 2000, / 100 = 20.00 %, which is rated medium. An input that is missing or unparsable
-            // stays 0, so the product is 0 and is rated low.
+            // is not counted, and without both the result is not rated.
             R.RisikoErgebnis = (tempErgebnis1 * tempErgebnis2);
             R.RisikoErgebnis = (R.RisikoErgebnis / 100);
             R.RisikoErgebnis = Math.Round(R.RisikoErgebnis, 2);
 
             lblOutput4_1_7_a.Text = R.RisikoErgebnis.ToString("0.00") + " %";
             txtInputChecklistenErgebnis.Text = R.RisikoErgebnis.ToString();
-            // The checkbox is enabled first on purpose. The two checks at the end disable and
-            // clear it again while the judgement is incomplete, so these steps must keep this
+            // The checkbox is enabled first on purpose. The checks below disable and clear it
+            // again while a result or the judgement is missing, so these steps must keep this
             // order.
             chkInputFertigBearbeitet.Enabled = true;
 
             // The bands are: up to and including 5 is low, above 5 and below 60 is medium, and 60
             // or more is high. Together they cover every decimal, so exactly one visible box is
             // checked. The calculation never checks the hidden SehrHoch box; only the auditor's
-            // own choice below can.
-            if (R.RisikoErgebnis <= new decimal(5))
+            // own choice below can. Without both results no box is checked.
+            if (R.AnzahlFragen != 2)
+            {
+                lblOutput4_1_7_a.Text = "--,-- %";
+                chkInputFertigBearbeitet.Checked = false;
+                chkInputFertigBearbeitet.Enabled = false;
+                chkOutput4_3_3_Gering.Checked = false;
+                chkOutput4_3_3_mittel.Checked = false;
+                chkOutput4_3_3_hoch.Checked = false;
+
+                chkInputChecklistenErgebnis_RisikoGering.Checked = false;
+                chkInputChecklistenErgebnis_RisikoMittel.Checked = false;
+                chkInputChecklistenErgebnis_RisikoHoch.Checked = false;
+                chkInputChecklistenErgebnis_RisikoSehrHoch.Checked = false;
+            }
+            else if (R.RisikoErgebnis <= new decimal(5))
             {
                 chkOutput4_3_3_Gering.Checked = true;
                 chkOutput4_3_3_mittel.Checked = false;
