@@ -1495,6 +1495,39 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Qualitaetssicherung
             Auswertung();
         }
 
+        private void chkInput7_2_40a_Ja_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!_dialogGeladen) { return; }
+            if (chkInput7_2_40a_Ja.Checked)
+            {
+                chkInput7_2_40a_Nein.Checked = false;
+                chkInput7_2_40a_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput7_2_40a_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!_dialogGeladen) { return; }
+            if (chkInput7_2_40a_Nein.Checked)
+            {
+                chkInput7_2_40a_Ja.Checked = false;
+                chkInput7_2_40a_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
+        private void chkInput7_2_40a_entfaellt_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!_dialogGeladen) { return; }
+            if (chkInput7_2_40a_entfaellt.Checked)
+            {
+                chkInput7_2_40a_Ja.Checked = false;
+                chkInput7_2_40a_Nein.Checked = false;
+            }
+            Auswertung();
+        }
+
         /// <summary>
         /// Knopfdruck zur Kontrolle Input 7.2.41
         /// </summary>

@@ -316,6 +316,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Qualitaetssicherung
             this.txtInput7_2_40a_Stellungnahme.Name = "txtInput7_2_40a_Stellungnahme";
             this.txtInput7_2_40a_Stellungnahme.Size = new System.Drawing.Size(320, 60);
             this.txtInput7_2_40a_Stellungnahme.TabIndex = 1;
+            this.txtInput7_2_40a_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput7_2_40a_Stellungnahme_DoubleClick);
             // 
             // panel190
             // 
@@ -338,6 +339,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Qualitaetssicherung
             this.chkInput7_2_40a_entfaellt.Size = new System.Drawing.Size(15, 14);
             this.chkInput7_2_40a_entfaellt.TabIndex = 15;
             this.chkInput7_2_40a_entfaellt.UseVisualStyleBackColor = true;
+            this.chkInput7_2_40a_entfaellt.CheckedChanged += new System.EventHandler(this.chkInput7_2_40a_entfaellt_CheckedChanged);
             // 
             // label348
             // 
@@ -357,6 +359,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Qualitaetssicherung
             this.chkInput7_2_40a_Nein.Size = new System.Drawing.Size(15, 14);
             this.chkInput7_2_40a_Nein.TabIndex = 13;
             this.chkInput7_2_40a_Nein.UseVisualStyleBackColor = true;
+            this.chkInput7_2_40a_Nein.CheckedChanged += new System.EventHandler(this.chkInput7_2_40a_Nein_CheckedChanged);
             // 
             // label349
             // 
@@ -376,6 +379,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Qualitaetssicherung
             this.chkInput7_2_40a_Ja.Size = new System.Drawing.Size(15, 14);
             this.chkInput7_2_40a_Ja.TabIndex = 9;
             this.chkInput7_2_40a_Ja.UseVisualStyleBackColor = true;
+            this.chkInput7_2_40a_Ja.CheckedChanged += new System.EventHandler(this.chkInput7_2_40a_Ja_CheckedChanged);
             // 
             // label350
             // 

@@ -190,6 +190,14 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Qualitaetssicherung
             if (d.DialogResult == System.Windows.Forms.DialogResult.OK) { this.txtInput7_2_40_Stellungnahme.Text = d.txtText1.Text; }
         }
 
+        private void txtInput7_2_40a_Stellungnahme_DoubleClick(object sender, EventArgs e)
+        {
+            Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
+            d.txtText1.Text = this.txtInput7_2_40a_Stellungnahme.Text;
+            d.ShowDialog();
+            if (d.DialogResult == System.Windows.Forms.DialogResult.OK) { this.txtInput7_2_40a_Stellungnahme.Text = d.txtText1.Text; }
+        }
+
         private void txtInput7_2_41_Stellungnahme_DoubleClick(object sender, EventArgs e)
         {
             Hilfsdialog.DlgTexteditor d = new Hilfsdialog.DlgTexteditor();
