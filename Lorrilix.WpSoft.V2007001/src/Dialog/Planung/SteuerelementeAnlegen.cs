@@ -259,7 +259,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog
 			else if (ctrl is LinkLabel)
 			{
 				((LinkLabel)ctrl).AutoSize = true;
-				ctrl.Text = name == "linkDruckAnpassen" ? "Druck anpassen" : (name.StartsWith("linkKalender") ? "Kalender" : name.Substring(4));
+				ctrl.Text = name == "linkDruckAnpassen" ? "Druck anpassen" : (name.StartsWith("linkKalender") || name.StartsWith("lblKalender") ? "Kalender" : name.Substring(4));
 			}
 			else if (ctrl is Label)
 			{
