@@ -360,7 +360,7 @@ namespace Lorrilix.WpSoft.Tests
         }
 
         [Fact]
-        public void Unregelmaessigkeiten_UrteilJa_ZeigtWeiter()
+        public void Unregelmaessigkeiten_UrteilJaZeigtWeiter_OhneUrteilNichtFertig()
         {
             MDI mdi = Starten();
             Form dlg = Oeffnen(mdi, "Unregelmaessigkeiten3_1", "DlgEinschaetzungUnregelmaessigkeiten");
@@ -370,7 +370,108 @@ namespace Lorrilix.WpSoft.Tests
             }
             Element<CheckBox>(dlg, "chkInput3_7_1_21_Ja").Checked = true;
             Assert.True(Element<Button>(dlg, "btnWeiter_AufdeckungUnregelmaessigkeiten").Visible);
-            Assert.True(Element<CheckBox>(dlg, "chkInputFertigBearbeitet").Visible);
+            CheckBox fertig = Element<CheckBox>(dlg, "chkInputFertigBearbeitet");
+            Assert.True(fertig.Visible);
+
+            // Das Urteil zurückgenommen: "fertig bearbeitet" wird entfernt und gesperrt.
+            fertig.Checked = true;
+            Element<CheckBox>(dlg, "chkInput3_7_1_21_Ja").Checked = false;
+            Assert.False(fertig.Checked);
+            Assert.False(fertig.Enabled);
+            Beenden(mdi);
+        }
+
+        [Fact]
+        public void Wesentlichkeit_3_12_3_Nein_RechnetZeile3()
+        {
+            MDI mdi = Starten();
+            Form dlg = Oeffnen(mdi, "Wesentlichkeit3_1", "DlgWesentlichkeit");
+            // Zeile 2 rechnet mit der Wahl des Prozentsatzes; Zeile 1 hat einen ungültigen Betrag.
+            Element<TextBox>(dlg, "txtInput3_5_5_Wert").Text = "1000000";
+            Element<ComboBox>(dlg, "cboInput3_5_5_Prozentsatz").SelectedIndex = 2;
+            Element<ComboBox>(dlg, "cboInput3_5_4_Prozentsatz").SelectedIndex = 2;
+            Element<TextBox>(dlg, "txtInput3_5_4_Wert").Text = "x";
+            Element<ComboBox>(dlg, "cboInput3_5_6_Prozentsatz").SelectedIndex = 2;
+            Element<TextBox>(dlg, "txtInput3_5_6_Wert").Text = "1000000";
+
+            // "Nein" bei 3.12.3 rechnet Zeile 3 neu, ohne die Meldung der Zeile 1.
+            using (Bediener b = new Bediener())
+            {
+                Element<CheckBox>(dlg, "chkInput3_12_3_Nein").Checked = true;
+                Application.DoEvents();
+                Assert.Empty(b.Titel);
+            }
+            Assert.Equal(Element<Label>(dlg, "label40").Text, Element<Label>(dlg, "label43").Text);
+            Beenden(mdi);
+        }
+
+        [Fact]
+        public void ErgebnisKontrollrisikoUndGesamtunternehmensebene_OhneAlleTeilergebnisse_NichtFertig()
+        {
+            MDI mdi = Starten();
+            // "Ja" zeigt die Folge; ohne die fünf Teilergebnisse auch wieder geöffnet kein
+            // Ergebnis und nicht fertig.
+            Form dlg = Oeffnen(mdi, "ErgebnisKontrollrisiko4_1", "DlgErgebnisKontrollrisiko");
+            Element<CheckBox>(dlg, "chkInput4_2_6_7_Ja").Checked = true;
+            Assert.True(Element<Panel>(dlg, "panel42").Visible);
+            Klicken(dlg, "btnSpeichern");
+            Schliessen(dlg);
+            dlg = Oeffnen(mdi, "ErgebnisKontrollrisiko4_1", "DlgErgebnisKontrollrisiko");
+            Assert.True(Element<Panel>(dlg, "panel42").Visible);
+            Assert.Equal("--,-- %", Element<Label>(dlg, "lblOutput4_1_7_a").Text);
+            Assert.False(Element<CheckBox>(dlg, "chkInputFertigBearbeitet").Enabled);
+
+            // Die eigene Einschätzung wird das gespeicherte Ergebnis des Kontrollrisikos.
+            Element<CheckBox>(dlg, "chkInput4_2_6_7_Nein").Checked = true;
+            Element<CheckBox>(dlg, "chkInput4_2_6_8_hoch").Checked = true;
+            Klicken(dlg, "btnSpeichern");
+            Schliessen(dlg);
+
+            // Ohne das Ergebnis des inhärenten Risikos: keine Einstufung und nicht fertig.
+            dlg = Oeffnen(mdi, "ErgebnisGesamtunternehmensebene4_1", "DlgErgebnisGesamtunternehmensebene");
+            Element<CheckBox>(dlg, "chkInput4_3_4_Ja").Checked = true;
+            Assert.Equal("--,-- %", Element<Label>(dlg, "lblOutput4_1_7_a").Text);
+            Assert.False(Element<CheckBox>(dlg, "chkOutput4_3_3_Gering").Checked);
+            Assert.False(Element<CheckBox>(dlg, "chkInputFertigBearbeitet").Enabled);
+            Beenden(mdi);
+        }
+
+        [Fact]
+        public void InterneNachschau_7_2_40a_AntwortenSchliessenSichAusUndZaehlen()
+        {
+            MDI mdi = Starten();
+            Form dlg = Oeffnen(mdi, "InterneNachschau7_2", "DlgInterneNachschau");
+            CheckBox fertig = Element<CheckBox>(dlg, "chkInputFertigBearbeitet");
+            foreach (CheckBox ja in Alle(dlg).OfType<CheckBox>().Where(c => c.Name.StartsWith("chkInput7_2_") && c.Name.EndsWith("_Ja") && c.Name != "chkInput7_2_40a_Ja"))
+            {
+                ja.Checked = true;
+            }
+            Assert.False(fertig.Enabled);
+
+            // 7.2.40a zuletzt beantwortet: alle 69 Fragen, "Ja" nimmt "Nein" zurück.
+            Element<CheckBox>(dlg, "chkInput7_2_40a_Nein").Checked = true;
+            Assert.True(fertig.Enabled);
+            Element<CheckBox>(dlg, "chkInput7_2_40a_Ja").Checked = true;
+            Assert.False(Element<CheckBox>(dlg, "chkInput7_2_40a_Nein").Checked);
+            Beenden(mdi);
+        }
+
+        private static IEnumerable<Control> Alle(Control c)
+        {
+            foreach (Control k in c.Controls)
+            {
+                yield return k;
+                foreach (Control e in Alle(k)) yield return e;
+            }
+        }
+
+        [Fact]
+        public void Einzelfallpruefung_KalenderLinksDerLaufzeitAnordnung_LautenKalender()
+        {
+            MDI mdi = Starten();
+            Form dlg = Oeffnen(mdi, "einzelfallpruefung5_9_2", "DlgEinzelfallpruefung5_9_2");
+            Assert.Equal("Kalender", Element<LinkLabel>(dlg, "lblKalenderBearbeitetVon").Text);
+            Assert.Equal("Kalender", Element<LinkLabel>(dlg, "lblKalenderGenehmigtVon").Text);
             Beenden(mdi);
         }
 
