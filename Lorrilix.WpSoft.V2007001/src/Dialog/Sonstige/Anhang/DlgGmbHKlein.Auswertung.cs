@@ -481,6 +481,9 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
                 this.chkInput6_1_1_77_Keine.Enabled = false;
                 this.chkInput6_1_1_77_Unwesentliche.Enabled = false;
                 this.chkInput6_1_1_77_Wesentliche.Enabled = false;
+                this.chkInput6_1_1_77_Keine.Checked = false;
+                this.chkInput6_1_1_77_Unwesentliche.Checked = false;
+                this.chkInput6_1_1_77_Wesentliche.Checked = false;
 
             }
 
