@@ -1930,6 +1930,21 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
             Auswertung();
         }
 
+        private void chkInput6_1_3_27_Nein_CheckedChanged(object sender, EventArgs e)
+        {
+            if (_dialogGeladen == false)
+            {
+                return;
+            }
+
+            if (chkInput6_1_3_27_Nein.Checked)
+            {
+                chkInput6_1_3_27_Ja.Checked = false;
+                chkInput6_1_3_27_entfaellt.Checked = false;
+            }
+            Auswertung();
+        }
+
         private void chkInput6_1_3_27_entfaellt_CheckedChanged(object sender, EventArgs e)
         {
             if (_dialogGeladen == false)

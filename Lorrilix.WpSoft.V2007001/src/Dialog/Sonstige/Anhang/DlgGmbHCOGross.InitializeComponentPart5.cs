@@ -1309,6 +1309,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 			this.chkInput6_1_3_27_Nein.Size = new System.Drawing.Size(15, 14);
 			this.chkInput6_1_3_27_Nein.TabIndex = 13;
 			this.chkInput6_1_3_27_Nein.UseVisualStyleBackColor = true;
+			this.chkInput6_1_3_27_Nein.CheckedChanged += new System.EventHandler(this.chkInput6_1_3_27_Nein_CheckedChanged);
 		}
 		#endregion
 	}
