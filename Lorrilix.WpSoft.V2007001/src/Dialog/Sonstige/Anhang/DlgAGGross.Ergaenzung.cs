@@ -711,6 +711,10 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
                 chkInputFertigBearbeitet.Enabled = false;
                 chkInputFertigBearbeitet.Checked = false;
             }
+            if (chkInput6_1_3_109_Wesentliche.Checked)
+            {
+                panel259.Visible = true;
+            }
         }
 
         private void chkInput6_1_3_10_Ja_CheckedChanged(object sender, EventArgs e)
