@@ -274,6 +274,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 			this.txtInput6_1_3_100a_Stellungnahme.Name = "txtInput6_1_3_100a_Stellungnahme";
 			this.txtInput6_1_3_100a_Stellungnahme.Size = new System.Drawing.Size(320, 80);
 			this.txtInput6_1_3_100a_Stellungnahme.TabIndex = 1;
+			this.txtInput6_1_3_100a_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_1_3_100a_Stellungnahme_DoubleClick);
 			// 
 			// panel81
 			// 
@@ -296,6 +297,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 			this.chkInput6_1_3_100a_entfaellt.Size = new System.Drawing.Size(15, 14);
 			this.chkInput6_1_3_100a_entfaellt.TabIndex = 15;
 			this.chkInput6_1_3_100a_entfaellt.UseVisualStyleBackColor = true;
+			this.chkInput6_1_3_100a_entfaellt.CheckedChanged += new System.EventHandler(this.chkInput6_1_3_100a_entfaellt_CheckedChanged);
 			// 
 			// label129
 			// 
@@ -315,6 +317,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 			this.chkInput6_1_3_100a_Nein.Size = new System.Drawing.Size(15, 14);
 			this.chkInput6_1_3_100a_Nein.TabIndex = 13;
 			this.chkInput6_1_3_100a_Nein.UseVisualStyleBackColor = true;
+			this.chkInput6_1_3_100a_Nein.CheckedChanged += new System.EventHandler(this.chkInput6_1_3_100a_Nein_CheckedChanged);
 			// 
 			// label207
 			// 
@@ -334,6 +337,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 			this.chkInput6_1_3_100a_Ja.Size = new System.Drawing.Size(15, 14);
 			this.chkInput6_1_3_100a_Ja.TabIndex = 9;
 			this.chkInput6_1_3_100a_Ja.UseVisualStyleBackColor = true;
+			this.chkInput6_1_3_100a_Ja.CheckedChanged += new System.EventHandler(this.chkInput6_1_3_100a_Ja_CheckedChanged);
 			// 
 			// label208
 			// 

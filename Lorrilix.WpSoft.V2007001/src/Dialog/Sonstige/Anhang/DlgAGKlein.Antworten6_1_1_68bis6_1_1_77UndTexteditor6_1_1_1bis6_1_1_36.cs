@@ -36,7 +36,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
 
 			// Auswertung runs on every change, including unchecking, so the evaluation can never
 			// fall behind the current answers. For question 68a, only the Nein and entfaellt
-			// handlers appear here; the Ja box is not hooked up in this part of the class.
+			// handlers appear here; the Ja handler stands in the part before.
 			Auswertung();
 		}
 

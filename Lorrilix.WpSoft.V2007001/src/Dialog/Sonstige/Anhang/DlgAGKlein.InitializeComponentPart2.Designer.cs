@@ -679,6 +679,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
             this.txtInput6_1_1_68a_Stellungnahme.Name = "txtInput6_1_1_68a_Stellungnahme";
             this.txtInput6_1_1_68a_Stellungnahme.Size = new System.Drawing.Size(320, 80);
             this.txtInput6_1_1_68a_Stellungnahme.TabIndex = 1;
+            this.txtInput6_1_1_68a_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput6_1_1_68a_Stellungnahme_DoubleClick);
             // 
             // panel80
             // 
@@ -696,6 +697,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
             this.chkInput6_1_1_68a_entfaellt.Size = new System.Drawing.Size(15, 14);
             this.chkInput6_1_1_68a_entfaellt.TabIndex = 15;
             this.chkInput6_1_1_68a_entfaellt.UseVisualStyleBackColor = true;
+            this.chkInput6_1_1_68a_entfaellt.CheckedChanged += new System.EventHandler(this.chkInput6_1_1_68a_entfaellt_CheckedChanged);
             // 
             // label127
             // 
@@ -715,6 +717,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
             this.chkInput6_1_1_68a_Nein.Size = new System.Drawing.Size(15, 14);
             this.chkInput6_1_1_68a_Nein.TabIndex = 13;
             this.chkInput6_1_1_68a_Nein.UseVisualStyleBackColor = true;
+            this.chkInput6_1_1_68a_Nein.CheckedChanged += new System.EventHandler(this.chkInput6_1_1_68a_Nein_CheckedChanged);
             // 
             // label128
             // 
@@ -734,6 +737,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
             this.chkInput6_1_1_68a_Ja.Size = new System.Drawing.Size(15, 14);
             this.chkInput6_1_1_68a_Ja.TabIndex = 9;
             this.chkInput6_1_1_68a_Ja.UseVisualStyleBackColor = true;
+            this.chkInput6_1_1_68a_Ja.CheckedChanged += new System.EventHandler(this.chkInput6_1_1_68a_Ja_CheckedChanged);
             // 
             // label129
             // 

@@ -275,6 +275,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
             this.chkInput6_1_2_99a_entfaellt.Size = new System.Drawing.Size(15, 14);
             this.chkInput6_1_2_99a_entfaellt.TabIndex = 15;
             this.chkInput6_1_2_99a_entfaellt.UseVisualStyleBackColor = true;
+            this.chkInput6_1_2_99a_entfaellt.CheckedChanged += new System.EventHandler(this.chkInput6_1_2_99a_entfaellt_CheckedChanged);
             // 
             // label620
             // 
@@ -294,6 +295,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
             this.chkInput6_1_2_99a_Nein.Size = new System.Drawing.Size(15, 14);
             this.chkInput6_1_2_99a_Nein.TabIndex = 13;
             this.chkInput6_1_2_99a_Nein.UseVisualStyleBackColor = true;
+            this.chkInput6_1_2_99a_Nein.CheckedChanged += new System.EventHandler(this.chkInput6_1_2_99a_Nein_CheckedChanged);
             // 
             // label621
             // 
@@ -313,6 +315,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige.Anhang
             this.chkInput6_1_2_99a_Ja.Size = new System.Drawing.Size(15, 14);
             this.chkInput6_1_2_99a_Ja.TabIndex = 9;
             this.chkInput6_1_2_99a_Ja.UseVisualStyleBackColor = true;
+            this.chkInput6_1_2_99a_Ja.CheckedChanged += new System.EventHandler(this.chkInput6_1_2_99a_Ja_CheckedChanged);
             // 
             // label622
             // 
