@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Lorrilix.WpSoft;
 using Lorrilix.WpSoft.V2007001.Anwendung.Statisch;
+using Lorrilix.WpSoft.V2007001.Dialog.Hilfsdialog;
 using Xunit;
 
 namespace Lorrilix.WpSoft.Tests
@@ -321,6 +322,126 @@ namespace Lorrilix.WpSoft.Tests
 
                 Klick(dlg, "btnSpeichern");
                 dlg.Close();
+            }
+            Beenden(mdi);
+        }
+
+        /// <summary>Legt einen Mandanten der Rechtsform und Größe an und öffnet seine Anhang-Checkliste.</summary>
+        private Form AnhangOeffnen(MDI mdi, bool ag, bool gmbh, bool gmbhCoKg, decimal bilanzsumme, decimal umsatz, decimal mitarbeiter, string checkliste)
+        {
+            MandantInArbeit(checkliste + " " + Guid.NewGuid().ToString("N"));
+            RechtsformSpeichern(ag, gmbh, gmbhCoKg);
+            GroessenklasseSpeichern(bilanzsumme, umsatz, mitarbeiter);
+            mdi.MandantAnzeigen();
+            return Oeffnen(mdi, Kapitel6, Anhang, checkliste);
+        }
+
+        private static void AlleJa(Form dlg)
+        {
+            foreach (CheckBox ja in Alle<CheckBox>(dlg).Where(c => c.Name.EndsWith("_Ja")).ToList()) ja.Checked = true;
+        }
+
+        /// <summary>Doppelklickt die Notiz, schreibt im Texteditor den Text und speichert ihn dort.</summary>
+        private static void ImEditorSchreiben(Form dlg, string notiz, string text)
+        {
+            using (Timer takt = new Timer { Interval = 50 })
+            {
+                takt.Tick += (s, e) =>
+                {
+                    DlgTexteditor editor = Application.OpenForms.OfType<DlgTexteditor>().FirstOrDefault(f => f.Visible);
+                    if (editor == null) return;
+                    takt.Stop();
+                    editor.txtText1.Text = text;
+                    ((ToolStrip)editor.Controls.Find("toolStrip", true).Single()).Items["saveToolStripButton"].PerformClick();
+                };
+                takt.Start();
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(dlg.Controls.Find(notiz, true).Single(), new object[] { EventArgs.Empty });
+            }
+        }
+
+        [Fact]
+        public void GmbHKlein_ZurueckgenommeneAntwort_LeertDieBeurteilung()
+        {
+            MDI mdi = Hauptfenster();
+            using (new Meldungen())
+            {
+                Form dlg = AnhangOeffnen(mdi, false, true, false, 1000000, 2000000, 10, "GmbH und kleine Kapitalgesellschaft");
+                AllesBeantworten(dlg);
+                Kaestchen(dlg, "chkInput6_1_1_1_Ja").Checked = false;
+                Assert.False(Kaestchen(dlg, "chkInput6_1_1_77_Keine").Checked);
+                Assert.False(Kaestchen(dlg, "chkInputFertigBearbeitet").Checked);
+                dlg.Close();
+            }
+            Beenden(mdi);
+        }
+
+        [Fact]
+        public void GmbHCoKGGross_Frage27Nein_NimmtJaZurueckUndWertetAus()
+        {
+            MDI mdi = Hauptfenster();
+            using (new Meldungen())
+            {
+                Form dlg = AnhangOeffnen(mdi, false, false, true, 30000000, 60000000, 300, "GmbH + Co. KG  und große Kapitalgesellschaft");
+                CheckBox ja = Kaestchen(dlg, "chkInput6_1_3_27_Ja");
+                CheckBox nein = Kaestchen(dlg, "chkInput6_1_3_27_Nein");
+                AlleJa(dlg);
+                ja.Checked = false;
+                nein.Checked = true;
+                Assert.True(Kaestchen(dlg, "chkInput6_1_3_109_Keine").Enabled);
+                ja.Checked = true;
+                nein.Checked = true;
+                Assert.False(ja.Checked);
+                dlg.Close();
+            }
+            Beenden(mdi);
+        }
+
+        [Fact]
+        public void AGGross_WesentlicheWiederAngekreuzt_ZeigtFeld6_1_3_110()
+        {
+            MDI mdi = Hauptfenster();
+            using (new Meldungen())
+            {
+                Form dlg = AnhangOeffnen(mdi, true, false, false, 30000000, 60000000, 300, "AG und große Kapitalgesellschaft");
+                CheckBox wesentliche = Kaestchen(dlg, "chkInput6_1_3_109_Wesentliche");
+                Control feld = dlg.Controls.Find("panel259", true).Single();
+                AlleJa(dlg);
+                wesentliche.Checked = true;
+                Kaestchen(dlg, "chkInput6_1_3_109_Keine").Checked = true;
+                Assert.False(feld.Visible);
+                wesentliche.Checked = true;
+                Assert.True(feld.Visible);
+                dlg.Close();
+            }
+            Beenden(mdi);
+        }
+
+        [Fact]
+        public void AG_FragenMitA_KaestchenSchliessenSichAusUndNotizOeffnetDenEditor()
+        {
+            MDI mdi = Hauptfenster();
+            using (new Meldungen())
+            {
+                foreach (var frage in new[]
+                {
+                    new { Checkliste = "AG und kleine Kapitalgesellschaft", Groesse = 1m, Nummer = "6_1_1_68a" },
+                    new { Checkliste = "AG und mittlere Kapitalgesellschaft", Groesse = 10m, Nummer = "6_1_2_99a" },
+                    new { Checkliste = "AG und große Kapitalgesellschaft", Groesse = 30m, Nummer = "6_1_3_100a" },
+                })
+                {
+                    Form dlg = AnhangOeffnen(mdi, true, false, false, frage.Groesse * 1000000, frage.Groesse * 2000000, frage.Groesse * 10, frage.Checkliste);
+                    CheckBox nein = Kaestchen(dlg, "chkInput" + frage.Nummer + "_Nein");
+                    AlleJa(dlg);
+                    nein.Checked = true;
+                    Assert.False(Kaestchen(dlg, "chkInput" + frage.Nummer + "_Ja").Checked);
+                    nein.Checked = false;
+                    Assert.False(Alle<CheckBox>(dlg).Single(c => c.Name.EndsWith("_Keine")).Enabled);
+                    ImEditorSchreiben(dlg, "txtInput" + frage.Nummer + "_Stellungnahme", "Im Editor geschrieben.");
+                    Assert.Equal("Im Editor geschrieben.", dlg.Controls.Find("txtInput" + frage.Nummer + "_Stellungnahme", true).Single().Text);
+                    dlg.Close();
+                    dlg.Dispose();
+                }
             }
             Beenden(mdi);
         }
