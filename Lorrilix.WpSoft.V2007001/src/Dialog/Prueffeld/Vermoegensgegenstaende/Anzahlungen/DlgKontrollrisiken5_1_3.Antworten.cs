@@ -851,9 +851,9 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vermoegensgegenstaende.Anzah
 
              bool vorhanden=false;
 
-             // The answer is only read later. The follow-up risk form below is opened whatever the
-             // user answers.
+             // The follow-up risk form below is opened whatever the user answers.
              sicht.ShowFrage();
+             if (sicht.Rueckmeldung == "yes") Speichern();
 
              MDI SenderMDI;
              // Precondition: this dialog must be an MDI child whose parent is an MDI form. A
@@ -888,7 +888,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vermoegensgegenstaende.Anzah
              // follow-up form is still shown.
              if (sicht.Rueckmeldung == "yes")
              {
-                 Speichern();
                  // Set after saving so the Close below does not raise the save question again in
                  // FormClosing.
                  this._dialogSchliessen  = true;

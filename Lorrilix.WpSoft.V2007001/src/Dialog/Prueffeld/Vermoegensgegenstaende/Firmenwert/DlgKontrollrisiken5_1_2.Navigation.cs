@@ -65,6 +65,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vermoegensgegenstaende.Firme
             Boolean oeffnen = false;
 
             fehler.ShowFrage(); // Öffnet den Fehler Dialog im Frage Modus
+            if (fehler.Rueckmeldung == "yes") Speichern();
 
             MDI mdi = (MDI)MdiParent; // Erstellt ein MDI Objekt für den Aufruf der Funktion 'dialogeErmitteln'
             // Looks the form up by name; the lowercase key is passed as it stands, while the new
@@ -87,11 +88,10 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vermoegensgegenstaende.Firme
                 dlgFehlerRisiko.Show();
             }
 
-            // The save-and-close answer is only acted on here, after the error-risk form has been
-            // opened or found; a "no" answer still leaves that form open and this one unchanged.
+            // The close answer is acted on here, after the error-risk form has been opened or
+            // found; a "no" answer still leaves that form open and this one unchanged.
             if (fehler.Rueckmeldung == "yes")
             {
-                Speichern();
                 // Set before Close so the closing handler can tell this close follows a save.
                 _dialogSchliessen = true;
                 this.Close();

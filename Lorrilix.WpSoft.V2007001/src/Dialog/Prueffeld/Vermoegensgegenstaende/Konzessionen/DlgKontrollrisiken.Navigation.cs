@@ -388,7 +388,9 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vermoegensgegenstaende.Konze
         fehler.IstFrage                           = true ;
         fehler.ShowFrage() ;
 
-      
+        if ( fehler.Rueckmeldung == "yes" 
+           )
+         Speichern() ;
 
         // Wenn zu den anderen Kontrollrisiken 1 noch kein Dialog geöffnet ist, dann tu' das nachher.
         
@@ -398,8 +400,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vermoegensgegenstaende.Konze
         // second copy opens on each click.
         dialogIstGeoeffnet                        = mdi.dialogeErmitteln("dlgfehlerrisiko5_1") ;
         
-        // The follow-up dialog is opened whatever the save answer was. The question is asked
-        // first, but its answer is applied only after this block.
+        // The follow-up dialog is opened whatever the save answer was.
         if ( dialogIstGeoeffnet                   == false 
              ) 
         
@@ -413,6 +414,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vermoegensgegenstaende.Konze
            dlg._tabellenNameInhaerenteRisiken           = "InhaerenteRisiken5_1" ;
 
            dlg.Name                                     = "DlgFehlerrisiko5_1" ;
+           dlg.lblUschrift2.Text                        = "Konzessionen, gewerbliche Schutzrechte und ähnliche Rechte und Werte" ;
            // The follow-up dialog is attached to the same MDI parent, so it stays open after this
            // checklist closes.
            dlg.MdiParent                                = (Form) mdi ;
@@ -420,12 +422,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vermoegensgegenstaende.Konze
            dlg.Show() ;
           }
           
-        // Only on "yes" is the checklist saved and closed. On any other answer this dialog stays
-        // open, but the follow-up dialog above may already have been opened.
+        // Only on "yes" is the checklist closed (it was saved above). On any other answer this
+        // dialog stays open, but the follow-up dialog above may already have been opened.
         if ( fehler.Rueckmeldung == "yes" 
            )
          {
-         Speichern() ;
          _dialogSchliessen = true ;
          Close() ;
 
