@@ -87,7 +87,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Allgemein
 				// factory for the form to create. The name and the factory are independent
 				// arguments, so both must be edited together when a case changes.
 				case "Fehlerrisiko5_1":
-					EinzelfallpruefungOeffnen(frage, mdi, "dlgeinzelfallpruefung5_3_3", () => new _5_Prueffeld.Vermoegensgegenstaende.Konzessionen.DlgEinzelfallpruefung5_3_3());
+					EinzelfallpruefungOeffnen(frage, mdi, "dlgeinzelfallpruefung5_1", () => new _5_Prueffeld.Vermoegensgegenstaende.Konzessionen.DlgEinzelfallpruefung5_3_3());
 					break;
 				case "Fehlerrisiko5_1_2":
 					EinzelfallpruefungOeffnen(frage, mdi, "dlgeinzelfallpruefung5_1_2", () => new Vermoegensgegenstaende.Firmenwert.DlgEinzelfallpruefung5_1_2());

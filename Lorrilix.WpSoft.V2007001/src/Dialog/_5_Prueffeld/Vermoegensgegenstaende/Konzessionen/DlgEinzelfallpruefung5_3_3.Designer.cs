@@ -3089,7 +3089,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog._5_Prueffeld.Vermoegensgegenstaende.Ko
             this.ClientSize = new System.Drawing.Size(1009, 776);
             this.Controls.Add(this.tblLayout1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
-            this.Name = "DlgEinzelfallpruefung5_3_3";
+            this.Name = "DlgEinzelfallpruefung5_1";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Einzelfallprüfungen";
