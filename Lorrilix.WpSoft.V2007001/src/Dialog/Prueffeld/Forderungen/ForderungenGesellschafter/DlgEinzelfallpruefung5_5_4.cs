@@ -913,7 +913,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenGesel
 			this.linkDruckAnpassen.TabIndex = 5;
 			this.linkDruckAnpassen.TabStop = true;
 			this.linkDruckAnpassen.Text = "Druck anpassen";
-			this.linkDruckAnpassen.Click += new System.EventHandler(this.linkDruckAnpassen_Click);
 			this.linkDruckAnpassen.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkDruckAnpassen_LinkClicked);
 			// 
 			// btnWeiter_PruefungGoing

@@ -64,7 +64,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.Grundstuecke {
             this.linkDruckAnpassen.TabStop = true;
             this.linkDruckAnpassen.Text = "Druck anpassen";
             this.linkDruckAnpassen.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkDruckAnpassen_LinkClicked);
-            this.linkDruckAnpassen.Click += new System.EventHandler(this.linkDruckAnpassen_Click);
             // 
             // btnWeiter_PruefungGoing
             // 

@@ -508,7 +508,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.Grundstuecke {
             this.linkDruckAnpassen.TabIndex = 5;
             this.linkDruckAnpassen.TabStop = true;
             this.linkDruckAnpassen.Text = "Druck Anpassen";
-            this.linkDruckAnpassen.Click += new System.EventHandler(this.linkDruckAnpassen_Click);
             this.linkDruckAnpassen.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkDruckAnpassen_LinkClicked);
             this.btnWeiter.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.btnWeiter.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
