@@ -1397,6 +1397,32 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.TechnischeAnlage
             // label37
             // 
             this.label37.AutoSize = true;
+            this.label37.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label37.Location = new System.Drawing.Point(6, 46);
+            this.label37.Name = "label37";
+            this.label37.Size = new System.Drawing.Size(31, 14);
+            this.label37.TabIndex = 39;
+            this.label37.Text = "hoch";
+            // 
+            // chkInput5_10_gering
+            // 
+            this.chkInput5_10_gering.AutoSize = true;
+            this.chkInput5_10_gering.Location = new System.Drawing.Point(88, 26);
+            this.chkInput5_10_gering.Name = "chkInput5_10_gering";
+            this.chkInput5_10_gering.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_10_gering.TabIndex = 41;
+            this.chkInput5_10_gering.UseVisualStyleBackColor = true;
+            this.chkInput5_10_gering.CheckedChanged += new System.EventHandler(this.chkInput5_10_gering_CheckedChanged);
+            // 
+            // label38
+            // 
+            this.label38.AutoSize = true;
+            this.label38.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label38.Location = new System.Drawing.Point(6, 66);
+            this.label38.Name = "label38";
+            this.label38.Size = new System.Drawing.Size(56, 14);
+            this.label38.TabIndex = 40;
+            this.label38.Text = "sehr hoch";
         }
     }
 }

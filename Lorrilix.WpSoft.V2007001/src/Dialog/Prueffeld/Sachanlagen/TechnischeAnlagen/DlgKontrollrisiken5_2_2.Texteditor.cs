@@ -551,14 +551,14 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.TechnischeAnlage
             MDI mdi = (MDI)MdiParent;
             // Opens at most one follow-up dialog. If dialogeErmitteln reports one already open
             // under this name, nothing new is created.
-            dialogeOffen = mdi.dialogeErmitteln("dlgfehlerrisiken5_2_2");
+            dialogeOffen = mdi.dialogeErmitteln("dlgfehlerrisiko5_2_2");
             if (!dialogeOffen)
             {
                 DlgFehlerrisiko dlg = new DlgFehlerrisiko();
                 // The four table names and the dialog name all carry this dialog's 5_2_2 suffix,
                 // so they must be changed together.
                 dlg._tabellenName = "Fehlerrisiko5_2_2";
-                dlg.Name = "DlgFehlerrisiken5_2_2";
+                dlg.Name = "DlgFehlerrisiko5_2_2";
                 dlg._tabellenNameInhaerentesRisiko = "InhaerentesRisiko5_2_2";
                 dlg._tabellenNameKontrollrisiko = "Kontrollrisiken5_2_2";
                 dlg._tabellenNameInhaerenteRisiken = "InhaerenteRisiken5_2_2";
