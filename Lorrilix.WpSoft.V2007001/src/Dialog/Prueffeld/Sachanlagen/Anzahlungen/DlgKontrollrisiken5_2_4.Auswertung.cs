@@ -95,8 +95,6 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.Anzahlungen
             // The version is kept in the form between load and save. Speichern sends it back and
             // takes the new value, so a second save uses the updated version.
             this._version = anzeigen.Basis.Version;
-            // Setting the values fires the checkbox handlers. Because _dialogGeladen is already
-            // true when this runs from Load, those handlers may call Auswertung part-way through.
             anzeigen.Controls.SetControlsValues(this);
             anzeigen.Basis.Fehler.Show();
             Auswertung();
@@ -857,12 +855,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sachanlagen.Anzahlungen
             this._dialogGeladen = false;
             CboBearbeitetVonDataBind();
             CboGenehmigtVonDataBind();
-            // The flag must be true before Anzeigen, because Anzeigen calls Auswertung and would
-            // otherwise return without updating visibility and results.
-            this._dialogGeladen = true;
-            // Anzeigen already ends with a call to Auswertung, so the evaluation runs twice on
-            // load.
             Anzeigen();
+            this._dialogGeladen = true;
             Auswertung();
             Navigation navigation = new Navigation();
             // The caption is built from the table name. The table name must therefore stay in line
