@@ -1629,6 +1629,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.Vermoegensgegens
             this.txtInput5_11_funktionstest.Name = "txtInput5_11_funktionstest";
             this.txtInput5_11_funktionstest.Size = new System.Drawing.Size(287, 101);
             this.txtInput5_11_funktionstest.TabIndex = 2;
+            this.txtInput5_11_funktionstest.DoubleClick += new System.EventHandler(this.txtInput5_11_funktionstest_DoubleClick);
             // panel67
             this.panel67.Controls.Add(this.txtInput5_11_aufbaupruefung);
             this.panel67.Location = new System.Drawing.Point(303, 1360);
@@ -1641,6 +1642,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.Vermoegensgegens
             this.txtInput5_11_aufbaupruefung.Name = "txtInput5_11_aufbaupruefung";
             this.txtInput5_11_aufbaupruefung.Size = new System.Drawing.Size(287, 101);
             this.txtInput5_11_aufbaupruefung.TabIndex = 2;
+            this.txtInput5_11_aufbaupruefung.DoubleClick += new System.EventHandler(this.txtInput5_11_aufbaupruefung_DoubleClick);
             // panel66
             this.panel66.Controls.Add(this.chkInput5_11_nichtrelevant);
             this.panel66.Controls.Add(this.label219);
@@ -1763,6 +1765,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.Vermoegensgegens
             this.txtInput5_10_funktionstest.Name = "txtInput5_10_funktionstest";
             this.txtInput5_10_funktionstest.Size = new System.Drawing.Size(287, 101);
             this.txtInput5_10_funktionstest.TabIndex = 2;
+            this.txtInput5_10_funktionstest.DoubleClick += new System.EventHandler(this.txtInput5_10_funktionstest_DoubleClick);
             // panel63
             this.panel63.Controls.Add(this.txtInput5_10_aufbaupruefung);
             this.panel63.Location = new System.Drawing.Point(303, 1244);
@@ -1775,6 +1778,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.Vermoegensgegens
             this.txtInput5_10_aufbaupruefung.Name = "txtInput5_10_aufbaupruefung";
             this.txtInput5_10_aufbaupruefung.Size = new System.Drawing.Size(287, 101);
             this.txtInput5_10_aufbaupruefung.TabIndex = 2;
+            this.txtInput5_10_aufbaupruefung.DoubleClick += new System.EventHandler(this.txtInput5_10_aufbaupruefung_DoubleClick);
             // panel62
             this.panel62.Controls.Add(this.chkInput5_10_nichtrelevant);
             this.panel62.Controls.Add(this.label204);

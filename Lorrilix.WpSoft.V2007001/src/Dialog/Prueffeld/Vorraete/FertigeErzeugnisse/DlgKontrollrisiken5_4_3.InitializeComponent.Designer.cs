@@ -854,6 +854,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.FertigeErzeugnisse
             this.txtInput5_35_funktionstest.Name = "txtInput5_35_funktionstest";
             this.txtInput5_35_funktionstest.Size = new System.Drawing.Size(287, 101);
             this.txtInput5_35_funktionstest.TabIndex = 4;
+            this.txtInput5_35_funktionstest.DoubleClick += new System.EventHandler(this.txtInput5_35_funktionstest_DoubleClick);
             // 
             // panel142
             // 
@@ -870,6 +871,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Vorraete.FertigeErzeugnisse
             this.txtInput5_35_aufbaupruefung.Name = "txtInput5_35_aufbaupruefung";
             this.txtInput5_35_aufbaupruefung.Size = new System.Drawing.Size(287, 101);
             this.txtInput5_35_aufbaupruefung.TabIndex = 4;
+            this.txtInput5_35_aufbaupruefung.DoubleClick += new System.EventHandler(this.txtInput5_35_aufbaupruefung_DoubleClick);
             // 
             // panel141
             // 
