@@ -1240,6 +1240,33 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenGesel
             chkInput5_14_hoch.TabIndex = 42;
             chkInput5_14_hoch.UseVisualStyleBackColor = true;
             chkInput5_14_hoch.CheckedChanged += new System.EventHandler(chkInput5_14_hoch_CheckedChanged);
+
+            // label49
+            label49.AutoSize = true;
+            label49.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            label49.Location = new System.Drawing.Point(6, 46);
+            label49.Name = "label49";
+            label49.Size = new System.Drawing.Size(31, 14);
+            label49.TabIndex = 39;
+            label49.Text = "hoch";
+
+            // chkInput5_14_gering
+            chkInput5_14_gering.AutoSize = true;
+            chkInput5_14_gering.Location = new System.Drawing.Point(88, 26);
+            chkInput5_14_gering.Name = "chkInput5_14_gering";
+            chkInput5_14_gering.Size = new System.Drawing.Size(15, 14);
+            chkInput5_14_gering.TabIndex = 41;
+            chkInput5_14_gering.UseVisualStyleBackColor = true;
+            chkInput5_14_gering.CheckedChanged += new System.EventHandler(chkInput5_14_gering_CheckedChanged);
+
+            // label50
+            label50.AutoSize = true;
+            label50.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            label50.Location = new System.Drawing.Point(6, 66);
+            label50.Name = "label50";
+            label50.Size = new System.Drawing.Size(56, 14);
+            label50.TabIndex = 40;
+            label50.Text = "sehr hoch";
         }
     }
 }

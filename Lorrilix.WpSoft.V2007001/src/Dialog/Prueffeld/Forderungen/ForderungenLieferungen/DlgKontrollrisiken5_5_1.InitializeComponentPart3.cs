@@ -305,6 +305,17 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenLiefe
 			this.panel99.Size = new System.Drawing.Size(894, 152);
 			this.panel99.TabIndex = 83;
 			// 
+			// linkDruckAnpassen
+			// 
+			this.linkDruckAnpassen.AutoSize = true;
+			this.linkDruckAnpassen.Location = new System.Drawing.Point(606, 19);
+			this.linkDruckAnpassen.Name = "linkDruckAnpassen";
+			this.linkDruckAnpassen.Size = new System.Drawing.Size(85, 13);
+			this.linkDruckAnpassen.TabIndex = 5;
+			this.linkDruckAnpassen.TabStop = true;
+			this.linkDruckAnpassen.Text = "Druck anpassen";
+			this.linkDruckAnpassen.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkDruckAnpassen_LinkClicked);
+			// 
 			// btnWeiter
 			// 
 			this.btnWeiter.FlatStyle = System.Windows.Forms.FlatStyle.System;

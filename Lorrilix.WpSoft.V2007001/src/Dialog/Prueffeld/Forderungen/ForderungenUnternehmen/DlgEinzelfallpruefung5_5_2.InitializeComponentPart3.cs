@@ -994,6 +994,38 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenUnter
             this.chkInput5_25_UnwesentlicheFeststellung.AutoSize = true;
             this.chkInput5_25_UnwesentlicheFeststellung.Location = new System.Drawing.Point(502, 95);
             this.chkInput5_25_UnwesentlicheFeststellung.Name = "chkInput5_25_UnwesentlicheFeststellung";
+            this.chkInput5_25_UnwesentlicheFeststellung.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_25_UnwesentlicheFeststellung.TabIndex = 29;
+            this.chkInput5_25_UnwesentlicheFeststellung.UseVisualStyleBackColor = true;
+            this.chkInput5_25_UnwesentlicheFeststellung.CheckedChanged += new System.EventHandler(this.chkInput5_25_UnwesentlicheFeststellung_CheckedChanged);
+            this.label81.AutoSize = true;
+            this.label81.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label81.Location = new System.Drawing.Point(289, 65);
+            this.label81.Name = "label81";
+            this.label81.Size = new System.Drawing.Size(141, 16);
+            this.label81.TabIndex = 24;
+            this.label81.Text = "Keine Feststellungen";
+            this.chkInput5_25_KeineFeststellung.AutoSize = true;
+            this.chkInput5_25_KeineFeststellung.Location = new System.Drawing.Point(502, 65);
+            this.chkInput5_25_KeineFeststellung.Name = "chkInput5_25_KeineFeststellung";
+            this.chkInput5_25_KeineFeststellung.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_25_KeineFeststellung.TabIndex = 25;
+            this.chkInput5_25_KeineFeststellung.UseVisualStyleBackColor = true;
+            this.chkInput5_25_KeineFeststellung.CheckedChanged += new System.EventHandler(this.chkInput5_25_KeineFeststellung_CheckedChanged);
+            this.label83.AutoSize = true;
+            this.label83.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label83.Location = new System.Drawing.Point(289, 125);
+            this.label83.Name = "label83";
+            this.label83.Size = new System.Drawing.Size(182, 16);
+            this.label83.TabIndex = 27;
+            this.label83.Text = "Wesentliche Feststellungen";
+            this.label84.AutoSize = true;
+            this.label84.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label84.Location = new System.Drawing.Point(289, 95);
+            this.label84.Name = "label84";
+            this.label84.Size = new System.Drawing.Size(197, 16);
+            this.label84.TabIndex = 26;
+            this.label84.Text = "Unwesentliche Feststellungen";
         }
 
         #endregion
