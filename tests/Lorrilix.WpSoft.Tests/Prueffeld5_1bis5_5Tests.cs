@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Lorrilix.WpSoft;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
@@ -24,19 +27,32 @@ namespace Lorrilix.WpSoft.Tests
             this.server = server;
         }
 
-        /// <summary>Beantwortet Meldungen und Fragen (MessageBox) während einer Aktion mit Ja bzw. OK.</summary>
+        /// <summary>
+        /// Beantwortet Meldungen und Fragen (MessageBox) während einer Aktion mit Ja bzw. OK; jedes
+        /// Fenster der Art fenster bekommt einmal schritt und wird gezählt.
+        /// </summary>
         private sealed class Bediener : IDisposable
         {
             private readonly Timer takt = new Timer { Interval = 50 };
             private readonly HashSet<Form> erledigt = new HashSet<Form>();
 
-            public Bediener()
+            public int Gezeigt { get; private set; }
+
+            public Bediener(string fenster = null, Action<Form> schritt = null)
             {
                 takt.Tick += (s, e) =>
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     {
-                        if (!f.Visible || erledigt.Contains(f) || f.GetType().Name != "MessageBoxForm") continue;
+                        if (!f.Visible || erledigt.Contains(f)) continue;
+                        if (f.GetType().Name == fenster)
+                        {
+                            erledigt.Add(f);
+                            Gezeigt++;
+                            schritt(f);
+                            continue;
+                        }
+                        if (f.GetType().Name != "MessageBoxForm") continue;
                         erledigt.Add(f);
                         List<Button> knoepfe = f.Controls.OfType<Button>().ToList();
                         (knoepfe.FirstOrDefault(b => b.DialogResult == DialogResult.Yes) ?? knoepfe.First()).PerformClick();
@@ -54,6 +70,18 @@ namespace Lorrilix.WpSoft.Tests
         private static T Element<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Klickt mit der Maus in das Steuerelement, wie das Fenstersystem es meldet (Taste ab, auf; doppelt: noch einmal).</summary>
+        private static void Mausklick(Control ziel, bool doppelt = false)
+        {
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            int[] meldungen = doppelt ? new[] { 0x201, 0x202, 0x203, 0x202 } : new[] { 0x201, 0x202 };
+            foreach (int meldung in meldungen)
+            {
+                wndProc.Invoke(ziel, new object[] { Message.Create(ziel.Handle, meldung, (IntPtr)(meldung == 0x202 ? 0 : 1), (IntPtr)((5 << 16) | 5)) });
+            }
+            Application.DoEvents();
         }
 
         /// <summary>Die sichtbaren Kästchen einer Antwort (z. B. "_gering"), eines je Frage.</summary>
@@ -339,6 +367,205 @@ namespace Lorrilix.WpSoft.Tests
             Assert.True(kontroll > 0);
             Assert.Equal(Math.Round(kontroll * inhaerent / 100, 2).ToString("0.00") + " %", Element<Label>(dlg, "lblOutput4_1_7_a").Text);
             Schliessen(dlg);
+            Beenden(mdi);
+        }
+
+        /// <summary>
+        /// "Weiter" der Kontrollrisiken 5.1 speichert auf "Ja" zuerst; das Fehlerrisiko zeigt unter
+        /// der Überschrift des Prüffeldes das Kontrollrisiko der eben gespeicherten Antworten.
+        /// </summary>
+        [Theory]
+        [InlineData("5_1", "DlgKontrollrisiken", "Konzessionen, gewerbliche Schutzrechte und ähnliche Rechte und Werte")]
+        [InlineData("5_1_2", "DlgKontrollrisiken5_1_2", "Geschäfts- oder Firmenwert")]
+        [InlineData("5_1_3", "DlgKontrollrisiken5_1_3", "Geleistete Anzahlungen")]
+        public void Kontrollrisiken5_1_Weiter_ZeigtDasFehlerrisikoDerEbenGespeichertenAntworten(string bereich, string dialogName, string ueberschrift)
+        {
+            MDI mdi = Hauptfenster();
+            SollvorgabenSpeichern(mdi);
+            Form dlg = Oeffnen(mdi, "Kontrollrisiken" + bereich, dialogName);
+            foreach (CheckBox gering in Antworten(dlg, "_gering"))
+            {
+                gering.Checked = true;
+            }
+            decimal ausweis = decimal.Parse(Element<TextBox>(dlg, "txtInputChecklistenErgebnisAusweis").Text);
+            Assert.True(ausweis > 0);
+            using (new Bediener())
+            {
+                Element<Button>(dlg, "btnWeiter").PerformClick();
+                Application.DoEvents();
+            }
+            Form fehlerrisiko = mdi.MdiChildren.Single(f => f.Name == "DlgFehlerrisiko" + bereich);
+            Assert.Equal(ausweis.ToString("0.00") + " %", Element<Label>(fehlerrisiko, "label5").Text);
+            Assert.Equal(ueberschrift, Element<Label>(fehlerrisiko, "lblUschrift2").Text);
+            Beenden(mdi);
+        }
+
+        /// <summary>
+        /// Die Einzelfallprüfung 5.1 hat einen eigenen Namen: neben der offenen Einzelfallprüfung
+        /// Beteiligungen 5.3.3 öffnen sie "Weiter" im Fehlerrisiko 5.1 und das Menü.
+        /// </summary>
+        [Fact]
+        public void Einzelfallpruefung5_1_NebenBeteiligungen5_3_3_OeffnenWeiterUndMenue()
+        {
+            MDI mdi = Hauptfenster();
+            SollvorgabenSpeichern(mdi);
+            Oeffnen(mdi, "Einzelfallpruefung5_3_3", "DlgEinzelfallpruefung5_3_3");
+            Form fehlerrisiko = Oeffnen(mdi, "Fehlerrisiko5_1", "DlgFehlerrisiko5_1");
+            using (new Bediener())
+            {
+                Element<Button>(fehlerrisiko, "btnWeiter").PerformClick();
+                Application.DoEvents();
+            }
+            Schliessen(mdi.MdiChildren.OfType<V2007001.Dialog._5_Prueffeld.Vermoegensgegenstaende.Konzessionen.DlgEinzelfallpruefung5_3_3>().Single());
+
+            Eintrag(mdi, "Einzelfallpruefung5_1").PerformClick();
+            Application.DoEvents();
+            Assert.Single(mdi.MdiChildren.OfType<V2007001.Dialog._5_Prueffeld.Vermoegensgegenstaende.Konzessionen.DlgEinzelfallpruefung5_3_3>());
+            Beenden(mdi);
+        }
+
+        /// <summary>"Weiter" der Kontrollrisiken 5.2.2 findet das schon offene Fehlerrisiko 5.2.2 und öffnet kein zweites.</summary>
+        [Fact]
+        public void Kontrollrisiken5_2_2_Weiter_FindetDasOffeneFehlerrisiko()
+        {
+            MDI mdi = Hauptfenster();
+            SollvorgabenSpeichern(mdi);
+            Oeffnen(mdi, "Fehlerrisiko5_2_2", "DlgFehlerrisiko5_2_2");
+            Form dlg = Oeffnen(mdi, "Kontrollrisiken5_2_2", "DlgKontrollrisiken5_2_2");
+            using (new Bediener())
+            {
+                Element<Button>(dlg, "btnWeiter").PerformClick();
+                Application.DoEvents();
+            }
+            Assert.Single(mdi.MdiChildren, f => f is V2007001.Dialog.Prueffeld.Allgemein.DlgFehlerrisiko);
+            Beenden(mdi);
+        }
+
+        /// <summary>
+        /// Kästchen, die ein abgeschnittener Designer-Teil unfertig ließ: sie stehen in ihrer Reihe
+        /// neben ihrer Beschriftung, und ein Haken leert die übrige Antwort der Reihe.
+        /// </summary>
+        [Theory]
+        [InlineData("Kontrollrisiken5_2_2", "chkInput5_10_gering", "gering", "chkInput5_10_hoch", "hoch")]
+        [InlineData("Kontrollrisiken5_5_4", "chkInput5_14_gering", "gering", "chkInput5_14_hoch", "hoch")]
+        [InlineData("Einzelfallpruefung5_5_2", "chkInput5_25_KeineFeststellung", "Keine Feststellungen", "chkInput5_25_UnwesentlicheFeststellung", "Unwesentliche Feststellungen")]
+        public void Checkliste_KaestchenStehtNebenSeinerBeschriftungUndLeertSeineReihe(string tabellenName, string kaestchen, string text, string anderes, string textAnderes)
+        {
+            MDI mdi = Hauptfenster();
+            Form dlg = Oeffnen(mdi, tabellenName, "Dlg" + tabellenName);
+            CheckBox gewaehlt = Element<CheckBox>(dlg, kaestchen);
+            CheckBox vorher = Element<CheckBox>(dlg, anderes);
+            Assert.Contains(gewaehlt.Parent.Controls.OfType<Label>(), l => l.Top == gewaehlt.Top && l.Text == text);
+            Assert.Contains(vorher.Parent.Controls.OfType<Label>(), l => l.Top == vorher.Top && l.Text == textAnderes);
+            vorher.Checked = true;
+            gewaehlt.Checked = true;
+            Assert.False(vorher.Checked);
+            Schliessen(dlg);
+            Beenden(mdi);
+        }
+
+        /// <summary>
+        /// Ordnet die gespeicherten Zeilen der Tabelle so, dass die Zeile controlName zuerst
+        /// kommt: die Abfrage der Checklisten sortiert nicht, SQL Server liefert die Zeilen nach
+        /// ihrer ControlsId.
+        /// </summary>
+        private static void ZeileZuerst(string tabelle, string controlName)
+        {
+            using (SqlConnection verbindung = new SqlConnection(V2007001.Einstellungen.Rechner.SqlConnectionString))
+            {
+                verbindung.Open();
+                DataTable zeilen = new DataTable();
+                new SqlDataAdapter("SELECT * FROM [" + tabelle + "]", verbindung).Fill(zeilen);
+                new SqlCommand("DELETE FROM [" + tabelle + "]", verbindung).ExecuteNonQuery();
+                string spalten = string.Join(", ", zeilen.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+                string werte = string.Join(", ", zeilen.Columns.Cast<DataColumn>().Select(c => "@" + c.ColumnName));
+                foreach (DataRow zeile in zeilen.Rows.Cast<DataRow>().OrderBy(z => (string)z["ControlName"] != controlName))
+                {
+                    SqlCommand einfuegen = new SqlCommand("INSERT INTO [" + tabelle + "] (" + spalten + ") VALUES (" + werte + ")", verbindung);
+                    foreach (DataColumn spalte in zeilen.Columns)
+                    {
+                        einfuegen.Parameters.AddWithValue("@" + spalte.ColumnName, zeile[spalte]);
+                    }
+                    einfuegen.ExecuteNonQuery();
+                }
+            }
+        }
+
+        /// <summary>
+        /// "fertig bearbeitet" bleibt beim Wiederöffnen gesetzt, auch wenn der Server seine Zeile
+        /// vor den Antworten liefert: erst die ganz geladene Checkliste wird ausgewertet.
+        /// </summary>
+        [Fact]
+        public void Kontrollrisiken5_2_4_FertigBearbeitet_BleibtBeimWiederOeffnen()
+        {
+            MDI mdi = Hauptfenster();
+            Form dlg = Oeffnen(mdi, "Kontrollrisiken5_2_4", "DlgKontrollrisiken5_2_4");
+            foreach (CheckBox gering in Antworten(dlg, "_gering"))
+            {
+                gering.Checked = true;
+            }
+            CheckBox fertig = Element<CheckBox>(dlg, "chkInputFertigBearbeitet");
+            Assert.True(fertig.Enabled);
+            fertig.Checked = true;
+            Speichern(dlg);
+            Schliessen(dlg);
+            ZeileZuerst("Kontrollrisiken5_2_4", "chkInputFertigBearbeitet");
+
+            dlg = Oeffnen(mdi, "Kontrollrisiken5_2_4", "DlgKontrollrisiken5_2_4");
+            Assert.True(Element<CheckBox>(dlg, "chkInputFertigBearbeitet").Checked);
+            Schliessen(dlg);
+            Beenden(mdi);
+        }
+
+        /// <summary>Ein Klick auf "Druck anpassen" öffnet den Druck-Designer genau einmal.</summary>
+        [Fact]
+        public void DruckAnpassen_EinKlickOeffnetDenDesignerEinmal()
+        {
+            MDI mdi = Hauptfenster();
+            foreach (string tabellenName in new[] { "Kontrollrisiken5_2_1", "Einzelfallpruefung5_5_4", "Kontrollrisiken5_5_1" })
+            {
+                Form dlg = Oeffnen(mdi, tabellenName, "Dlg" + tabellenName);
+                LinkLabel link = Element<LinkLabel>(dlg, "linkDruckAnpassen");
+                Assert.Equal("Druck anpassen", link.Text, ignoreCase: true);
+                using (Bediener designer = new Bediener("ReportDesignerForm", f => f.Close()))
+                {
+                    Mausklick(link);
+                    Assert.Equal(1, designer.Gezeigt);
+                }
+                Schliessen(dlg);
+            }
+            Beenden(mdi);
+        }
+
+        /// <summary>Ein Doppelklick in ein Anmerkungsfeld öffnet den Texteditor; mit OK steht sein Text im Feld.</summary>
+        [Fact]
+        public void Kontrollrisiken_AnmerkungsfeldOeffnetDenTexteditor()
+        {
+            MDI mdi = Hauptfenster();
+            Dictionary<string, string[]> fragen = new Dictionary<string, string[]>
+            {
+                { "Kontrollrisiken5_4_3", new[] { "5_35" } },
+                { "Kontrollrisiken5_5_6", new[] { "5_10", "5_11" } },
+            };
+            foreach (KeyValuePair<string, string[]> checkliste in fragen)
+            {
+                Form dlg = Oeffnen(mdi, checkliste.Key, "Dlg" + checkliste.Key);
+                foreach (string feldName in checkliste.Value.SelectMany(f => new[] { "txtInput" + f + "_aufbaupruefung", "txtInput" + f + "_funktionstest" }))
+                {
+                    TextBox feld = Element<TextBox>(dlg, feldName);
+                    using (Bediener editor = new Bediener("DlgTexteditor", f =>
+                    {
+                        Element<TextBox>(f, "txtText1").Text = "Notiz " + feldName;
+                        Element<ToolStrip>(f, "toolStrip").Items["saveToolStripButton"].PerformClick();
+                    }))
+                    {
+                        Mausklick(feld, true);
+                        Assert.Equal(1, editor.Gezeigt);
+                    }
+                    Assert.Equal("Notiz " + feldName, feld.Text);
+                }
+                Schliessen(dlg);
+            }
             Beenden(mdi);
         }
     }
