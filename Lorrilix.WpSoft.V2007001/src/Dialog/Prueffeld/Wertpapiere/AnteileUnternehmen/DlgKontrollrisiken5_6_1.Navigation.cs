@@ -236,14 +236,29 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.AnteileUnternehm
     }
   }
 
+        private bool _texteditorSchreibtZurueck;
+
         private void txtInput5_5a_funktionstest_TextChanged(object sender, EventArgs e)
         {
+            // While a stored note loads or the edited text is assigned back, the editor stays closed.
+            if (!_dialogGeladen || _texteditorSchreibtZurueck)
+            {
+                return;
+            }
             Dialog.Hilfsdialog.DlgTexteditor dialog = new Dialog.Hilfsdialog.DlgTexteditor();
             dialog.txtText1.Text = txtInput5_5a_funktionstest.Text;
             dialog.ShowDialog();
             if (dialog.DialogResult == DialogResult.OK)
             {
-                this.txtInput5_5a_funktionstest.Text = dialog.txtText1.Text;
+                _texteditorSchreibtZurueck = true;
+                try
+                {
+                    this.txtInput5_5a_funktionstest.Text = dialog.txtText1.Text;
+                }
+                finally
+                {
+                    _texteditorSchreibtZurueck = false;
+                }
             }
         }
 
