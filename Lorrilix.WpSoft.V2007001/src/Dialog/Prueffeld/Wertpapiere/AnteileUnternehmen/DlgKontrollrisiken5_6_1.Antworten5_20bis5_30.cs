@@ -802,7 +802,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Wertpapiere.AnteileUnternehm
             d.txtText1.Text = txtInput5_5a_funktionstest.Text;
             d.ShowDialog();
             if (d.DialogResult == System.Windows.Forms.DialogResult.OK)
+            {
+                _texteditorSchreibtZurueck = true;
                 txtInput5_5a_funktionstest.Text = d.txtText1.Text;
+                _texteditorSchreibtZurueck = false;
+            }
         }
 
         private void txtInput5_8_funktionstest_DoubleClick(object sender, EventArgs e)
