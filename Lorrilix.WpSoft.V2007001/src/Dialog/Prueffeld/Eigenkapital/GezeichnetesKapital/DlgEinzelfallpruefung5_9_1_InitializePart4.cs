@@ -307,7 +307,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Eigenkapital.GezeichnetesKap
             this.txtInput5_25a_Stellungnahme.Name = "txtInput5_25a_Stellungnahme";
             this.txtInput5_25a_Stellungnahme.Size = new System.Drawing.Size(230, 80);
             this.txtInput5_25a_Stellungnahme.TabIndex = 3;
-            this.txtInput5_25a_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput5_25a_Pruefungshandlungen_DoubleClick);
+            this.txtInput5_25a_Stellungnahme.DoubleClick += new System.EventHandler(this.txtInput5_25a_Stellungnahme_DoubleClick);
             // 
             // panel265
             // 
