@@ -45,7 +45,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
             this.txtInput5_5d_funktionstest.Name = "txtInput5_5d_funktionstest";
             this.txtInput5_5d_funktionstest.Size = new System.Drawing.Size(287, 101);
             this.txtInput5_5d_funktionstest.TabIndex = 1;
-            this.txtInput5_5d_funktionstest.DoubleClick += new System.EventHandler(this.txtInput5_5d_aufbaupruefung_DoubleClick);
+            this.txtInput5_5d_funktionstest.DoubleClick += new System.EventHandler(this.txtInput5_5d_funktionstest_DoubleClick);
             // 
             // panel118
             // 
