@@ -229,11 +229,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
         }
 
         /// <summary>
-        /// The 5_18 ratings are exclusive in the same way, but changing them does not re-evaluate
-        /// the result.
+        /// The 5_18 ratings are exclusive in the same way.
         /// </summary>
         private void chkInput5_18_unbedeutend_CheckedChanged(object sender, EventArgs e)
         {
+            if (!_dialogGeladen) return;
             if (chkInput5_18_unbedeutend.Checked)
             {
                 chkInput5_18_gering.Checked = false;
@@ -241,10 +241,12 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
                 chkInput5_18_sehrhoch.Checked = false;
                 chkInput5_18_nichtrelevant.Checked = false;
             }
+            Auswertung();
         }
 
         private void chkInput5_18_gering_CheckedChanged(object sender, EventArgs e)
         {
+            if (!_dialogGeladen) return;
             if (chkInput5_18_gering.Checked)
             {
                 chkInput5_18_unbedeutend.Checked = false;
@@ -252,10 +254,12 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
                 chkInput5_18_sehrhoch.Checked = false;
                 chkInput5_18_nichtrelevant.Checked = false;
             }
+            Auswertung();
         }
 
         private void chkInput5_18_hoch_CheckedChanged(object sender, EventArgs e)
         {
+            if (!_dialogGeladen) return;
             if (chkInput5_18_hoch.Checked)
             {
                 chkInput5_18_unbedeutend.Checked = false;
@@ -263,10 +267,12 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
                 chkInput5_18_sehrhoch.Checked = false;
                 chkInput5_18_nichtrelevant.Checked = false;
             }
+            Auswertung();
         }
 
         private void chkInput5_18_sehrhoch_CheckedChanged(object sender, EventArgs e)
         {
+            if (!_dialogGeladen) return;
             if (chkInput5_18_sehrhoch.Checked)
             {
                 chkInput5_18_unbedeutend.Checked = false;
@@ -274,10 +280,12 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
                 chkInput5_18_hoch.Checked = false;
                 chkInput5_18_nichtrelevant.Checked = false;
             }
+            Auswertung();
         }
 
         private void chkInput5_18_nichtrelevant_CheckedChanged(object sender, EventArgs e)
         {
+            if (!_dialogGeladen) return;
             if (chkInput5_18_nichtrelevant.Checked)
             {
                 chkInput5_18_unbedeutend.Checked = false;
@@ -285,6 +293,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
                 chkInput5_18_hoch.Checked = false;
                 chkInput5_18_sehrhoch.Checked = false;
             }
+            Auswertung();
         }
     }
 }

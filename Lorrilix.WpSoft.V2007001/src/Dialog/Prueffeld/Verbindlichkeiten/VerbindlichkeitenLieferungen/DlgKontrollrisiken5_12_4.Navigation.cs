@@ -408,11 +408,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
         }
 
         /// <summary>
-        /// Item 5_18 keeps the same one-of-five rule as 5_10. These handlers do not call
-        /// Auswertung.
+        /// Item 5_18 keeps the same one-of-five rule as 5_10.
         /// </summary>
         private void chkInput5_18_sehrhoch_CheckedChanged(object sender, EventArgs e)
         {
+            if (!_dialogGeladen) return;
             if (chkInput5_18_sehrhoch.Checked)
             {
                 chkInput5_18_unbedeutend.Checked = false;
@@ -420,10 +420,12 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
                 chkInput5_18_hoch.Checked = false;
                 chkInput5_18_nichtrelevant.Checked = false;
             }
+            Auswertung();
         }
 
         private void chkInput5_18_unbedeutend_CheckedChanged(object sender, EventArgs e)
         {
+            if (!_dialogGeladen) return;
             if (chkInput5_18_unbedeutend.Checked)
             {
                 chkInput5_18_gering.Checked = false;
@@ -431,10 +433,12 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
                 chkInput5_18_sehrhoch.Checked = false;
                 chkInput5_18_nichtrelevant.Checked = false;
             }
+            Auswertung();
         }
 
         private void chkInput5_18_gering_CheckedChanged(object sender, EventArgs e)
         {
+            if (!_dialogGeladen) return;
             if (chkInput5_18_gering.Checked)
             {
                 chkInput5_18_unbedeutend.Checked = false;
@@ -442,10 +446,12 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
                 chkInput5_18_sehrhoch.Checked = false;
                 chkInput5_18_nichtrelevant.Checked = false;
             }
+            Auswertung();
         }
 
         private void chkInput5_18_hoch_CheckedChanged(object sender, EventArgs e)
         {
+            if (!_dialogGeladen) return;
             if (chkInput5_18_hoch.Checked)
             {
                 chkInput5_18_unbedeutend.Checked = false;
@@ -453,10 +459,12 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
                 chkInput5_18_sehrhoch.Checked = false;
                 chkInput5_18_nichtrelevant.Checked = false;
             }
+            Auswertung();
         }
 
         private void chkInput5_18_nichtrelevant_CheckedChanged(object sender, EventArgs e)
         {
+            if (!_dialogGeladen) return;
             if (chkInput5_18_nichtrelevant.Checked)
             {
                 chkInput5_18_unbedeutend.Checked = false;
@@ -464,6 +472,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
                 chkInput5_18_hoch.Checked = false;
                 chkInput5_18_sehrhoch.Checked = false;
             }
+            Auswertung();
         }
 
         private void txtInput5_10_aufbaupruefung_DoubleClick_1(object sender, EventArgs e)

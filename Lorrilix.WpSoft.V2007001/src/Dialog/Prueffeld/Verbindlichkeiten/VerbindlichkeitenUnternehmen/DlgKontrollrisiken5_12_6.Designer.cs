@@ -187,6 +187,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
 
         private void chkInput5_18_unbedeutend_CheckedChanged(object sender, EventArgs e)
         {
+            if (_dialogGeladen == false) return;
             if (chkInput5_18_unbedeutend.Checked)
             {
                 chkInput5_18_gering.Checked = false;
@@ -194,10 +195,12 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
                 chkInput5_18_sehrhoch.Checked = false;
                 chkInput5_18_nichtrelevant.Checked = false;
             }
+            Auswertung();
         }
 
         private void chkInput5_18_gering_CheckedChanged(object sender, EventArgs e)
         {
+            if (_dialogGeladen == false) return;
             if (chkInput5_18_gering.Checked)
             {
                 chkInput5_18_unbedeutend.Checked = false;
@@ -205,10 +208,12 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
                 chkInput5_18_sehrhoch.Checked = false;
                 chkInput5_18_nichtrelevant.Checked = false;
             }
+            Auswertung();
         }
 
         private void chkInput5_18_hoch_CheckedChanged(object sender, EventArgs e)
         {
+            if (_dialogGeladen == false) return;
             if (chkInput5_18_hoch.Checked)
             {
                 chkInput5_18_unbedeutend.Checked = false;
@@ -216,10 +221,12 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
                 chkInput5_18_sehrhoch.Checked = false;
                 chkInput5_18_nichtrelevant.Checked = false;
             }
+            Auswertung();
         }
 
         private void chkInput5_18_sehrhoch_CheckedChanged(object sender, EventArgs e)
         {
+            if (_dialogGeladen == false) return;
             if (chkInput5_18_sehrhoch.Checked)
             {
                 chkInput5_18_unbedeutend.Checked = false;
@@ -227,10 +234,12 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
                 chkInput5_18_hoch.Checked = false;
                 chkInput5_18_nichtrelevant.Checked = false;
             }
+            Auswertung();
         }
 
         private void chkInput5_18_nichtrelevant_CheckedChanged(object sender, EventArgs e)
         {
+            if (_dialogGeladen == false) return;
             if (chkInput5_18_nichtrelevant.Checked)
             {
                 chkInput5_18_unbedeutend.Checked = false;
@@ -238,6 +247,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
                 chkInput5_18_hoch.Checked = false;
                 chkInput5_18_sehrhoch.Checked = false;
             }
+            Auswertung();
         }
 
         /// <summary> 
