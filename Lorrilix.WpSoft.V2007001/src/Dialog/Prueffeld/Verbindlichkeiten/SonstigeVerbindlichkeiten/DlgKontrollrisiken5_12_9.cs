@@ -575,9 +575,9 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.SonstigeVe
         /// </summary>
         public bool _dialogGeladen = false;
         /// <summary>
-        /// Starts true. Code that needs to keep the dialog open has to clear it explicitly.
+        /// Starts false, so closing asks whether to save until an answer or a good save sets it.
         /// </summary>
-        public bool _dialogSchliessen = true;
+        public bool _dialogSchliessen = false;
         /// <summary>
         /// Starts as an empty string rather than null, so string members can be called on it before
         /// a print template is assigned without a null check.
