@@ -3651,6 +3651,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Haftungsverhältnisse
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Einzelfallprüfungen";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.DlgEinzelfallpruefung_FormClosing);
             this.Load += new System.EventHandler(this.DlgPruefung_Load);
             this.tblLayout1.ResumeLayout(false);
             this.tblLayout1.PerformLayout();
