@@ -88,10 +88,40 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Sonderposten_Bilanz.Erweiter
         private void DlgEinzelfallpruefung_Load(object sender, EventArgs e)
         {
             _dialogGeladen = false;
+            CboBearbeitetVonDataBind();
+            CboGenehmigtVonDataBind();
             Anzeigen();
             _dialogGeladen = true;
             Auswertung();
             Text = new Anwendung.Hilfsklasse.Navigation().GetNavigation(_tabellenName, 1);
+        }
+
+        private void CboBearbeitetVonDataBind()
+        {
+            Anwendung.PruefungsTeam pruefungsTeam = new Anwendung.PruefungsTeam();
+            Datenbank.PruefungsTeam dbPruefungsTeam = new Datenbank.PruefungsTeam();
+            pruefungsTeam.MandantId = Anwendung.Statisch.InArbeit.MandantId;
+            pruefungsTeam.JahresabschlussId = Anwendung.Statisch.InArbeit.JahresabschlussId;
+            pruefungsTeam = dbPruefungsTeam.DbGet.GetDataTablePruefungsById(pruefungsTeam);
+            pruefungsTeam.AddDbDataTableEintragStandard();
+            cboInputBearbeitetVon.DataSource = pruefungsTeam.DbDataTable.DefaultView;
+            cboInputBearbeitetVon.DisplayMember = "Nachname";
+            cboInputBearbeitetVon.ValueMember = "PruefungsTeamMitgliedId";
+            pruefungsTeam.Fehler.Show();
+        }
+
+        private void CboGenehmigtVonDataBind()
+        {
+            Anwendung.PruefungsTeam pruefungsTeam = new Anwendung.PruefungsTeam();
+            Datenbank.PruefungsTeam dbPruefungsTeam = new Datenbank.PruefungsTeam();
+            pruefungsTeam.MandantId = Anwendung.Statisch.InArbeit.MandantId;
+            pruefungsTeam.JahresabschlussId = Anwendung.Statisch.InArbeit.JahresabschlussId;
+            pruefungsTeam = dbPruefungsTeam.DbGet.GetDataTablePruefungsById(pruefungsTeam);
+            pruefungsTeam.AddDbDataTableEintragStandard();
+            cboInputGenehmigtVon.DataSource = pruefungsTeam.DbDataTable.DefaultView;
+            cboInputGenehmigtVon.DisplayMember = "Nachname";
+            cboInputGenehmigtVon.ValueMember = "PruefungsTeamMitgliedId";
+            pruefungsTeam.Fehler.Show();
         }
 
         private void btnDrucken_Click(object sender, EventArgs e)
