@@ -1410,6 +1410,20 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Rueckstellungen.Rueckstellun
             this.chkInput5_8_sehrhoch.TabIndex = 33;
             this.chkInput5_8_sehrhoch.UseVisualStyleBackColor = true;
             this.chkInput5_8_sehrhoch.CheckedChanged += new System.EventHandler(this.chkInput5_8_sehrhoch_CheckedChanged);
+            this.chkInput5_8_hoch.AutoSize = true;
+            this.chkInput5_8_hoch.Location = new System.Drawing.Point(88, 46);
+            this.chkInput5_8_hoch.Name = "chkInput5_8_hoch";
+            this.chkInput5_8_hoch.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_8_hoch.TabIndex = 32;
+            this.chkInput5_8_hoch.UseVisualStyleBackColor = true;
+            this.chkInput5_8_hoch.CheckedChanged += new System.EventHandler(this.chkInput5_8_hoch_CheckedChanged);
+            this.chkInput5_8_gering.AutoSize = true;
+            this.chkInput5_8_gering.Location = new System.Drawing.Point(88, 26);
+            this.chkInput5_8_gering.Name = "chkInput5_8_gering";
+            this.chkInput5_8_gering.Size = new System.Drawing.Size(15, 14);
+            this.chkInput5_8_gering.TabIndex = 31;
+            this.chkInput5_8_gering.UseVisualStyleBackColor = true;
+            this.chkInput5_8_gering.CheckedChanged += new System.EventHandler(this.chkInput5_8_gering_CheckedChanged);
         }
     }
 }

@@ -972,6 +972,32 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Rueckstellungen.SonstigeRuec
             this.label65.Text = "nicht relevant";
             this.chkInput5_16_unbedeutend.AutoSize = true;
             this.chkInput5_16_unbedeutend.Location = new Point(0x58, 6);
+            this.chkInput5_16_unbedeutend.Name = "chkInput5_16_unbedeutend";
+            this.chkInput5_16_unbedeutend.Size = new Size(15, 14);
+            this.chkInput5_16_unbedeutend.TabIndex = 0x25;
+            this.chkInput5_16_unbedeutend.UseVisualStyleBackColor = true;
+            this.chkInput5_16_unbedeutend.CheckedChanged += new EventHandler(this.chkInput5_16_unbedeutend_CheckedChanged);
+            this.chkInput5_16_sehrhoch.AutoSize = true;
+            this.chkInput5_16_sehrhoch.Location = new Point(0x58, 0x42);
+            this.chkInput5_16_sehrhoch.Name = "chkInput5_16_sehrhoch";
+            this.chkInput5_16_sehrhoch.Size = new Size(15, 14);
+            this.chkInput5_16_sehrhoch.TabIndex = 0x2b;
+            this.chkInput5_16_sehrhoch.UseVisualStyleBackColor = true;
+            this.chkInput5_16_sehrhoch.CheckedChanged += new EventHandler(this.chkInput5_16_sehrhoch_CheckedChanged);
+            this.chkInput5_16_hoch.AutoSize = true;
+            this.chkInput5_16_hoch.Location = new Point(0x58, 0x2e);
+            this.chkInput5_16_hoch.Name = "chkInput5_16_hoch";
+            this.chkInput5_16_hoch.Size = new Size(15, 14);
+            this.chkInput5_16_hoch.TabIndex = 0x2a;
+            this.chkInput5_16_hoch.UseVisualStyleBackColor = true;
+            this.chkInput5_16_hoch.CheckedChanged += new EventHandler(this.chkInput5_16_hoch_CheckedChanged);
+            this.chkInput5_16_gering.AutoSize = true;
+            this.chkInput5_16_gering.Location = new Point(0x58, 0x1a);
+            this.chkInput5_16_gering.Name = "chkInput5_16_gering";
+            this.chkInput5_16_gering.Size = new Size(15, 14);
+            this.chkInput5_16_gering.TabIndex = 0x29;
+            this.chkInput5_16_gering.UseVisualStyleBackColor = true;
+            this.chkInput5_16_gering.CheckedChanged += new EventHandler(this.chkInput5_16_gering_CheckedChanged);
         }
     }
 }

@@ -1202,6 +1202,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
             this.chkInput5_8_gering.Name = "chkInput5_8_gering";
             this.chkInput5_8_gering.Size = new System.Drawing.Size(15, 14);
             this.chkInput5_8_gering.TabIndex = 31;
+            this.chkInput5_8_gering.CheckedChanged += new System.EventHandler(this.chkInput5_8_gering_CheckedChanged);
         }
     }
 }

@@ -1405,6 +1405,9 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
             this.txtInput5_9_aufbaupruefung.Location = new System.Drawing.Point(3, 3);
             this.txtInput5_9_aufbaupruefung.Multiline = true;
             this.txtInput5_9_aufbaupruefung.Name = "txtInput5_9_aufbaupruefung";
+            this.txtInput5_9_aufbaupruefung.Size = new System.Drawing.Size(287, 101);
+            this.txtInput5_9_aufbaupruefung.TabIndex = 2;
+            this.txtInput5_9_aufbaupruefung.DoubleClick += new System.EventHandler(this.txtInput5_9_aufbaupruefung_DoubleClick);
         }
         #endregion
     }
