@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Lorrilix.WpSoft;
 using Lorrilix.WpSoft.V2007001.Anwendung.Hilfsklasse;
@@ -17,22 +18,40 @@ namespace Lorrilix.WpSoft.Tests
     [Collection("Datenbank")]
     public class Prueffeld5_6bis5_16Tests
     {
-        /// <summary>Beantwortet Meldungen und Fragen (MessageBox) während einer Aktion mit Ja bzw. OK.</summary>
+        /// <summary>
+        /// Beantwortet Meldungen und Fragen (MessageBox) während einer Aktion mit Ja bzw. OK und
+        /// merkt sich ihre Überschriften; schließt den Texteditor mit OK (mit dem gegebenen Text)
+        /// und merkt sich, mit welchem Text er geöffnet wurde.
+        /// </summary>
         private sealed class Bediener : IDisposable
         {
             private readonly Timer takt = new Timer { Interval = 50 };
             private readonly HashSet<Form> erledigt = new HashSet<Form>();
+            public readonly List<string> Meldungen = new List<string>();
+            public readonly List<string> Editoren = new List<string>();
 
-            public Bediener()
+            public Bediener(string editorText = null)
             {
                 takt.Tick += (s, e) =>
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     {
-                        if (!f.Visible || erledigt.Contains(f) || f.GetType().Name != "MessageBoxForm") continue;
-                        erledigt.Add(f);
-                        List<Button> knoepfe = f.Controls.OfType<Button>().ToList();
-                        (knoepfe.FirstOrDefault(b => b.DialogResult == DialogResult.Yes) ?? knoepfe.First()).PerformClick();
+                        if (!f.Visible || erledigt.Contains(f)) continue;
+                        if (f.GetType().Name == "MessageBoxForm")
+                        {
+                            erledigt.Add(f);
+                            Meldungen.Add(f.Text);
+                            List<Button> knoepfe = f.Controls.OfType<Button>().ToList();
+                            (knoepfe.FirstOrDefault(b => b.DialogResult == DialogResult.Yes) ?? knoepfe.First()).PerformClick();
+                        }
+                        else if (f.Name == "DlgTexteditor")
+                        {
+                            erledigt.Add(f);
+                            TextBox text = Element<TextBox>(f, "txtText1");
+                            Editoren.Add(text.Text);
+                            text.Text = editorText ?? text.Text;
+                            Element<ToolStrip>(f, "toolStrip").Items["saveToolStripButton"].PerformClick();
+                        }
                     }
                 };
                 takt.Start();
@@ -94,9 +113,9 @@ namespace Lorrilix.WpSoft.Tests
         }
 
         /// <summary>Öffnet die Checkliste über ihren Menüeintrag und liefert das MDI-Kind.</summary>
-        private static Form Oeffnen(MDI mdi, string tabellenName, string dialogName)
+        private static Form Oeffnen(MDI mdi, string tabellenName, string dialogName, Bediener bediener = null)
         {
-            using (new Bediener())
+            using (bediener ?? new Bediener())
             {
                 Eintrag(mdi, tabellenName).PerformClick();
                 Application.DoEvents();
@@ -120,12 +139,14 @@ namespace Lorrilix.WpSoft.Tests
             Schliessen(dlg);
         }
 
-        private static void Schliessen(Form dlg)
+        /// <summary>Schließt die Checkliste (wie ihr Fenster-X) und liefert die Überschriften der Fragen dabei.</summary>
+        private static List<string> Schliessen(Form dlg)
         {
-            using (new Bediener())
+            using (Bediener bediener = new Bediener())
             {
                 dlg.Close();
                 Application.DoEvents();
+                return bediener.Meldungen;
             }
         }
 
@@ -289,6 +310,185 @@ namespace Lorrilix.WpSoft.Tests
             keineFeststellung.Checked = true;
             Assert.True(Element<CheckBox>(dlg, "chkInputFertigBearbeitet").Enabled);
             Schliessen(dlg);
+            Beenden(mdi);
+        }
+
+        /// <summary>Der Name des Dialogs zur Tabelle (einzelfallpruefung5_9_1: DlgEinzelfallpruefung5_9_1).</summary>
+        private static string Dialogname(string tabellenName)
+        {
+            return "Dlg" + char.ToUpper(tabellenName[0]) + tabellenName.Substring(1);
+        }
+
+        /// <summary>Ein Doppelklick auf das Feld, wie ihn die Maus auslöst.</summary>
+        private static void Doppelklick(Control feld)
+        {
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(feld, new object[] { EventArgs.Empty });
+        }
+
+        [Fact]
+        public void Notizen_Doppelklick_BearbeitetNurDieseNotiz()
+        {
+            MDI mdi = HauptfensterMitMandant();
+            // Tabelle, Notiz, Nachbarnotiz in derselben Zeile.
+            foreach (string[] fall in new[]
+            {
+                new[] { "einzelfallpruefung5_9_1", "txtInput5_25a_Stellungnahme", "txtInput5_25a_Pruefungshandlungen" },
+                new[] { "Kontrollrisiken5_12_4", "txtInput5_5d_funktionstest", "txtInput5_5d_aufbaupruefung" },
+                new[] { "Kontrollrisiken5_12_4", "txtInput5_9_aufbaupruefung", "txtInput5_9_funktionstest" },
+                new[] { "Kontrollrisiken5_12_6", "txtInput5_5d_funktionstest", "txtInput5_5d_aufbaupruefung" },
+                new[] { "Kontrollrisiken5_12_7", "txtInput5_5d_funktionstest", "txtInput5_5d_aufbaupruefung" },
+                new[] { "Kontrollrisiken5_12_8", "txtInput5_5d_funktionstest", "txtInput5_5d_aufbaupruefung" },
+            })
+            {
+                Form dlg = Oeffnen(mdi, fall[0], Dialogname(fall[0]));
+                TextBox notiz = Element<TextBox>(dlg, fall[1]);
+                TextBox nachbar = Element<TextBox>(dlg, fall[2]);
+                notiz.Text = "alt";
+                nachbar.Text = "Nachbar";
+                using (Bediener bediener = new Bediener("neu"))
+                {
+                    Doppelklick(notiz);
+                    Assert.Equal(new[] { "alt" }, bediener.Editoren);
+                }
+                Assert.Equal("neu", notiz.Text);
+                Assert.Equal("Nachbar", nachbar.Text);
+                Schliessen(dlg);
+            }
+            Beenden(mdi);
+        }
+
+        [Fact]
+        public void Kontrollrisiken5_6_1_Funktionstest5_5a_EditorOeffnetJeAenderungEinmalUndNichtBeimLaden()
+        {
+            MDI mdi = HauptfensterMitMandant();
+            Form dlg = Oeffnen(mdi, "Kontrollrisiken5_6_1", "DlgKontrollrisiken5_6_1");
+            using (Bediener bediener = new Bediener("Funktionstest bestanden"))
+            {
+                Element<TextBox>(dlg, "txtInput5_5a_funktionstest").Text = "F";
+                Assert.Equal(new[] { "F" }, bediener.Editoren);
+            }
+            using (Bediener bediener = new Bediener("geprüft"))
+            {
+                Doppelklick(Element<TextBox>(dlg, "txtInput5_5a_funktionstest"));
+                Element<Button>(dlg, "btnSpeichern").PerformClick();
+                Assert.Equal(new[] { "Funktionstest bestanden" }, bediener.Editoren);
+            }
+            Schliessen(dlg);
+
+            Bediener laden = new Bediener();
+            dlg = Oeffnen(mdi, "Kontrollrisiken5_6_1", "DlgKontrollrisiken5_6_1", laden);
+            Assert.Empty(laden.Editoren);
+            Assert.Equal("geprüft", Element<TextBox>(dlg, "txtInput5_5a_funktionstest").Text);
+            Schliessen(dlg);
+            Beenden(mdi);
+        }
+
+        [Fact]
+        public void Schliessen_MitUngespeicherterAenderung_FragtNachDemSpeichern()
+        {
+            MDI mdi = HauptfensterMitMandant();
+            // Tabelle und ein Kästchen, das angekreuzt wird.
+            foreach (string[] fall in new[]
+            {
+                new[] { "Kontrollrisiken5_12_9", "chkInput5_18_hoch" },
+                new[] { "einzelfallpruefung5_16", "chkInput16_1_Ja" },
+            })
+            {
+                Form dlg = Oeffnen(mdi, fall[0], Dialogname(fall[0]));
+                Element<CheckBox>(dlg, fall[1]).Checked = true;
+                Assert.Equal(new[] { "Änderungen speichern" }, Schliessen(dlg));
+
+                // Die Frage wurde mit Ja beantwortet: die Änderung ist gespeichert.
+                dlg = Oeffnen(mdi, fall[0], Dialogname(fall[0]));
+                Assert.True(Element<CheckBox>(dlg, fall[1]).Checked);
+                Schliessen(dlg);
+            }
+            Beenden(mdi);
+        }
+
+        [Fact]
+        public void Einzelfallpruefungen_BearbeitetUndGenehmigtVon_KommenBeimWiederoeffnenZurueck()
+        {
+            MDI mdi = HauptfensterMitMandant();
+            using (new Bediener())
+            {
+                MenuePfad(mdi, "I. Basis-Daten", "Prüfungsteam").PerformClick();
+                Form team = mdi.MdiChildren.Single(f => f.Name == "DlgPruefungsteam");
+                Element<TextBox>(team, "txtPruefer1Nachname").Text = "Mustermann";
+                Element<Button>(team, "btnSpeichern").PerformClick();
+                team.Close();
+            }
+
+            foreach (string tabelle in new[] { "einzelfallpruefung5_10_1", "einzelfallpruefung5_14_1", "einzelfallpruefung5_14_2" })
+            {
+                Form dlg = Oeffnen(mdi, tabelle, Dialogname(tabelle));
+                foreach (string liste in new[] { "cboInputBearbeitetVon", "cboInputGenehmigtVon" })
+                {
+                    ComboBox pruefer = Element<ComboBox>(dlg, liste);
+                    pruefer.SelectedIndex = pruefer.FindStringExact("Mustermann");
+                }
+                using (new Bediener())
+                {
+                    Element<Button>(dlg, "btnSpeichern").PerformClick();
+                }
+                Schliessen(dlg);
+
+                dlg = Oeffnen(mdi, tabelle, Dialogname(tabelle));
+                Assert.Equal("Mustermann", Element<ComboBox>(dlg, "cboInputBearbeitetVon").Text);
+                Assert.Equal("Mustermann", Element<ComboBox>(dlg, "cboInputGenehmigtVon").Text);
+                Schliessen(dlg);
+            }
+            Beenden(mdi);
+        }
+
+        private static IEnumerable<Control> AlleSteuerelemente(Control eltern)
+        {
+            return eltern.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AlleSteuerelemente(c)));
+        }
+
+        [Fact]
+        public void Kontrollrisiken_Risikostufen_LeerenIhreZeileWertenNeuAusUndWerdenGespeichert()
+        {
+            MDI mdi = HauptfensterMitMandant();
+            // Tabelle und die Fragen, deren Stufen hoch und dann gering zuletzt angekreuzt werden.
+            foreach (string[] fall in new[]
+            {
+                new[] { "Kontrollrisiken5_11_1", "5_8" },
+                new[] { "Kontrollrisiken5_11_3", "5_16" },
+                new[] { "Kontrollrisiken5_12_4", "5_18" },
+                new[] { "Kontrollrisiken5_12_6", "5_8", "5_18" },
+                new[] { "Kontrollrisiken5_12_7", "5_8", "5_18" },
+                new[] { "Kontrollrisiken5_12_8", "5_8" },
+            })
+            {
+                string[] fragen = fall.Skip(1).ToArray();
+                Form dlg = Oeffnen(mdi, fall[0], Dialogname(fall[0]));
+                foreach (CheckBox gering in AlleSteuerelemente(dlg).OfType<CheckBox>()
+                    .Where(c => c.Name.StartsWith("chkInput") && c.Name.EndsWith("_gering")
+                        && !fragen.Any(f => c.Name == "chkInput" + f + "_gering")).ToList())
+                {
+                    gering.Checked = true;
+                }
+                foreach (string frage in fragen)
+                {
+                    foreach (string stufe in new[] { "unbedeutend", "sehrhoch", "hoch", "gering" })
+                    {
+                        Element<CheckBox>(dlg, "chkInput" + frage + "_" + stufe).Checked = true;
+                    }
+                    Assert.Equal(new[] { "gering" }, new[] { "unbedeutend", "gering", "hoch", "sehrhoch", "nichtrelevant" }
+                        .Where(stufe => Element<CheckBox>(dlg, "chkInput" + frage + "_" + stufe).Checked));
+                }
+                Assert.True(Element<CheckBox>(dlg, "chkInputFertigBearbeitet").Enabled, fall[0]);
+                using (new Bediener())
+                {
+                    Element<Button>(dlg, "btnSpeichern").PerformClick();
+                }
+                Schliessen(dlg);
+
+                dlg = Oeffnen(mdi, fall[0], Dialogname(fall[0]));
+                Assert.All(fragen, frage => Assert.True(Element<CheckBox>(dlg, "chkInput" + frage + "_gering").Checked));
+                Schliessen(dlg);
+            }
             Beenden(mdi);
         }
     }
