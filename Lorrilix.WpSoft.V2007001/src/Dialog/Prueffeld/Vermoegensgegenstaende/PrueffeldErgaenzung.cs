@@ -273,13 +273,14 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld
         internal static void Anlegen(Form dlg)
         {
             SteuerelementeAnlegen.Anlegen(dlg);
-            FormularereignisseVerbinden(dlg);
+            FormularereignisseVerbinden(dlg, DesignerHandler(dlg.GetType()));
         }
 
         /// <summary>
         /// Ersatz für einen fehlenden Designer-Teil: legt die Steuerelemente an, die kein Teil
         /// anlegt, gibt namenlosen ihren Feldnamen, ordnet die ein, die kein Teil einordnet (Panels in die Tabelle, übrige in das
-        /// zuletzt eingeordnete Panel), verbindet deren Handler nach ihrem Namen und setzt, wenn
+        /// zuletzt eingeordnete Panel), verbindet deren Handler nach ihrem Namen (die kein
+        /// Designer-Teil verbindet) und setzt, wenn
         /// die Tabelle noch nicht auf dem Formular liegt, das Formular auf (Name, Load,
         /// FormClosing).
         /// </summary>
@@ -316,9 +317,10 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld
                 }
                 neu.Add(ctrl);
             }
+            HashSet<int> designerHandler = DesignerHandler(dlg.GetType());
             foreach (Control ctrl in neu)
             {
-                HandlerVerbinden(dlg, ctrl.Name, ctrl);
+                HandlerVerbinden(dlg, ctrl.Name, ctrl, designerHandler);
             }
             if (tabelle.Parent == null)
             {
@@ -330,7 +332,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld
                 {
                     dlg.Name = dlg.GetType().Name;
                 }
-                FormularereignisseVerbinden(dlg);
+                FormularereignisseVerbinden(dlg, designerHandler);
             }
         }
 
@@ -380,27 +382,54 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld
             }
         }
 
-        private static void FormularereignisseVerbinden(Form dlg)
+        private static void FormularereignisseVerbinden(Form dlg, HashSet<int> designerHandler)
         {
             foreach (MethodInfo methode in dlg.GetType().GetMethods(Felder))
             {
                 int trenner = methode.Name.LastIndexOf('_');
-                if (trenner > 0 && methode.Name.StartsWith("Dlg") && methode.Name.Substring(0, trenner) != dlg.GetType().Name)
+                if (trenner > 0 && methode.Name.StartsWith("Dlg") && methode.Name.Substring(0, trenner) != dlg.GetType().Name && !designerHandler.Contains(methode.MetadataToken))
                 {
                     Verbinden(dlg, dlg, methode, methode.Name.Substring(trenner + 1));
                 }
             }
         }
 
-        private static void HandlerVerbinden(Form dlg, string quelle, Control ziel)
+        private static void HandlerVerbinden(Form dlg, string quelle, Control ziel, HashSet<int> designerHandler)
         {
             foreach (MethodInfo methode in dlg.GetType().GetMethods(Felder))
             {
-                if (methode.Name.StartsWith(quelle + "_") && methode.Name.IndexOf('_', quelle.Length + 1) < 0)
+                if (methode.Name.StartsWith(quelle + "_") && methode.Name.IndexOf('_', quelle.Length + 1) < 0 && !designerHandler.Contains(methode.MetadataToken))
                 {
                     Verbinden(dlg, ziel, methode, methode.Name.Substring(quelle.Length + 1));
                 }
             }
+        }
+
+        /// <summary>
+        /// Die Handler, die die Designer-Teile des Dialogs (InitializeComponent...) selbst
+        /// verbinden, vor oder nach der Ergänzung: die Token der Methoden, deren Adresse ihr Code
+        /// lädt (ldftn, wie in "x.Click += new EventHandler(this.x_Click)"). Die Ergänzung
+        /// verbindet sie nicht noch einmal.
+        /// </summary>
+        private static HashSet<int> DesignerHandler(Type dialog)
+        {
+            HashSet<int> token = new HashSet<int>();
+            foreach (MethodInfo teil in dialog.GetMethods(Felder))
+            {
+                if (!teil.Name.StartsWith("InitializeComponent"))
+                {
+                    continue;
+                }
+                byte[] il = teil.GetMethodBody().GetILAsByteArray();
+                for (int i = 0; i + 6 <= il.Length; i++)
+                {
+                    if (il[i] == 0xFE && il[i + 1] == 0x06)
+                    {
+                        token.Add(BitConverter.ToInt32(il, i + 2));
+                    }
+                }
+            }
+            return token;
         }
 
         private static void Verbinden(Form dlg, object ziel, MethodInfo methode, string ereignis)
