@@ -522,7 +522,7 @@ namespace Lorrilix.WpSoft.Tests
         public void DruckAnpassen_EinKlickOeffnetDenDesignerEinmal()
         {
             MDI mdi = Hauptfenster();
-            foreach (string tabellenName in new[] { "Kontrollrisiken5_2_1", "Einzelfallpruefung5_5_4", "Kontrollrisiken5_5_1" })
+            foreach (string tabellenName in new[] { "Kontrollrisiken5_2_1", "Einzelfallpruefung5_2_1", "Einzelfallpruefung5_5_4", "Kontrollrisiken5_5_1" })
             {
                 Form dlg = Oeffnen(mdi, tabellenName, "Dlg" + tabellenName);
                 LinkLabel link = Element<LinkLabel>(dlg, "linkDruckAnpassen");

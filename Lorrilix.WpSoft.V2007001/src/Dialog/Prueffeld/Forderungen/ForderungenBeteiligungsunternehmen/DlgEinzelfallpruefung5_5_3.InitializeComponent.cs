@@ -1072,11 +1072,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenBetei
 			tblLayout1.Controls.Add(panel52, 2, 13);
 			tblLayout1.Controls.Add(panel51, 1, 13);
 			tblLayout1.Controls.Add(panel50, 0, 13);
-			InitializeComponentPart2();
 			InitializeComponentPart3();
 			InitializeComponentPart4();
 			InitializeComponentPart5();
 			InitializeComponentPart6();
+			InitializeComponentPart2();
 		}
 	}
 }

@@ -1174,11 +1174,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Forderungen.ForderungenUnter
             this.tblLayout1.Controls.Add(this.panel52, 2, 13);
             this.tblLayout1.Controls.Add(this.panel51, 1, 13);
             this.tblLayout1.Controls.Add(this.panel50, 0, 13);
-            this.InitializeComponentPart2();
             this.InitializeComponentPart3();
             this.InitializeComponentPart4();
             this.InitializeComponentPart5();
             this.InitializeComponentPart6();
+            this.InitializeComponentPart2();
         }
     }
 }
