@@ -415,6 +415,7 @@ namespace Lorrilix.WpSoft.Tests
                 MenuePfad(mdi, "I. Basis-Daten", "Prüfungsteam").PerformClick();
                 Form team = mdi.MdiChildren.Single(f => f.Name == "DlgPruefungsteam");
                 Element<TextBox>(team, "txtPruefer1Nachname").Text = "Mustermann";
+                Element<TextBox>(team, "txtPruefer1Vorname").Text = "Erika";
                 Element<Button>(team, "btnSpeichern").PerformClick();
                 team.Close();
             }
