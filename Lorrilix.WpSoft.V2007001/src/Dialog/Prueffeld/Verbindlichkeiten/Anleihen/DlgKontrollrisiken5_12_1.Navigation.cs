@@ -292,9 +292,19 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Anleihen
 
         #region TextEditor
 
+        private bool _texteditorSchreibtZurueck;
+
+        /// <summary>
+        /// Opens the editor on a text change; while the edited text is assigned back the flag keeps
+        /// it from reopening.
+        /// </summary>
         private void txtInput5_11_aufbaupruefung_TextChanged(object sender,
             System.EventArgs e)
         {
+            if (_texteditorSchreibtZurueck)
+            {
+                return;
+            }
             DlgTexteditor dlg = new DlgTexteditor();
             dlg.txtText1.Text = txtInput5_11_aufbaupruefung.Text;
             dlg.ShowDialog();
@@ -302,20 +312,40 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Anleihen
             // The text is copied back only on OK.
             if (dlg.DialogResult == DialogResult.OK)
             {
-                txtInput5_11_aufbaupruefung.Text = dlg.txtText1.Text;
+                _texteditorSchreibtZurueck = true;
+                try
+                {
+                    txtInput5_11_aufbaupruefung.Text = dlg.txtText1.Text;
+                }
+                finally
+                {
+                    _texteditorSchreibtZurueck = false;
+                }
             }
         }
 
         private void txtInput5_11_funktionstest_TextChanged(object sender, 
             System.EventArgs e)
         {
+            if (_texteditorSchreibtZurueck)
+            {
+                return;
+            }
             DlgTexteditor dlg = new DlgTexteditor();
             dlg.txtText1.Text = txtInput5_11_funktionstest.Text;
             dlg.ShowDialog();
 
             if (dlg.DialogResult == DialogResult.OK)
             {
-                txtInput5_11_funktionstest.Text = dlg.txtText1.Text;
+                _texteditorSchreibtZurueck = true;
+                try
+                {
+                    txtInput5_11_funktionstest.Text = dlg.txtText1.Text;
+                }
+                finally
+                {
+                    _texteditorSchreibtZurueck = false;
+                }
             }
         }
 

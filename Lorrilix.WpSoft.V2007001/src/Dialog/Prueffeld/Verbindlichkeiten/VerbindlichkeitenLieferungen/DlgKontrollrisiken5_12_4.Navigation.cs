@@ -480,13 +480,31 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Verbindlichkeiten.Verbindlic
 
         }
 
+        private bool _texteditorSchreibtZurueck;
+
+        /// <summary>
+        /// Opens the editor on a text change; while the edited text is assigned back the flag keeps
+        /// it from reopening.
+        /// </summary>
         private void txtInput5_10_funktionstest_TextChanged(object sender, EventArgs e)
         {
+            if (_texteditorSchreibtZurueck)
+                return;
             DlgTexteditor dlgTexteditor = new DlgTexteditor();
             dlgTexteditor.txtText1.Text = txtInput5_10_funktionstest.Text;
             dlgTexteditor.ShowDialog();
             if (dlgTexteditor.DialogResult == DialogResult.OK)
-                txtInput5_10_funktionstest.Text = dlgTexteditor.txtText1.Text;
+            {
+                _texteditorSchreibtZurueck = true;
+                try
+                {
+                    txtInput5_10_funktionstest.Text = dlgTexteditor.txtText1.Text;
+                }
+                finally
+                {
+                    _texteditorSchreibtZurueck = false;
+                }
+            }
         }
 
 
