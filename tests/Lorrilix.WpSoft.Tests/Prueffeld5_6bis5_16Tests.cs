@@ -406,6 +406,40 @@ namespace Lorrilix.WpSoft.Tests
             Beenden(mdi);
         }
 
+        /// <summary>
+        /// Scheitert das Speichern nach "Ja" (hier am Schreibschutz), bleibt die Checkliste mit ihren
+        /// Eingaben offen, ob über "Schließen", das Fenster-X (kein Knopf) oder "Weiter"
+        /// geschlossen; nach einem geglückten Speichern schließt sie nach der einen Frage.
+        /// </summary>
+        [Fact]
+        public void Kontrollrisiken_SpeichernScheitertBeimSchliessen_BleibtOffen()
+        {
+            MDI mdi = HauptfensterMitMandant();
+            foreach (string[] fall in new[]
+            {
+                new[] { "Kontrollrisiken5_9_3", "btnSchliessen" },
+                new[] { "Kontrollrisiken5_15_1", null },
+                new[] { "Kontrollrisiken5_15_1", "btnWeiter" },
+            })
+            {
+                Form dlg = Oeffnen(mdi, fall[0], Dialogname(fall[0]));
+                Element<TextBox>(dlg, "txtInputApVerweis").Text = "AP 7";
+                InArbeit.RechteSchreibschutz = true;
+                using (new Bediener())
+                {
+                    if (fall[1] == null) dlg.Close();
+                    else Element<Button>(dlg, fall[1]).PerformClick();
+                    Application.DoEvents();
+                }
+                InArbeit.RechteSchreibschutz = false;
+                Assert.Contains(dlg, mdi.MdiChildren);
+                Assert.Equal("AP 7", Element<TextBox>(dlg, "txtInputApVerweis").Text);
+                Assert.Equal(new[] { "Änderungen speichern" }, Schliessen(dlg));
+                Assert.DoesNotContain(dlg, mdi.MdiChildren);
+            }
+            Beenden(mdi);
+        }
+
         [Fact]
         public void Einzelfallpruefungen_BearbeitetUndGenehmigtVon_KommenBeimWiederoeffnenZurueck()
         {

@@ -249,6 +249,41 @@ namespace Lorrilix.WpSoft.Tests
             Beenden(mdi);
         }
 
+        /// <summary>
+        /// Scheitert das Speichern nach "Ja" (hier am Schreibschutz), bleibt der Lagebericht mit
+        /// seinen Eingaben offen, über "Schließen" wie über das Fenster-X (kein Knopf); nach einem
+        /// geglückten Speichern schließt er nach der einen Frage.
+        /// </summary>
+        [Fact]
+        public void Lagebericht_SpeichernScheitertBeimSchliessen_BleibtOffen()
+        {
+            MandantInArbeit("Lagebericht " + Guid.NewGuid().ToString("N"));
+            MDI mdi = Hauptfenster();
+            foreach (string knopf in new[] { "btnSchliessen", null })
+            {
+                Form dlg = Oeffnen(mdi, Kapitel6, "Prüfung Lagebericht");
+                Kaestchen(dlg, "chkInput6_2_1_Ja").Checked = true;
+                InArbeit.RechteSchreibschutz = true;
+                using (new Meldungen())
+                {
+                    if (knopf == null) dlg.Close();
+                    else Klick(dlg, knopf);
+                    Application.DoEvents();
+                }
+                InArbeit.RechteSchreibschutz = false;
+                Assert.Contains(dlg, mdi.MdiChildren);
+                Assert.True(Kaestchen(dlg, "chkInput6_2_1_Ja").Checked);
+                using (Meldungen meldungen = new Meldungen())
+                {
+                    dlg.Close();
+                    Application.DoEvents();
+                    Assert.Equal(new[] { "Möchten Sie die Änderungen speichern?" }, meldungen.Texte);
+                }
+                Assert.DoesNotContain(dlg, mdi.MdiChildren);
+            }
+            Beenden(mdi);
+        }
+
         [Fact]
         public void Memo_UeberDasMenue_GespeichertUndWiederGeladen()
         {

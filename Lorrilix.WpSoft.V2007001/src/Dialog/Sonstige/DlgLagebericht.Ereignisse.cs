@@ -181,7 +181,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Sonstige
                 if (f.Rueckmeldung == "yes")
                 {
                     this.Speichern();
-                    this.Close();
+                    // A failed save leaves the flag unset and keeps the form open with its edits.
+                    e.Cancel = !_dialogSchliessen;
                 }
                 else
                 {

@@ -141,8 +141,11 @@ Lorrilix.WpSoft.V2007001.Anwendung.Sonstige6.Lagebericht clsDatensatzAnwendung =
 
             clsDatensatzAnwendung.Basis.Fehler.Show();
 
-            // Marks the dialog as closing after a save.
-            _dialogSchliessen = true;
+            // Marks the dialog as closing after a save without errors.
+            if (clsDatensatzAnwendung.Basis.Fehler.Frei)
+            {
+                _dialogSchliessen = true;
+            }
 
             Auswertung();
         }

@@ -268,8 +268,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Eigenkapital.Gewinnruecklage
         /// </summary>
         private void DlgKontrollrisiken_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // The flag is set on every path that has already asked the user, so the save question
-            // appears at most once per path.
+            // The flag is set after a save without errors or a "no", so the save question comes
+            // again only after a failed save.
             if (_dialogSchliessen) return;
             Fehler f = new Fehler();
             f.Frage = "Möchten Sie die Änderungen speichern?";
@@ -279,7 +279,8 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Eigenkapital.Gewinnruecklage
             if (f.Rueckmeldung == "yes")
             {
                 Speichern();
-                this.Close();
+                // A failed save keeps the form open with its edits.
+                e.Cancel = !_dialogSchliessen;
             }
             else
             {

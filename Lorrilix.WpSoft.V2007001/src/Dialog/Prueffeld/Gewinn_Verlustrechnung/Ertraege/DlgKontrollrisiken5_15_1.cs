@@ -573,10 +573,11 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Gewinn_Verlustrechnung.Ertra
             Fehler.IstFrage = true;
             Fehler.ShowFrage();
 
+            // After a failed save the flag is still unset: the form stays open with its edits.
             if (Fehler.Rueckmeldung == "yes")
             {
                 Speichern();
-                this.Close();
+                e.Cancel = !_dialogSchliessen;
             }
             else
             {
@@ -679,7 +680,7 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Gewinn_Verlustrechnung.Ertra
 
         /// <summary>
         /// Offers to save first. The error-risk dialog is opened whatever the answer, and this form
-        /// closes only after "yes".
+        /// closes only after "yes" (after a failed save FormClosing asks again).
         /// </summary>
         private void btnWeiter_Click(object sender, EventArgs e)
         {
@@ -723,10 +724,9 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Gewinn_Verlustrechnung.Ertra
                 DlgFehlerrisiko.Show();
             }
             // After "no", this form stays open beside the new one. After "yes", it closes without
-            // a further prompt.
+            // a further prompt once Speichern has set the flag after a save without errors.
             if (Fehler.Rueckmeldung == "yes")
             {
-                _dialogSchliessen = true;
                 this.Close();
             }
         }
