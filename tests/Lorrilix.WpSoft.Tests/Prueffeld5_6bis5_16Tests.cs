@@ -418,6 +418,7 @@ namespace Lorrilix.WpSoft.Tests
             foreach (string[] fall in new[]
             {
                 new[] { "Kontrollrisiken5_9_3", "btnSchliessen" },
+                new[] { "Kontrollrisiken5_9_3", "btnWeiter" },
                 new[] { "Kontrollrisiken5_15_1", null },
                 new[] { "Kontrollrisiken5_15_1", "btnWeiter" },
             })

@@ -409,10 +409,9 @@ namespace Lorrilix.WpSoft.V2007001.Dialog.Prueffeld.Eigenkapital.Gewinnruecklage
                 dlg.Show();
             }
             // This dialog stays open unless the user chose to save. On "yes" it closes without
-            // asking again, because the data has just been saved.
+            // asking again once Speichern has set the flag after a save without errors.
             if (f.Rueckmeldung == "yes")
             {
-                _dialogSchliessen = true;
                 this.Close();
             }
         }
