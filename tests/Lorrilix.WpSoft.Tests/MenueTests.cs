@@ -120,6 +120,10 @@ namespace Lorrilix.WpSoft.Tests
                     }
                     Assert.True(dlg.IsDisposed, dlg.Name + " bleibt offen");
                 }
+                // Monos Finalizer-Thread gibt die GDI+-Objekte der geschlossenen Checkliste in libgdiplus frei,
+                // das dabei nicht threadsicher ist: hier, solange keine neue Checkliste ihre anlegt.
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
             }
             using (new Bediener())
             {
